@@ -1,6 +1,4 @@
-using MercadoPago.Client.Payment;
 using MercadoPago.Client.Preference;
-using MercadoPago.Client.Common;
 using MercadoPago.Config;
 using MercadoPago.Resource.Preference;
 using System.Collections.Generic;

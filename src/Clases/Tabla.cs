@@ -657,6 +657,15 @@ namespace miEscritorio.Clases
             private static string _cloudName = "";
             private static string _apiKey = "";
             private static string _apiSecret = "";
+            /// <summary>
+            /// The program's own MySQL server, read from configuracion.json at start and by
+            /// frmAjustes; the point-of-sale values above stay the dealer's.
+            /// </summary>
+            private static string _MySQL_Server = "";
+            private static int _MySQL_Port = 3306;
+            private static string _MySQL_DataBase = "";
+            private static string _MySQL_Userid = "";
+            private static string _MySQL_password = "";
             public static int id { get => _id; set => _id = value; }
             public static string nombre { get => _nombre; set => _nombre = value; }
             public static string representante_legal { get => _representante_legal; set => _representante_legal = value; }
@@ -698,6 +707,11 @@ namespace miEscritorio.Clases
             public static string cloudName { get => _cloudName; set => _cloudName = value; }
             public static string apiKey { get => _apiKey; set => _apiKey = value; }
             public static string apiSecret { get => _apiSecret; set => _apiSecret = value; }
+            public static string MySQL_Server { get => _MySQL_Server; set => _MySQL_Server = value; }
+            public static int MySQL_Port { get => _MySQL_Port; set => _MySQL_Port = value; }
+            public static string MySQL_DataBase { get => _MySQL_DataBase; set => _MySQL_DataBase = value; }
+            public static string MySQL_Userid { get => _MySQL_Userid; set => _MySQL_Userid = value; }
+            public static string MySQL_password { get => _MySQL_password; set => _MySQL_password = value; }
         }
     }
 }

@@ -4,13 +4,14 @@ using System.Net.Http;
 using System.Windows.Forms;
 using Guna.UI2.WinForms;
 using miEscritorio.Clases;
-using miEscritorio.Clases.Login;
-using miEscritorio.Clases.Tabla;
+using static miEscritorio.Clases.Tabla;
 using miEscritorio.Formatos;
 using miEscritorio.Servicios;
 
 namespace miEscritorio.Clientes
 {
+    using Usuario = miEscritorio.Clases.Tabla.Usuario;
+
     public partial class frmClienteEditar : Form
     {
 

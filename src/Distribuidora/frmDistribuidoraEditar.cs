@@ -1,6 +1,5 @@
 using miEscritorio.Clases;
-using miEscritorio.Clases.BusqToolTips;
-using miEscritorio.Clases.Tabla;
+using static miEscritorio.Clases.Tabla;
 using miEscritorio.Servicios;
 using System;
 using System.Drawing;

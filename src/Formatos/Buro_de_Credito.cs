@@ -8,10 +8,12 @@ using iTextSharp.text.pdf;
 using Font = iTextSharp.text.Font;
 using Image = iTextSharp.text.Image;
 using miEscritorio.Clientes;
-using miEscritorio.Clases.Tabla;
+using static miEscritorio.Clases.Tabla;
 
 namespace miEscritorio.Formatos
 {
+    using Distribuidora = miEscritorio.Clases.Tabla.Distribuidora;
+
     /// <summary>
     /// Builds the credit-bureau inquiry authorization: one letter page with a scanned form as
     /// background and customer, request and branch data written at fixed points over it. The output
@@ -48,7 +50,7 @@ namespace miEscritorio.Formatos
                 }
                 // The margins move nothing here, because the image and every text block are placed
                 // at absolute coordinates.
-                doc = new Document(PageSize.LETTER, MargenIzq, MargenDerecha, MargenArriba, MargenAbajo);
+                doc = new Document(PageSize.Letter, MargenIzq, MargenDerecha, MargenArriba, MargenAbajo);
                 // FileMode.Create truncates an existing file at this path. If the file cannot be
                 // opened for writing, the exception goes to the catch below.
                 PdfWriter writer = PdfWriter.GetInstance(doc, new FileStream(Ubicacion_Guardado, FileMode.Create));
@@ -191,9 +193,9 @@ namespace miEscritorio.Formatos
         {
             PdfPTable contenedorTabla = new PdfPTable(1);
             contenedorTabla.TotalWidth = ancho;
-            contenedorTabla.PaddingTop = 4;
+            contenedorTabla.DefaultCell.PaddingTop = 4;
 
-            PdfPCell cell = new PdfPCell(new Phrase(texto, new Font(FontFactory.GetFont("Arial", 9, BaseColor.BLACK))))
+            PdfPCell cell = new PdfPCell(new Phrase(texto, new Font(FontFactory.GetFont("Arial", 9, BaseColor.Black))))
             {
                 Rotation = 0,
                 HorizontalAlignment = iTextSharp.text.Element.ALIGN_CENTER,
@@ -208,9 +210,9 @@ namespace miEscritorio.Formatos
         {
             PdfPTable contenedorTabla = new PdfPTable(1);
             contenedorTabla.TotalWidth = ancho;
-            contenedorTabla.PaddingTop = 4;
+            contenedorTabla.DefaultCell.PaddingTop = 4;
 
-            PdfPCell cell = new PdfPCell(new Phrase(texto, new Font(FontFactory.GetFont("Arial", 8, BaseColor.BLACK))))
+            PdfPCell cell = new PdfPCell(new Phrase(texto, new Font(FontFactory.GetFont("Arial", 8, BaseColor.Black))))
             {
                 Rotation = 0,
                 HorizontalAlignment = iTextSharp.text.Element.ALIGN_CENTER,
@@ -225,9 +227,9 @@ namespace miEscritorio.Formatos
         {
             PdfPTable contenedorTabla = new PdfPTable(1);
             contenedorTabla.TotalWidth = ancho;
-            contenedorTabla.PaddingTop = 4;
+            contenedorTabla.DefaultCell.PaddingTop = 4;
 
-            PdfPCell cell = new PdfPCell(new Phrase(texto, new Font(FontFactory.GetFont("Arial", 8, BaseColor.BLACK))))
+            PdfPCell cell = new PdfPCell(new Phrase(texto, new Font(FontFactory.GetFont("Arial", 8, BaseColor.Black))))
             {
                 Rotation = 0,
                 HorizontalAlignment = iTextSharp.text.Element.ALIGN_LEFT,
@@ -262,9 +264,9 @@ namespace miEscritorio.Formatos
 
             PdfPTable contenedorTabla = new PdfPTable(1);
             contenedorTabla.TotalWidth = ancho;
-            contenedorTabla.PaddingTop = 4;
+            contenedorTabla.DefaultCell.PaddingTop = 4;
 
-            PdfPCell cell = new PdfPCell(new Phrase(texto, new Font(FontFactory.GetFont("Arial", tamanoFuente, BaseColor.BLACK))))
+            PdfPCell cell = new PdfPCell(new Phrase(texto, new Font(FontFactory.GetFont("Arial", tamanoFuente, BaseColor.Black))))
             {
                 Rotation = 0,
                 HorizontalAlignment = iTextSharp.text.Element.ALIGN_LEFT,
@@ -279,9 +281,9 @@ namespace miEscritorio.Formatos
         {
             PdfPTable contenedorTabla = new PdfPTable(1);
             contenedorTabla.TotalWidth = ancho;
-            contenedorTabla.PaddingTop = 4;
+            contenedorTabla.DefaultCell.PaddingTop = 4;
 
-            PdfPCell cell = new PdfPCell(new Phrase(texto, new Font(FontFactory.GetFont("Arial", 5, BaseColor.BLACK))))
+            PdfPCell cell = new PdfPCell(new Phrase(texto, new Font(FontFactory.GetFont("Arial", 5, BaseColor.Black))))
             {
                 Rotation = 0,
                 HorizontalAlignment = iTextSharp.text.Element.ALIGN_LEFT,
@@ -296,9 +298,9 @@ namespace miEscritorio.Formatos
         {
             PdfPTable contenedorTabla = new PdfPTable(1);
             contenedorTabla.TotalWidth = ancho;
-            contenedorTabla.PaddingTop = 4;
+            contenedorTabla.DefaultCell.PaddingTop = 4;
 
-            PdfPCell cell = new PdfPCell(new Phrase(texto, new Font(FontFactory.GetFont("Arial", 9, BaseColor.BLACK))))
+            PdfPCell cell = new PdfPCell(new Phrase(texto, new Font(FontFactory.GetFont("Arial", 9, BaseColor.Black))))
             {
                 Rotation = 0,
                 HorizontalAlignment = iTextSharp.text.Element.ALIGN_RIGHT,
@@ -313,9 +315,9 @@ namespace miEscritorio.Formatos
         {
             PdfPTable contenedorTabla = new PdfPTable(1);
             contenedorTabla.TotalWidth = ancho;
-            contenedorTabla.PaddingTop = 4;
+            contenedorTabla.DefaultCell.PaddingTop = 4;
 
-            PdfPCell cell = new PdfPCell(new Phrase(texto, new Font(FontFactory.GetFont("Times-Bold", 8, Font.BOLD, BaseColor.BLACK))))
+            PdfPCell cell = new PdfPCell(new Phrase(texto, new Font(FontFactory.GetFont("Times-Bold", 8, Font.BOLD, BaseColor.Black))))
             {
                 Rotation = 0,
                 HorizontalAlignment = iTextSharp.text.Element.ALIGN_CENTER,

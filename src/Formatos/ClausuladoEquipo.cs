@@ -1,6 +1,6 @@
 using iTextSharp.text;
 using iTextSharp.text.pdf;
-using miEscritorio.Clases.Tabla;
+using static miEscritorio.Clases.Tabla;
 using miEscritorio.Clientes;
 using System;
 using System.Diagnostics;
@@ -13,6 +13,8 @@ using Image = iTextSharp.text.Image;
 
 namespace miEscritorio.Formatos
 {
+    using Distribuidora = miEscritorio.Clases.Tabla.Distribuidora;
+
     /// <summary>
     /// Builds the equipment contract clauses: four scanned pages, with the signing place, date and
     /// signer names written only on the first one.
@@ -42,7 +44,7 @@ namespace miEscritorio.Formatos
             {
                 // The margins have no effect, since images and text are placed at absolute
                 // coordinates.
-                doc = new Document(PageSize.LETTER, MargenIzq, MargenDerecha, MargenArriba, MargenAbajo);
+                doc = new Document(PageSize.Letter, MargenIzq, MargenDerecha, MargenArriba, MargenAbajo);
                 // FileMode.Create replaces the previous file at this fixed path on every run.
                 PdfWriter writer = PdfWriter.GetInstance(doc, new FileStream(Ubicacion, FileMode.Create));
                 //Primero declaramos un Document, despues creamos un pdfWriter que representará el archivo PDF en la ruta específica. Y despues hacemos un Open() del document
@@ -170,8 +172,8 @@ namespace miEscritorio.Formatos
         {
             PdfPTable contenedorTabla = new PdfPTable(1);
             contenedorTabla.TotalWidth = ancho;
-            contenedorTabla.PaddingTop = 4;
-            PdfPCell cell = new PdfPCell(new Phrase(texto, new Font(FontFactory.GetFont("Arial", 7, BaseColor.BLACK))))
+            contenedorTabla.DefaultCell.PaddingTop = 4;
+            PdfPCell cell = new PdfPCell(new Phrase(texto, new Font(FontFactory.GetFont("Arial", 7, BaseColor.Black))))
             {
                 Rotation = 0,
                 HorizontalAlignment = iTextSharp.text.Element.ALIGN_CENTER,
@@ -186,8 +188,8 @@ namespace miEscritorio.Formatos
         {
             PdfPTable contenedorTabla = new PdfPTable(1);
             contenedorTabla.TotalWidth = ancho;
-            contenedorTabla.PaddingTop = 4;
-            PdfPCell cell = new PdfPCell(new Phrase(texto, new Font(FontFactory.GetFont("Arial", 7, BaseColor.BLACK))))
+            contenedorTabla.DefaultCell.PaddingTop = 4;
+            PdfPCell cell = new PdfPCell(new Phrase(texto, new Font(FontFactory.GetFont("Arial", 7, BaseColor.Black))))
             {
                 Rotation = 0,
                 HorizontalAlignment = iTextSharp.text.Element.ALIGN_LEFT,
@@ -222,8 +224,8 @@ namespace miEscritorio.Formatos
             }
             PdfPTable contenedorTabla = new PdfPTable(1);
             contenedorTabla.TotalWidth = ancho;
-            contenedorTabla.PaddingTop = 4;
-            PdfPCell cell = new PdfPCell(new Phrase(texto, new Font(FontFactory.GetFont("Arial", tamanoFuente, BaseColor.BLACK))))
+            contenedorTabla.DefaultCell.PaddingTop = 4;
+            PdfPCell cell = new PdfPCell(new Phrase(texto, new Font(FontFactory.GetFont("Arial", tamanoFuente, BaseColor.Black))))
             {
                 Rotation = 0,
                 HorizontalAlignment = iTextSharp.text.Element.ALIGN_LEFT,
@@ -238,9 +240,9 @@ namespace miEscritorio.Formatos
         {
             PdfPTable contenedorTabla = new PdfPTable(1);
             contenedorTabla.TotalWidth = ancho;
-            contenedorTabla.PaddingTop = 4;
+            contenedorTabla.DefaultCell.PaddingTop = 4;
 
-            PdfPCell cell = new PdfPCell(new Phrase(texto, new Font(FontFactory.GetFont("Arial", 5, BaseColor.BLACK))))
+            PdfPCell cell = new PdfPCell(new Phrase(texto, new Font(FontFactory.GetFont("Arial", 5, BaseColor.Black))))
             {
                 Rotation = 0,
                 HorizontalAlignment = iTextSharp.text.Element.ALIGN_LEFT,
@@ -255,8 +257,8 @@ namespace miEscritorio.Formatos
         {
             PdfPTable contenedorTabla = new PdfPTable(1);
             contenedorTabla.TotalWidth = ancho;
-            contenedorTabla.PaddingTop = 4;
-            PdfPCell cell = new PdfPCell(new Phrase(texto, new Font(FontFactory.GetFont("Arial", 7, BaseColor.BLACK))))
+            contenedorTabla.DefaultCell.PaddingTop = 4;
+            PdfPCell cell = new PdfPCell(new Phrase(texto, new Font(FontFactory.GetFont("Arial", 7, BaseColor.Black))))
             {
                 Rotation = 0,
                 HorizontalAlignment = iTextSharp.text.Element.ALIGN_RIGHT,
@@ -271,9 +273,9 @@ namespace miEscritorio.Formatos
         {
             PdfPTable contenedorTabla = new PdfPTable(1);
             contenedorTabla.TotalWidth = ancho;
-            contenedorTabla.PaddingTop = 4;
+            contenedorTabla.DefaultCell.PaddingTop = 4;
 
-            PdfPCell cell = new PdfPCell(new Phrase(texto, new Font(FontFactory.GetFont("Times-Bold", 8, Font.BOLD, BaseColor.BLACK))))
+            PdfPCell cell = new PdfPCell(new Phrase(texto, new Font(FontFactory.GetFont("Times-Bold", 8, Font.BOLD, BaseColor.Black))))
             {
                 Rotation = 0,
                 HorizontalAlignment = iTextSharp.text.Element.ALIGN_CENTER,

@@ -1,6 +1,6 @@
 using iTextSharp.text;
 using iTextSharp.text.pdf;
-using miEscritorio.Clases.Tabla;
+using static miEscritorio.Clases.Tabla;
 using miEscritorio.Clientes;
 using miEscritorio.Tramite;
 using System;
@@ -14,6 +14,8 @@ using Image = iTextSharp.text.Image;
 
 namespace miEscritorio.Formatos
 {
+    using Distribuidora = miEscritorio.Clases.Tabla.Distribuidora;
+
     /// <summary>
     /// Builds the one-page internet service conditions, with account, signer names and signing
     /// place and date written over a scanned image.
@@ -35,7 +37,7 @@ namespace miEscritorio.Formatos
         {
             try
             {
-                doc = new Document(PageSize.LETTER, MargenIzq, MargenDerecha, MargenArriba, MargenAbajo);
+                doc = new Document(PageSize.Letter, MargenIzq, MargenDerecha, MargenArriba, MargenAbajo);
                 PdfWriter writer = PdfWriter.GetInstance(doc, new FileStream(Ubicacion, FileMode.Create));
                 //Primero declaramos un Document, despues creamos un pdfWriter que representará el archivo PDF en la ruta específica. Y despues hacemos un Open() del document
                 //---->PdfWriter es un listener de iTextSharp que escucha el evento de Open y abre el documento
@@ -111,8 +113,8 @@ namespace miEscritorio.Formatos
         {
             PdfPTable contenedorTabla = new PdfPTable(1);
             contenedorTabla.TotalWidth = ancho;
-            contenedorTabla.PaddingTop = 4;
-            PdfPCell cell = new PdfPCell(new Phrase(texto, new Font(FontFactory.GetFont("Arial", 7, BaseColor.BLACK))))
+            contenedorTabla.DefaultCell.PaddingTop = 4;
+            PdfPCell cell = new PdfPCell(new Phrase(texto, new Font(FontFactory.GetFont("Arial", 7, BaseColor.Black))))
             {
                 Rotation = 0,
                 HorizontalAlignment = iTextSharp.text.Element.ALIGN_LEFT,

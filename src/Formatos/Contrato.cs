@@ -1,7 +1,7 @@
 using iTextSharp.text;
 using iTextSharp.text.pdf;
 using miEscritorio.Clases;
-using miEscritorio.Clases.Tabla;
+using static miEscritorio.Clases.Tabla;
 using miEscritorio.Clientes;
 using miEscritorio.Plan;
 using miEscritorio.Tramite;
@@ -12,6 +12,8 @@ using System.Windows.Forms;
 
 namespace miEscritorio.Formatos
 {
+    using Distribuidora = miEscritorio.Clases.Tabla.Distribuidora;
+
     public class Contrato
     {
         /// <summary>
@@ -31,12 +33,12 @@ namespace miEscritorio.Formatos
             {
                 // The margins have no effect on layout, because everything is placed at absolute
                 // coordinates.
-                doc = new Document(iTextSharp.text.PageSize.LETTER, MargenIzq, MargenDerecha, MargenArriba, MargenAbajo);
+                doc = new Document(iTextSharp.text.PageSize.Letter, MargenIzq, MargenDerecha, MargenArriba, MargenAbajo);
                 // FileMode.Create truncates any earlier contract at the same path.
                 PdfWriter writer = PdfWriter.GetInstance(doc, new System.IO.FileStream(Ubicacion, System.IO.FileMode.Create));
                 // Asks the viewer to choose the paper tray from the page size, so the sheet prints
                 // on letter paper.
-                writer.AddViewerPreference(PdfName.PICKTRAYBYPDFSIZE, PdfBoolean.PDFTRUE);
+                writer.AddViewerPreference(PdfName.Picktraybypdfsize, PdfBoolean.Pdftrue);
                 doc.Open();
 
 
@@ -255,8 +257,8 @@ namespace miEscritorio.Formatos
         {
             PdfPTable table = new PdfPTable(1);
             table.TotalWidth = ancho;
-            table.PaddingTop = 4;
-            PdfPCell cell = new PdfPCell(new iTextSharp.text.Phrase(texto, new iTextSharp.text.Font(iTextSharp.text.FontFactory.GetFont("Arial", 7, iTextSharp.text.BaseColor.BLACK))))
+            table.DefaultCell.PaddingTop = 4;
+            PdfPCell cell = new PdfPCell(new iTextSharp.text.Phrase(texto, new iTextSharp.text.Font(iTextSharp.text.FontFactory.GetFont("Arial", 7, iTextSharp.text.BaseColor.Black))))
             {
                 Rotation = 0,
                 HorizontalAlignment = 1
@@ -270,8 +272,8 @@ namespace miEscritorio.Formatos
         {
             PdfPTable table = new PdfPTable(1);
             table.TotalWidth = ancho;
-            table.PaddingTop = 4;
-            PdfPCell cell = new PdfPCell(new iTextSharp.text.Phrase(texto, new Font(FontFactory.GetFont("Arial", 7, BaseColor.BLACK))))
+            table.DefaultCell.PaddingTop = 4;
+            PdfPCell cell = new PdfPCell(new iTextSharp.text.Phrase(texto, new Font(FontFactory.GetFont("Arial", 7, BaseColor.Black))))
             {
                 Rotation = 0,
                 HorizontalAlignment = 0
@@ -292,8 +294,8 @@ namespace miEscritorio.Formatos
 
             PdfPTable table = new PdfPTable(1);
             table.TotalWidth = ancho;
-            table.PaddingTop = 4;
-            PdfPCell cell = new PdfPCell(new iTextSharp.text.Phrase(texto, new Font(FontFactory.GetFont("Arial", tamLetra, BaseColor.BLACK))))
+            table.DefaultCell.PaddingTop = 4;
+            PdfPCell cell = new PdfPCell(new iTextSharp.text.Phrase(texto, new Font(FontFactory.GetFont("Arial", tamLetra, BaseColor.Black))))
             {
                 Rotation = 0,
                 HorizontalAlignment = 0
@@ -309,8 +311,8 @@ namespace miEscritorio.Formatos
         {
             PdfPTable table = new PdfPTable(1);
             table.TotalWidth = ancho;
-            table.PaddingTop = 4;
-            PdfPCell cell = new PdfPCell(new iTextSharp.text.Phrase(texto, new iTextSharp.text.Font(iTextSharp.text.FontFactory.GetFont("Arial", 5, iTextSharp.text.BaseColor.BLACK))))
+            table.DefaultCell.PaddingTop = 4;
+            PdfPCell cell = new PdfPCell(new iTextSharp.text.Phrase(texto, new iTextSharp.text.Font(iTextSharp.text.FontFactory.GetFont("Arial", 5, iTextSharp.text.BaseColor.Black))))
             {
                 Rotation = 0,
                 HorizontalAlignment = 0
@@ -323,8 +325,8 @@ namespace miEscritorio.Formatos
         {
             PdfPTable table = new PdfPTable(1);
             table.TotalWidth = ancho;
-            table.PaddingTop = 4;
-            PdfPCell cell = new PdfPCell(new iTextSharp.text.Phrase(texto, new iTextSharp.text.Font(iTextSharp.text.FontFactory.GetFont("Arial", 7, iTextSharp.text.BaseColor.BLACK))))
+            table.DefaultCell.PaddingTop = 4;
+            PdfPCell cell = new PdfPCell(new iTextSharp.text.Phrase(texto, new iTextSharp.text.Font(iTextSharp.text.FontFactory.GetFont("Arial", 7, iTextSharp.text.BaseColor.Black))))
             {
                 Rotation = 0,
                 HorizontalAlignment = 2
@@ -340,8 +342,8 @@ namespace miEscritorio.Formatos
         {
             PdfPTable table = new PdfPTable(1);
             table.TotalWidth = ancho;
-            table.PaddingTop = 4;
-            PdfPCell cell = new PdfPCell(new Phrase(texto, new Font(FontFactory.GetFont("Times-Bold", 8, Font.BOLD, BaseColor.BLACK))))
+            table.DefaultCell.PaddingTop = 4;
+            PdfPCell cell = new PdfPCell(new Phrase(texto, new Font(FontFactory.GetFont("Times-Bold", 8, Font.BOLD, BaseColor.Black))))
             {
                 Rotation = 0,
                 HorizontalAlignment = 1

@@ -47,14 +47,14 @@ namespace miEscritorio.Formatos
             try
             {
                 // instanciamos el objeto de tipo Document
-                doc = new Document(PageSize.LETTER, MargenIzq, MargenDerecha, MargenArriba, MargenAbajo);
+                doc = new Document(PageSize.Letter, MargenIzq, MargenDerecha, MargenArriba, MargenAbajo);
 
                 //crear el documento y decirle en que ruta dejaremos el documento final 
                 PdfWriter writer = PdfWriter.GetInstance(doc, new FileStream(Ubicacion, FileMode.Create));
 
                 // Asks the viewer to choose the paper tray by page size, so the letter-sized form
                 // prints on matching paper.
-                writer.AddViewerPreference(PdfName.PICKTRAYBYPDFSIZE, PdfBoolean.PDFTRUE);
+                writer.AddViewerPreference(PdfName.Picktraybypdfsize, PdfBoolean.Pdftrue);
 
                 //abrimos el documento para poderlo modificar 
                 doc.Open();
@@ -338,8 +338,8 @@ namespace miEscritorio.Formatos
         {
             PdfPTable tabla0 = new PdfPTable(1);
             tabla0.TotalWidth = ancho;
-            tabla0.PaddingTop = 4f;
-            var cellTitulo = new PdfPCell(new Phrase(new Chunk(texto, FontFactory.GetFont("Arial", 7, BaseColor.BLACK))));
+            tabla0.DefaultCell.PaddingTop = 4f;
+            var cellTitulo = new PdfPCell(new Phrase(new Chunk(texto, FontFactory.GetFont("Arial", 7, BaseColor.Black))));
             cellTitulo.Rotation = 0;
             cellTitulo.HorizontalAlignment = 1;
             cellTitulo.Border = 0;
@@ -356,8 +356,8 @@ namespace miEscritorio.Formatos
         {
             PdfPTable tabla0 = new PdfPTable(1);
             tabla0.TotalWidth = ancho;
-            tabla0.PaddingTop = 4f;
-            var cellTitulo = new PdfPCell(new Phrase(new Chunk(texto, FontFactory.GetFont("Arial", 7, BaseColor.BLACK))));
+            tabla0.DefaultCell.PaddingTop = 4f;
+            var cellTitulo = new PdfPCell(new Phrase(new Chunk(texto, FontFactory.GetFont("Arial", 7, BaseColor.Black))));
             cellTitulo.Rotation = 0;
             cellTitulo.HorizontalAlignment = 0;
             cellTitulo.Border = 0;
@@ -395,8 +395,8 @@ namespace miEscritorio.Formatos
 
             PdfPTable tabla0 = new PdfPTable(1);
             tabla0.TotalWidth = ancho;
-            tabla0.PaddingTop = 4f;
-            var cellTitulo = new PdfPCell(new Phrase(new Chunk(texto, FontFactory.GetFont("Arial", size, BaseColor.BLACK))));
+            tabla0.DefaultCell.PaddingTop = 4f;
+            var cellTitulo = new PdfPCell(new Phrase(new Chunk(texto, FontFactory.GetFont("Arial", size, BaseColor.Black))));
             cellTitulo.Rotation = 0;
             cellTitulo.HorizontalAlignment = 0;
             cellTitulo.Border = 0;
@@ -413,8 +413,8 @@ namespace miEscritorio.Formatos
         {
             PdfPTable tabla0 = new PdfPTable(1);
             tabla0.TotalWidth = ancho;
-            tabla0.PaddingTop = 4f;
-            var cellTitulo = new PdfPCell(new Phrase(new Chunk(texto, FontFactory.GetFont("Arial", 5, BaseColor.BLACK))));
+            tabla0.DefaultCell.PaddingTop = 4f;
+            var cellTitulo = new PdfPCell(new Phrase(new Chunk(texto, FontFactory.GetFont("Arial", 5, BaseColor.Black))));
             cellTitulo.Rotation = 0;
             cellTitulo.HorizontalAlignment = 0;
             cellTitulo.Border = 0;
@@ -430,8 +430,8 @@ namespace miEscritorio.Formatos
         {
             PdfPTable tabla0 = new PdfPTable(1);
             tabla0.TotalWidth = ancho;
-            tabla0.PaddingTop = 4f;
-            var cellTitulo = new PdfPCell(new Phrase(new Chunk(texto, FontFactory.GetFont("Arial", 7, BaseColor.BLACK))));
+            tabla0.DefaultCell.PaddingTop = 4f;
+            var cellTitulo = new PdfPCell(new Phrase(new Chunk(texto, FontFactory.GetFont("Arial", 7, BaseColor.Black))));
             cellTitulo.Rotation = 0;
             cellTitulo.HorizontalAlignment = 2;
             cellTitulo.Border = 0;
@@ -445,8 +445,8 @@ namespace miEscritorio.Formatos
         {
             PdfPTable tabla0 = new PdfPTable(1);
             tabla0.TotalWidth = ancho;
-            tabla0.PaddingTop = 4f;
-            var cellTitulo = new PdfPCell(new Phrase(new Chunk(texto, FontFactory.GetFont("Times-Bold", 8, iTextSharp.text.Font.BOLD, BaseColor.BLACK))));
+            tabla0.DefaultCell.PaddingTop = 4f;
+            var cellTitulo = new PdfPCell(new Phrase(new Chunk(texto, FontFactory.GetFont("Times-Bold", 8, iTextSharp.text.Font.BOLD, BaseColor.Black))));
             cellTitulo.Rotation = 0;
             cellTitulo.HorizontalAlignment = 1;
             cellTitulo.Border = 0;

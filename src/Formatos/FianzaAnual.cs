@@ -3,10 +3,6 @@ using iTextSharp.text;
 using iTextSharp.text.pdf;
 using miEscritorio.Clases;
 using miEscritorio.Clientes;
-using miEscritorio.Cobranza;
-using miEscritorio.Correo;
-using miEscritorio.Rentas;
-using miEscritorio.Sitio;
 using miEscritorio.Tramite;
 using miEscritorio.Usuarios;
 using Org.BouncyCastle.Asn1.Ocsp;
@@ -15,7 +11,6 @@ using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
-using static miEscritorio.Formatos.Pregenerada;
 using Tabla = miEscritorio.Clases.Tabla;
 
 namespace miEscritorio.Formatos
@@ -40,7 +35,7 @@ namespace miEscritorio.Formatos
             try
             {
                 // instanciamos el objeto de tipo Document
-                doc = new Document(PageSize.LETTER, MargenIzq, MargenDerecha, MargenArriba, MargenAbajo);
+                doc = new Document(PageSize.Letter, MargenIzq, MargenDerecha, MargenArriba, MargenAbajo);
 
                 //crear el documento y decirle en que ruta dejaremos el documento final 
                 PdfWriter writer = PdfWriter.GetInstance(doc, new FileStream(Ubicacion, FileMode.Create));
@@ -128,8 +123,8 @@ namespace miEscritorio.Formatos
         {
             PdfPTable tabla0 = new PdfPTable(1);
             tabla0.TotalWidth = ancho;
-            tabla0.PaddingTop = 4f;
-            var cellTitulo = new PdfPCell(new Phrase(new Chunk(texto, FontFactory.GetFont("Arial", 7, BaseColor.BLACK))));
+            tabla0.DefaultCell.PaddingTop = 4f;
+            var cellTitulo = new PdfPCell(new Phrase(new Chunk(texto, FontFactory.GetFont("Arial", 7, BaseColor.Black))));
             cellTitulo.Rotation = 0;
             cellTitulo.HorizontalAlignment = 0;
             cellTitulo.Border = 0;

@@ -1,4 +1,4 @@
-using miEscritorio.Clases.Tabla;
+using static miEscritorio.Clases.Tabla;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
 using System;
@@ -31,7 +31,7 @@ namespace miEscritorio.Formatos
                 // The margins move nothing stamped here. Images use absolute positions and text
                 // goes to DirectContent, both measured in points from the bottom-left corner of
                 // the 612 x 792 page.
-                doc = new Document(PageSize.LETTER, MargenIzq, MargenDerecha, MargenArriba, MargenAbajo);
+                doc = new Document(PageSize.Letter, MargenIzq, MargenDerecha, MargenArriba, MargenAbajo);
                 //Escribimos el PDF
                 PdfWriter writer = PdfWriter.GetInstance(doc, new FileStream(Ubicacion, FileMode.Create));
                 doc.Open();
@@ -140,9 +140,9 @@ namespace miEscritorio.Formatos
             PdfPTable tablaTexto = new PdfPTable(1)
             {
                 TotalWidth = ancho,
-                PaddingTop = 4f
+                DefaultCell = { PaddingTop = 4f }
             };
-            tablaTexto.AddCell(new PdfPCell(new Phrase(texto, new Font(FontFactory.GetFont("Arial", 7f, BaseColor.BLACK))))
+            tablaTexto.AddCell(new PdfPCell(new Phrase(texto, new Font(FontFactory.GetFont("Arial", 7f, BaseColor.Black))))
             {
                 Border = 0,
                 Rotation = 0,
@@ -158,9 +158,9 @@ namespace miEscritorio.Formatos
             PdfPTable tablaTexto = new PdfPTable(1)
             {
                 TotalWidth = ancho,
-                PaddingTop = 4f
+                DefaultCell = { PaddingTop = 4f }
             };
-            tablaTexto.AddCell(new PdfPCell(new Phrase(texto, new Font(FontFactory.GetFont("Arial", 9f, BaseColor.BLACK))))
+            tablaTexto.AddCell(new PdfPCell(new Phrase(texto, new Font(FontFactory.GetFont("Arial", 9f, BaseColor.Black))))
             {
                 Border = 0,
                 Rotation = 0,
@@ -175,9 +175,9 @@ namespace miEscritorio.Formatos
             PdfPTable tablaTexto = new PdfPTable(1)
             {
                 TotalWidth = ancho,
-                PaddingTop = 4f
+                DefaultCell = { PaddingTop = 4f }
             };
-            tablaTexto.AddCell(new PdfPCell(new Phrase(texto, new Font(FontFactory.GetFont("Arial", 8f, BaseColor.BLACK))))
+            tablaTexto.AddCell(new PdfPCell(new Phrase(texto, new Font(FontFactory.GetFont("Arial", 8f, BaseColor.Black))))
             {
                 Border = 0,
                 Rotation = 0,
@@ -210,9 +210,9 @@ namespace miEscritorio.Formatos
             PdfPTable tablaTexto = new PdfPTable(1)
             {
                 TotalWidth = ancho,
-                PaddingTop = 4f
+                DefaultCell = { PaddingTop = 4f }
             };
-            tablaTexto.AddCell(new PdfPCell(new Phrase(texto, new Font(FontFactory.GetFont("Arial", pt, BaseColor.BLACK))))
+            tablaTexto.AddCell(new PdfPCell(new Phrase(texto, new Font(FontFactory.GetFont("Arial", pt, BaseColor.Black))))
             {
                 Border = 0,
                 Rotation = 0,
@@ -226,9 +226,9 @@ namespace miEscritorio.Formatos
             PdfPTable tablaTexto = new PdfPTable(1)
             {
                 TotalWidth = ancho,
-                PaddingTop = 4f
+                DefaultCell = { PaddingTop = 4f }
             };
-            tablaTexto.AddCell(new PdfPCell(new Phrase(texto, new Font(FontFactory.GetFont("Arial", 5f, BaseColor.BLACK))))
+            tablaTexto.AddCell(new PdfPCell(new Phrase(texto, new Font(FontFactory.GetFont("Arial", 5f, BaseColor.Black))))
             {
                 Border = 0,
                 Rotation = 0,
@@ -243,9 +243,9 @@ namespace miEscritorio.Formatos
             PdfPTable tablaTexto = new PdfPTable(1)
             {
                 TotalWidth = ancho,
-                PaddingTop = 4f
+                DefaultCell = { PaddingTop = 4f }
             };
-            tablaTexto.AddCell(new PdfPCell(new Phrase(texto, new Font(FontFactory.GetFont("Arial", 7f, BaseColor.BLACK))))
+            tablaTexto.AddCell(new PdfPCell(new Phrase(texto, new Font(FontFactory.GetFont("Arial", 7f, BaseColor.Black))))
             {
                 Border = 0,
                 Rotation = 0,
@@ -259,9 +259,9 @@ namespace miEscritorio.Formatos
             PdfPTable tablaTexto = new PdfPTable(1)
             {
                 TotalWidth = ancho,
-                PaddingTop = 4f
+                DefaultCell = { PaddingTop = 4f }
             };
-            tablaTexto.AddCell(new PdfPCell(new Phrase(texto, new Font(FontFactory.GetFont("Times-Bold", 8f, Font.BOLD, BaseColor.BLACK))))
+            tablaTexto.AddCell(new PdfPCell(new Phrase(texto, new Font(FontFactory.GetFont("Times-Bold", 8f, Font.BOLD, BaseColor.Black))))
             {
                 Border = 0,
                 Rotation = 0,

@@ -1,4 +1,4 @@
-using miEscritorio.Clases.Tabla;
+using static miEscritorio.Clases.Tabla;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
 using System;
@@ -12,6 +12,8 @@ using Font = iTextSharp.text.Font;
 
 namespace miEscritorio.Formatos
 {
+    using Distribuidora = miEscritorio.Clases.Tabla.Distribuidora;
+
     public class InternetMasVoz
     {
         private Document doc;
@@ -25,7 +27,7 @@ namespace miEscritorio.Formatos
             try
             {
                 // Zero margins. Placement comes only from the absolute coordinates below.
-                doc = new Document(PageSize.LETTER, MargenIzq, MargenDerecha, MargenArriba, MargenAbajo);
+                doc = new Document(PageSize.Letter, MargenIzq, MargenDerecha, MargenArriba, MargenAbajo);
                 //Escribimos el PDF
                 PdfWriter writer = PdfWriter.GetInstance(doc, new FileStream(Ubicacion, FileMode.Create));
                 doc.Open();
@@ -99,9 +101,9 @@ namespace miEscritorio.Formatos
             PdfPTable tablaTexto = new PdfPTable(1)
             {
                 TotalWidth = ancho,
-                PaddingTop = 4f
+                DefaultCell = { PaddingTop = 4f }
             };
-            tablaTexto.AddCell(new PdfPCell(new Phrase(texto, new Font(FontFactory.GetFont("Arial", 7f, BaseColor.BLACK))))
+            tablaTexto.AddCell(new PdfPCell(new Phrase(texto, new Font(FontFactory.GetFont("Arial", 7f, BaseColor.Black))))
             {
                 Border = 0,
                 Rotation = 0,

@@ -1,4 +1,4 @@
-using miEscritorio.Clases.Tabla;
+using static miEscritorio.Clases.Tabla;
 using miEscritorio.Servicios;
 using Newtonsoft.Json;
 using System;
@@ -7,6 +7,8 @@ using System.Windows.Forms;
 
 namespace miEscritorio.InicioSesion
 {
+    using Distribuidora = miEscritorio.Clases.Tabla.Distribuidora;
+
     public partial class frmAjustes : Form
     {
         public frmAjustes()
@@ -75,10 +77,10 @@ namespace miEscritorio.InicioSesion
                 // These app-wide values are set only after all four fields have decrypted, so a
                 // failure on any field leaves both the text boxes and the previous values
                 // untouched.
-                Distribuidora.servidor = servidor;
-                Distribuidora.basededatos = baseDeDatos;
-                Distribuidora.usuario = usuario;
-                Distribuidora.pass = pass;
+                Distribuidora.MySQL_Server = servidor;
+                Distribuidora.MySQL_DataBase = baseDeDatos;
+                Distribuidora.MySQL_Userid = usuario;
+                Distribuidora.MySQL_password = pass;
             }
             catch (Exception ex)
             {

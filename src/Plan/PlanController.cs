@@ -1,6 +1,6 @@
 using miEscritorio.Clases;
 using miEscritorio.Clases.MySQLconexion;
-using miEscritorio.Clases.Tabla;
+using static miEscritorio.Clases.Tabla;
 using MySql.Data.MySqlClient;
 using System;
 using System.Data;

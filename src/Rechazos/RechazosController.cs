@@ -1,4 +1,4 @@
-using miEscritorio.Clases.Tabla;
+using static miEscritorio.Clases.Tabla;
 using System;
 using System.Data;
 using System.Windows.Forms;

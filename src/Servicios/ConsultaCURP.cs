@@ -1,12 +1,9 @@
-using miEscritorio.Clases.Tabla;
+using static miEscritorio.Clases.Tabla;
 using miEscritorio.Clases;
 using Newtonsoft.Json;
 using System;
 using System.Net.Http;
 using System.Threading.Tasks;
-using CefSharp;
-using CefSharp.WinForms;
-using MercadoPago.Resource.Preference;
 using Guna.UI2.WinForms;
 using System.Windows.Forms;
 using Newtonsoft.Json.Linq;
@@ -14,6 +11,8 @@ using Newtonsoft.Json.Serialization;
 
 namespace miEscritorio.Servicios
 {
+    using Distribuidora = miEscritorio.Clases.Tabla.Distribuidora;
+
     public class ConsultaCURP
     {
         /// <summary>

@@ -1,6 +1,6 @@
 using miEscritorio.Clases;
 using miEscritorio.Clases.MySQLconexion;
-using miEscritorio.Clases.Tabla;
+using static miEscritorio.Clases.Tabla;
 using MySql.Data.MySqlClient;
 using System;
 using System.Data;
@@ -8,6 +8,8 @@ using System.Windows.Forms;
 
 namespace miEscritorio.Tramite
 {
+    using Distribuidora = miEscritorio.Clases.Tabla.Distribuidora;
+
     /// <summary>
     /// All methods are static and share state through the static Tramites fields. Applications,
     /// clients, plans and users live in MySQL through Conexion. The sales inventory (tblPVseries)

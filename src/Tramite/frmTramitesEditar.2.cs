@@ -1,9 +1,8 @@
 using miEscritorio.Clases;
-using miEscritorio.Clases.Tabla;
+using static miEscritorio.Clases.Tabla;
 using miEscritorio.Formatos;
 using miEscritorio.Plan;
 using miEscritorio.Servicios;
-using miEscritorio.Sistema;
 using miEscritorio.Tramite;
 using System;
 using System.Drawing;

@@ -2,13 +2,15 @@ using System;
 using System.Windows.Forms;
 
 using miEscritorio.Clases;
-using miEscritorio.Clases.Tabla;
+using static miEscritorio.Clases.Tabla;
 using miEscritorio.Formatos;
 using miEscritorio.Plan;
 using miEscritorio.Servicios;
 
 namespace miEscritorio.Tramite
 {
+    using Usuario = miEscritorio.Clases.Tabla.Usuario;
+
     public partial class frmTramitesEditar : Form
     {
         #region Auxiliares para Edicion

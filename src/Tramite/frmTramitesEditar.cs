@@ -1,12 +1,13 @@
 using System;
 using System.Windows.Forms;
 using Guna.UI2.WinForms;
-using miEscritorio.Clases.Procesos;
-using miEscritorio.Clases.Tabla;
+using static miEscritorio.Clases.Tabla;
 using miEscritorio.Clases;
 
 namespace miEscritorio.Tramite
 {
+    using Usuario = miEscritorio.Clases.Tabla.Usuario;
+
     public partial class frmTramitesEditar : Form
     {
         /// <summary>

@@ -1,4 +1,4 @@
-using miEscritorio.Clases.Tabla;
+using static miEscritorio.Clases.Tabla;
 using MySql.Data.MySqlClient;
 using System;
 using System.Data;
@@ -6,6 +6,8 @@ using System.Windows.Forms;
 
 namespace miEscritorio.Clases.MySQLconexion
 {
+    using Distribuidora = miEscritorio.Clases.Tabla.Distribuidora;
+
     public class Conexion
     {
 

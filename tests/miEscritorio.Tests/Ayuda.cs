@@ -1,0 +1,66 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using miEscritorio.Clases;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace miEscritorio.Tests
+{
+    /// <summary>Points the program's MySQL settings at the MariaDB that .ci/run starts.</summary>
+    static class BaseDeDatos
+    {
+        public static string Servidor => Environment.GetEnvironmentVariable("MIESCRITORIO_DB_HOST") ?? "localhost";
+        public const string Nombre = "miescritorio", Usuario = "miescritorio", Password = "miescritorio";
+
+        public static void Conectar()
+        {
+            Tabla.Distribuidora.MySQL_Server = Servidor;
+            Tabla.Distribuidora.MySQL_DataBase = Nombre;
+            Tabla.Distribuidora.MySQL_Userid = Usuario;
+            Tabla.Distribuidora.MySQL_password = Password;
+        }
+    }
+
+    /// <summary>Drives the program's windows as a person would: clicks, typing, and answering the modal dialogs.</summary>
+    static class Ui
+    {
+        public static T Control<T>(Control raiz, string nombre) where T : Control => (T)raiz.Controls.Find(nombre, true).Single();
+
+        public static void Click(Control raiz, string boton) => Control<Button>(raiz, boton).PerformClick();
+
+        /// <summary>
+        /// Runs the action; every modal dialog that opens meanwhile is answered with the button
+        /// whose text is <paramref name="respuesta"/> (or closed with OK). Returns the dialogs' texts.
+        /// </summary>
+        public static List<string> Dialogos(Action accion, string respuesta = null)
+        {
+            var textos = new List<string>();
+            var abiertas = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            var reloj = new Timer { Interval = 200 };
+            reloj.Tick += (s, e) =>
+            {
+                foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !abiertas.Contains(f)).ToList())
+                {
+                    abiertas.Add(f);
+                    textos.Add(string.Join(" ", Todos(f).Select(c => c.Text).Concat(TextosPropios(f))));
+                    var boton = Todos(f).OfType<Button>().FirstOrDefault(b => respuesta != null && b.Text.Trim() == respuesta);
+                    if (boton != null) boton.PerformClick(); else f.DialogResult = DialogResult.OK;
+                }
+            };
+            reloj.Start();
+            try { accion(); }
+            finally { reloj.Stop(); reloj.Dispose(); }
+            return textos;
+        }
+
+        // Mono's MessageBox draws its text itself and keeps it in a field of its own form class.
+        static IEnumerable<string> TextosPropios(Form f) =>
+            f.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly)
+                .Where(c => c.FieldType == typeof(string)).Select(c => (string)c.GetValue(f));
+
+        static IEnumerable<Control> Todos(Control c) => new[] { c }.Concat(c.Controls.Cast<Control>().SelectMany(Todos));
+    }
+}

@@ -1,6 +1,9 @@
+using miEscritorio.Acercade;
 using miEscritorio.Clases;
 using miEscritorio.Clases.MySQLconexion;
+using miEscritorio.Distribuidora;
 using miEscritorio.InicioSesion;
+using miEscritorio.Principal;
 using miEscritorio.Servicios;
 using MySql.Data.MySqlClient;
 using System;
@@ -8,11 +11,13 @@ using System.Windows.Forms;
 
 namespace miEscritorio
 {
-    static class Program
+    public static class Program
     {
         /// <summary>
         /// Reads the MySQL settings from configuracion.json; when the file is missing or the
         /// server does not answer, frmAjustes opens so the user enters, tests and saves them.
+        /// Then the login, the dealer's record and the licence check, which must pass before the
+        /// main window opens; when it fails frmAcercade shows why and the program ends.
         /// </summary>
         [STAThread]
         static void Main()
@@ -26,6 +31,19 @@ namespace miEscritorio
                     ajustes.ShowDialog();
                 if (!CargarConexion()) return;
             }
+
+            using (var login = new frmLogin())
+                if (login.ShowDialog() != DialogResult.OK) return;
+
+            DistribuidoraController.getDistribuidora(1);
+            if (!Verify.activacion())
+            {
+                if (!frmAcercade.Mostrado)
+                    using (var acercade = new frmAcercade())
+                        acercade.ShowDialog();
+                return;
+            }
+            Application.Run(new frmPrincipal());
         }
 
         /// <summary>Puts the saved settings into Distribuidora.MySQL_* and tries them.</summary>

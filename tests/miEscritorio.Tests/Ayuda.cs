@@ -31,20 +31,32 @@ namespace miEscritorio.Tests
 
         public static void Click(Control raiz, string boton) => Control<Button>(raiz, boton).PerformClick();
 
+        /// <summary>Raises Activated as the window manager would when the window gets the focus back.</summary>
+        public static void Activar(Form ventana) =>
+            typeof(Form).GetMethod("OnActivated", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(ventana, new object[] { EventArgs.Empty });
+
         /// <summary>
         /// Runs the action; every modal dialog that opens meanwhile is answered with the button
-        /// whose text is <paramref name="respuesta"/> (or closed with OK). Returns the dialogs' texts.
+        /// whose text is <paramref name="respuesta"/> (or closed with OK); a file dialog is given
+        /// <paramref name="archivo"/>. frmProcesando closes by itself. Returns the dialogs' texts.
         /// </summary>
-        public static List<string> Dialogos(Action accion, string respuesta = null)
+        public static List<string> Dialogos(Action accion, string respuesta = null, string archivo = null)
         {
             var textos = new List<string>();
             var abiertas = new HashSet<Form>(Application.OpenForms.Cast<Form>());
             var reloj = new Timer { Interval = 200 };
             reloj.Tick += (s, e) =>
             {
-                foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !abiertas.Contains(f)).ToList())
+                foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !abiertas.Contains(f) && !(f is Servicios.frmProcesando)).ToList())
                 {
                     abiertas.Add(f);
+                    var nombreArchivo = Todos(f).OfType<ComboBox>().FirstOrDefault(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle != ComboBoxStyle.DropDownList);
+                    if (archivo != null && nombreArchivo != null)
+                    {
+                        nombreArchivo.Text = archivo;
+                        f.AcceptButton.PerformClick();
+                        continue;
+                    }
                     textos.Add(string.Join(" ", Todos(f).Select(c => c.Text).Concat(TextosPropios(f))));
                     var boton = Todos(f).OfType<Button>().FirstOrDefault(b => respuesta != null && b.Text.Trim() == respuesta);
                     if (boton != null) boton.PerformClick(); else f.DialogResult = DialogResult.OK;

@@ -1,0 +1,76 @@
+using miEscritorio.Acercade;
+using miEscritorio.Clientes;
+using miEscritorio.InicioSesion;
+using System;
+using System.Windows.Forms;
+
+namespace miEscritorio.Principal
+{
+    using Usuario = miEscritorio.Clases.Tabla.Usuario;
+
+    /// <summary>
+    /// The main window: the logged-in user's name and photo, and one entry per module, shown only
+    /// when the user's rights allow it.
+    /// </summary>
+    public partial class frmPrincipal : Form
+    {
+        /// <summary>Set by frmIdentificacionZoom when the user's photo changed.</summary>
+        public static bool cargarImagen = false;
+
+        public frmPrincipal()
+        {
+            InitializeComponent();
+        }
+
+        private void frmPrincipal_Load(object sender, EventArgs e)
+        {
+            lblUsuario.Text = Usuario.Nombre;
+            btnClientes.Visible = Usuario.p_altaclientes;
+            btnTramites.Visible = Usuario.p_tarifario || Usuario.p_renovar;
+            btnPlanes.Visible = Usuario.p_modificar_planes;
+            btnUsuarios.Visible = Usuario.p_alta_usuarios;
+            btnDistribuidora.Visible = Usuario.p_datos_distribuidor;
+            btnExpedientes.Visible = Usuario.p_expedientes;
+            CargaFotoUsuario();
+        }
+
+        private void frmPrincipal_Activated(object sender, EventArgs e)
+        {
+            if (cargarImagen)
+            {
+                cargarImagen = false;
+                CargaFotoUsuario();
+            }
+        }
+
+        private void CargaFotoUsuario()
+        {
+            try
+            {
+                imgFoto.Image = Usuario.Img == "" ? Properties.Resources.no_image : new Clases.cloudinary().DownloadImage(Usuario.Img);
+            }
+            catch (Exception)
+            {
+                imgFoto.Image = Properties.Resources.no_image;
+            }
+        }
+
+        private void imgFoto_Click(object sender, EventArgs e)
+        {
+            using (var zoom = new frmIdentificacionZoom(false, true))
+                zoom.ShowDialog();
+        }
+
+        private void btnAjustes_Click(object sender, EventArgs e)
+        {
+            using (var ajustes = new frmAjustes())
+                ajustes.ShowDialog();
+        }
+
+        private void btnAcercade_Click(object sender, EventArgs e)
+        {
+            using (var acercade = new frmAcercade())
+                acercade.ShowDialog();
+        }
+    }
+}

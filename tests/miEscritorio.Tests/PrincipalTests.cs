@@ -1,0 +1,75 @@
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using miEscritorio.Clases;
+using miEscritorio.Clientes;
+using miEscritorio.Principal;
+using miEscritorio.Usuario;
+using Xunit;
+
+namespace miEscritorio.Tests
+{
+    public class PrincipalTests
+    {
+        public PrincipalTests()
+        {
+            BaseDeDatos.Conectar();
+            Assert.True(UsuarioController.validaInicioSesion("admin@miescritorio.mx", "admin"));
+        }
+
+        static string ImagenDePrueba(Color color)
+        {
+            string ruta = Path.Combine(Path.GetTempPath(), "foto_" + color.Name + ".png");
+            using (var imagen = new Bitmap(12, 9))
+            {
+                using (var g = Graphics.FromImage(imagen)) g.Clear(color);
+                imagen.Save(ruta, System.Drawing.Imaging.ImageFormat.Png);
+            }
+            return ruta;
+        }
+
+        [Fact]
+        public void La_foto_del_usuario_se_sube_se_guarda_y_se_muestra()
+        {
+            using (var principal = new frmPrincipal())
+            {
+                principal.Show();
+                using (var zoom = new frmIdentificacionZoom(false, true))
+                {
+                    zoom.Show();
+                    var avisos = Ui.Dialogos(() => Ui.Click(zoom, "btnCargarMagenFrente"), archivo: ImagenDePrueba(Color.Red));
+                    Assert.Contains("Imagen Cargada Correctamente", Assert.Single(avisos));
+                }
+                Assert.True(frmPrincipal.cargarImagen);
+                var guardada = Clases.MySQLconexion.Conexion.GetDataTable("SELECT img FROM usuarios WHERE id = 1").Rows[0]["img"].ToString();
+                Assert.Equal(Tabla.Usuario.Img, guardada);
+                var bajada = (Bitmap)new cloudinary().DownloadImage(guardada);
+                Assert.Equal(new Size(12, 9), bajada.Size);
+                Assert.Equal(Color.Red.ToArgb(), bajada.GetPixel(3, 3).ToArgb());
+
+                Ui.Activar(principal);
+                var imgFoto = Ui.Control<PictureBox>(principal, "imgFoto");
+                Assert.Equal(new Size(12, 9), imgFoto.Image.Size);
+                Assert.False(frmPrincipal.cargarImagen);
+            }
+        }
+
+        [Fact]
+        public void Solo_se_muestran_las_entradas_que_permiten_los_derechos()
+        {
+            Tabla.Usuario.p_alta_usuarios = false;
+            Tabla.Usuario.p_datos_distribuidor = false;
+            Tabla.Usuario.p_tarifario = false;
+            using (var principal = new frmPrincipal())
+            {
+                principal.Show();
+                Assert.Equal("Administrador", Ui.Control<Label>(principal, "lblUsuario").Text);
+                Assert.False(Ui.Control<Button>(principal, "btnUsuarios").Visible);
+                Assert.False(Ui.Control<Button>(principal, "btnDistribuidora").Visible);
+                Assert.True(Ui.Control<Button>(principal, "btnTramites").Visible);
+                Assert.True(Ui.Control<Button>(principal, "btnClientes").Visible);
+            }
+        }
+    }
+}

@@ -61,6 +61,12 @@ namespace miEscritorio.Principal
                 zoom.ShowDialog();
         }
 
+        private void btnDistribuidora_Click(object sender, EventArgs e)
+        {
+            using (var distribuidora = new Distribuidora.frmDistribuidoraEditar(1))
+                distribuidora.ShowDialog();
+        }
+
         private void btnAjustes_Click(object sender, EventArgs e)
         {
             using (var ajustes = new frmAjustes())

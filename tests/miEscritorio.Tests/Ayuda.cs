@@ -31,6 +31,26 @@ namespace miEscritorio.Tests
 
         public static void Click(Control raiz, string boton) => Control<Button>(raiz, boton).PerformClick();
 
+        /// <summary>Lets the window's own background loading finish (it fills the controls).</summary>
+        public static void Esperar(Func<bool> listo)
+        {
+            var limite = DateTime.Now.AddSeconds(10);
+            while (!listo() && DateTime.Now < limite) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+            Application.DoEvents();
+        }
+
+        /// <summary>A small PNG of one colour, to upload as a photo.</summary>
+        public static string Imagen(System.Drawing.Color color)
+        {
+            string ruta = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "foto_" + color.Name + ".png");
+            using (var imagen = new System.Drawing.Bitmap(12, 9))
+            {
+                using (var g = System.Drawing.Graphics.FromImage(imagen)) g.Clear(color);
+                imagen.Save(ruta, System.Drawing.Imaging.ImageFormat.Png);
+            }
+            return ruta;
+        }
+
         /// <summary>Raises Activated as the window manager would when the window gets the focus back.</summary>
         public static void Activar(Form ventana) =>
             typeof(Form).GetMethod("OnActivated", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(ventana, new object[] { EventArgs.Empty });

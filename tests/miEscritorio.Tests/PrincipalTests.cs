@@ -18,17 +18,6 @@ namespace miEscritorio.Tests
             Assert.True(UsuarioController.validaInicioSesion("admin@miescritorio.mx", "admin"));
         }
 
-        static string ImagenDePrueba(Color color)
-        {
-            string ruta = Path.Combine(Path.GetTempPath(), "foto_" + color.Name + ".png");
-            using (var imagen = new Bitmap(12, 9))
-            {
-                using (var g = Graphics.FromImage(imagen)) g.Clear(color);
-                imagen.Save(ruta, System.Drawing.Imaging.ImageFormat.Png);
-            }
-            return ruta;
-        }
-
         [Fact]
         public void La_foto_del_usuario_se_sube_se_guarda_y_se_muestra()
         {
@@ -38,7 +27,7 @@ namespace miEscritorio.Tests
                 using (var zoom = new frmIdentificacionZoom(false, true))
                 {
                     zoom.Show();
-                    var avisos = Ui.Dialogos(() => Ui.Click(zoom, "btnCargarMagenFrente"), archivo: ImagenDePrueba(Color.Red));
+                    var avisos = Ui.Dialogos(() => Ui.Click(zoom, "btnCargarMagenFrente"), archivo: Ui.Imagen(Color.Red));
                     Assert.Contains("Imagen Cargada Correctamente", Assert.Single(avisos));
                 }
                 Assert.True(frmPrincipal.cargarImagen);

@@ -1,0 +1,80 @@
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using miEscritorio.Clases;
+using miEscritorio.Clases.MySQLconexion;
+using miEscritorio.Distribuidora;
+using Xunit;
+
+namespace miEscritorio.Tests
+{
+    public class DistribuidoraTests
+    {
+        public DistribuidoraTests() => BaseDeDatos.Conectar();
+
+        static frmDistribuidoraEditar Abrir()
+        {
+            var ventana = new frmDistribuidoraEditar(1);
+            ventana.Show();
+            Ui.Esperar(() => Ui.Control<TextBox>(ventana, "tbx_plaza").Text != "");
+            return ventana;
+        }
+
+        static string Columna(string columna) => Conexion.GetDataTable("SELECT " + columna + " FROM distribuidoras WHERE id = 1").Rows[0][0].ToString();
+
+        [Fact]
+        public void Los_datos_del_distribuidor_se_guardan_y_se_vuelven_a_mostrar()
+        {
+            var campos = new[] { "tbx_nombre", "tbx_representante_legal", "tbx_fuerza_de_venta", "tbx_correo", "tbx_calle", "tbx_colonia", "tbx_ciudad", "tbx_estado", "tbx_telefono", "tbx_lugar_firma_contrato", "tbx_referencia_domicilio", "tbx_plaza", "tbx_region", "tbx_cloudName" };
+            string marca = System.DateTime.Now.Ticks.ToString();
+            using (var ventana = new frmDistribuidoraEditar(1))
+            {
+                ventana.Show();
+                Ui.Esperar(() => Ui.Control<TextBox>(ventana, "tbx_nombre").Text != "" || Columna("nombre") == "");
+                foreach (var campo in campos)
+                    Ui.Control<TextBox>(ventana, campo).Text = campo.Substring(4) + " " + marca;
+                Assert.Contains("Guardado Correctamente", Assert.Single(Ui.Dialogos(() => Ui.Click(ventana, "btnGuardar"))));
+            }
+            Assert.Equal("plaza " + marca, Columna("plaza"));
+            using (var ventana = Abrir())
+            {
+                foreach (var campo in campos)
+                    Assert.Equal(campo.Substring(4) + " " + marca, Ui.Control<TextBox>(ventana, campo).Text);
+
+                Ui.Control<TextBox>(ventana, "tbx_plaza").Text = "";
+                Ui.Control<TextBox>(ventana, "tbx_nombre").Text = "Otro nombre";
+                Assert.Contains("Ingrese número de plaza", Assert.Single(Ui.Dialogos(() => Ui.Click(ventana, "btnGuardar"))));
+                Assert.Equal("nombre " + marca, Columna("nombre"));
+
+                var avisos = Ui.Dialogos(() => Ui.Click(ventana, "btnCargarImagen"), archivo: Ui.Imagen(Color.Blue));
+                Assert.Contains("Imagen Cargada Correctamente", Assert.Single(avisos));
+                Assert.Equal(Tabla.Distribuidora.logo, Columna("logo"));
+                Assert.Equal(new Size(12, 9), Ui.Control<PictureBox>(ventana, "imgFoto").Image.Size);
+            }
+        }
+
+        [Fact]
+        public void Alta_busqueda_baja_y_rehabilitacion_de_distribuidoras()
+        {
+            DistribuidoraController.LimpiarDistribuidora();
+            Tabla.Distribuidora.nombre = "Sucursal Norte " + System.DateTime.Now.Ticks;
+            int id = DistribuidoraController.InsertaDistribuidora();
+            Assert.True(id > 1);
+            bool En(System.Data.DataTable tabla) => tabla.Rows.Cast<System.Data.DataRow>().Any(r => (int)r["id"] == id);
+
+            Assert.True(En(DistribuidoraController.ListarDistribuidoras()));
+            Globales.palabraBusqueda = Tabla.Distribuidora.nombre;
+            Assert.True(En(DistribuidoraController.BuscarDistribuidora()));
+
+            Assert.True(DistribuidoraController.EliminarDistribuidora(id));
+            Assert.False(En(DistribuidoraController.ListarDistribuidoras()));
+            Assert.False(En(DistribuidoraController.BuscarDistribuidora()));
+            Assert.True(En(DistribuidoraController.ListarDistribuidoraEliminada()));
+
+            Assert.True(DistribuidoraController.HabilitarDistribuidora(id));
+            Assert.True(En(DistribuidoraController.ListarDistribuidoras()));
+            Assert.False(En(DistribuidoraController.ListarDistribuidoraEliminada()));
+            DistribuidoraController.getDistribuidora(1);
+        }
+    }
+}

@@ -61,6 +61,12 @@ namespace miEscritorio.Principal
                 zoom.ShowDialog();
         }
 
+        private void btnPlanes_Click(object sender, EventArgs e)
+        {
+            using (var planes = new Plan.frmPlanesLista())
+                planes.ShowDialog();
+        }
+
         private void btnDistribuidora_Click(object sender, EventArgs e)
         {
             using (var distribuidora = new Distribuidora.frmDistribuidoraEditar(1))

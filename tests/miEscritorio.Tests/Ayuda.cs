@@ -31,6 +31,42 @@ namespace miEscritorio.Tests
 
         public static void Click(Control raiz, string boton) => Control<Button>(raiz, boton).PerformClick();
 
+        /// <summary>
+        /// Runs <paramref name="abrir"/>, which opens a modal window of type T, does
+        /// <paramref name="trabajo"/> in it as a person would, then closes it.
+        /// </summary>
+        public static void Modal<T>(Action abrir, Action<T> trabajo) where T : Form
+        {
+            var reloj = new Timer { Interval = 100 };
+            reloj.Tick += (s, e) =>
+            {
+                var ventana = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Modal);
+                if (ventana == null) return;
+                reloj.Stop();
+                try { trabajo(ventana); }
+                finally { ventana.Close(); }
+            };
+            reloj.Start();
+            try { abrir(); }
+            finally { reloj.Stop(); reloj.Dispose(); }
+        }
+
+        /// <summary>Selects the first grid row whose cell <paramref name="columna"/> holds <paramref name="valor"/>.</summary>
+        public static bool Seleccionar(DataGridView grid, string columna, object valor)
+        {
+            foreach (DataGridViewRow fila in grid.Rows)
+                if (fila.Cells[columna].Value.ToString() == valor.ToString()) { grid.CurrentCell = fila.Cells[0]; return true; }
+            return false;
+        }
+
+        /// <summary>Double-clicks the selected row, as a person opens it.</summary>
+        public static void AbrirFila(DataGridView grid) =>
+            typeof(DataGridView).GetMethod("OnCellDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, grid.CurrentRow.Index) });
+
+        public static List<string> Columna(DataGridView grid, string columna) =>
+            grid.Rows.Cast<DataGridViewRow>().Select(f => f.Cells[columna].Value.ToString()).ToList();
+
         /// <summary>Lets the window's own background loading finish (it fills the controls).</summary>
         public static void Esperar(Func<bool> listo)
         {

@@ -67,6 +67,12 @@ namespace miEscritorio.Principal
                 planes.ShowDialog();
         }
 
+        private void btnUsuarios_Click(object sender, EventArgs e)
+        {
+            using (var usuarios = new Usuarios.frmUsuariosLista())
+                usuarios.ShowDialog();
+        }
+
         private void btnDistribuidora_Click(object sender, EventArgs e)
         {
             using (var distribuidora = new Distribuidora.frmDistribuidoraEditar(1))

@@ -79,6 +79,12 @@ namespace miEscritorio.Principal
                 distribuidora.ShowDialog();
         }
 
+        private void btnTipoTramites_Click(object sender, EventArgs e)
+        {
+            using (var tipos = new Tipo_Tramites.frmTipoTramitesLista())
+                tipos.ShowDialog();
+        }
+
         private void btnAjustes_Click(object sender, EventArgs e)
         {
             using (var ajustes = new frmAjustes())

@@ -22,8 +22,9 @@ namespace miEscritorio.Servicios
         public static async void obtener_datos(string _curp)
         {
             string _token = Distribuidora.renapo_token;
-            // The service reads both the token and the ID code from the query string.
-            string apiUrl = "https://api.valida-curp.com.mx/curp/obtener_datos/?token="+ _token + "&curp="+ _curp;
+            // The service reads both the token and the ID code from the query string. Its address
+            // is the ServicioCURP setting of the program's .config file.
+            string apiUrl = System.Configuration.ConfigurationManager.AppSettings["ServicioCURP"] + "?token="+ _token + "&curp="+ _curp;
             string jsonResponse = await GetJsonResponse(apiUrl);
 
             // Deserializar la respuesta JSON en el objeto ApiResponse

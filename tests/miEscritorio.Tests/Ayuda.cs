@@ -67,6 +67,9 @@ namespace miEscritorio.Tests
         public static List<string> Columna(DataGridView grid, string columna) =>
             grid.Rows.Cast<DataGridViewRow>().Select(f => f.Cells[columna].Value.ToString()).ToList();
 
+        public static List<string> Columna(System.Data.DataTable tabla, string columna) =>
+            tabla.Rows.Cast<System.Data.DataRow>().Select(f => f[columna].ToString()).ToList();
+
         /// <summary>Lets the window's own background loading finish (it fills the controls).</summary>
         public static void Esperar(Func<bool> listo)
         {
@@ -91,6 +94,9 @@ namespace miEscritorio.Tests
         public static void Activar(Form ventana) =>
             typeof(Form).GetMethod("OnActivated", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(ventana, new object[] { EventArgs.Empty });
 
+        /// <summary>The texts of the dialogs answered so far by the running Dialogos call.</summary>
+        public static List<string> Avisos { get; private set; } = new List<string>();
+
         /// <summary>
         /// Runs the action; every modal dialog that opens meanwhile is answered with the button
         /// whose text is <paramref name="respuesta"/> (or closed with OK); a file dialog is given
@@ -98,7 +104,7 @@ namespace miEscritorio.Tests
         /// </summary>
         public static List<string> Dialogos(Action accion, string respuesta = null, string archivo = null)
         {
-            var textos = new List<string>();
+            var textos = Avisos = new List<string>();
             var abiertas = new HashSet<Form>(Application.OpenForms.Cast<Form>());
             var reloj = new Timer { Interval = 200 };
             reloj.Tick += (s, e) =>

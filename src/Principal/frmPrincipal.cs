@@ -20,6 +20,7 @@ namespace miEscritorio.Principal
         public frmPrincipal()
         {
             InitializeComponent();
+            InitializeExpedientes();
         }
 
         private void frmPrincipal_Load(object sender, EventArgs e)
@@ -30,7 +31,9 @@ namespace miEscritorio.Principal
             btnPlanes.Visible = Usuario.p_modificar_planes;
             btnUsuarios.Visible = Usuario.p_alta_usuarios;
             btnDistribuidora.Visible = Usuario.p_datos_distribuidor;
-            btnExpedientes.Visible = Usuario.p_expedientes;
+            btnExpedientes.Visible = panelExpedientes.Visible = Usuario.p_expedientes;
+            if (Usuario.p_expedientes)
+                cbx_statusExpediente.SelectedIndex = 0;
             CargaFotoUsuario();
         }
 

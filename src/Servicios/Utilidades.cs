@@ -29,7 +29,7 @@ namespace miEscritorio.Servicios
                     break;
 
                 case 6:
-                    resultado = "PAGA PAGO";
+                    resultado = "PARA PAGO";
                     break;
                 case 7:
                     resultado = "PAGADO";

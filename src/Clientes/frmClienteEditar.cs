@@ -15,12 +15,184 @@ namespace miEscritorio.Clientes
     public partial class frmClienteEditar : Form
     {
 
+        int IdCliente = -1;
+        // Set once this window inserted the client: the list was reloaded then, so later saves
+        // do not refresh the row again.
+        bool RegistroNuevo = false;
+        frmClientesLista frmLista = null;
+        string local_img_ine_frente = "";
+        string local_img_ine_reverso = "";
+
+        /// <summary>
+        /// _id -1 opens an empty window for a new client; form1 is the list to call back after
+        /// saving, when the window was opened from it.
+        /// </summary>
+        public frmClienteEditar(int _id, Form form1)
+        {
+            InitializeComponent();
+            IdCliente = _id;
+            frmLista = form1 as frmClientesLista;
+        }
+
+        private void frmClienteEditar_Load(object sender, EventArgs e)
+        {
+            if (IdCliente == -1)
+            {
+                lblEdicion.Text = "Agregando";
+                btnGuardar.Text = "Agregar";
+                // The CURP is typed only for a new client; once stored it stays as it is.
+                tbx_curp.ReadOnly = false;
+                btnCargarMagenFrente.Enabled = false;
+                btnCargarMagenReverso.Enabled = false;
+            }
+            else
+            {
+                CargaDatos();
+            }
+        }
+
+        private void frmClienteEditar_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (e.KeyChar == Convert.ToChar(Keys.Escape))
+            {
+                this.Close();
+            }
+        }
+
+        /// <summary>
+        /// Loads the client into Cliente and every field that Insertar and Guardar read back.
+        /// </summary>
+        private void CargaDatos()
+        {
+            ClienteController.getCliente(IdCliente);
+            tbx_nombre.Text = Cliente.nombre;
+            tbx_ap_paterno.Text = Cliente.ap_paterno;
+            tbx_ap_materno.Text = Cliente.ap_materno;
+            cbx_es_hombre.Checked = Cliente.es_hombre;
+            cbx_es_mujer.Checked = Cliente.es_mujer;
+            tbx_tipo_identificacion.Text = Cliente.tipo_identificacion;
+            tbx_folio_identificacion.Text = Cliente.folio_identificacion;
+            tbx_rfc.Text = Cliente.rfc;
+            tbx_curp.Text = Cliente.curp;
+            tbx_lugar_nacimiento.Text = Cliente.lugar_nacimiento;
+            if (Cliente.fecha_nacimiento != "")
+                tbx_fecha_nacimiento.Text = Cliente.fecha_nacimiento;
+            tbx_nacionalidad.Text = Cliente.nacionalidad;
+            tbx_correo.Text = Cliente.correo;
+            cbx_es_persona_moral.Checked = Cliente.es_persona_moral;
+            panelPersonaMoral.Visible = Cliente.es_persona_moral;
+            tbx_nombre_empresa.Text = Cliente.nombre_empresa;
+            tbx_correo_empresa.Text = Cliente.correo_empresa;
+            tbx_nombre_segundo_rep_leg.Text = Cliente.nombre_segundo_rep_leg;
+            tbx_correo_seg_rep_leg.Text = Cliente.correo_seg_rep_leg;
+            tbx_identificacion_seg_rep_leg.Text = Cliente.identificacion_seg_rep_leg;
+            tbx_nota.Text = Cliente.nota;
+            tbx_ciudad.Text = Cliente.ciudad;
+            tbx_estado.Text = Cliente.estado;
+            tbx_colonia.Text = Cliente.colonia;
+            tbx_municipio.Text = Cliente.municipio;
+            tbx_calle.Text = Cliente.calle;
+            tbx_entreCalle.Text = Cliente.entreCalle;
+            tbx_yCalle.Text = Cliente.yCalle;
+            tbx_noExt.Text = Cliente.noExt;
+            tbx_noInt.Text = Cliente.noInt;
+            tbx_codPos.Text = Cliente.codPos;
+            tbx_refDom.Text = Cliente.refDom;
+            tbx_ref1Nombre.Text = Cliente.ref1Nombre;
+            tbx_ref2Nombre.Text = Cliente.ref2Nombre;
+            tbx_ref3Nombre.Text = Cliente.ref3Nombre;
+            tbx_ref4Nombre.Text = Cliente.ref4Nombre;
+            tbx_ref1Telefono.Text = Cliente.ref1Telefono;
+            tbx_ref2Telefono.Text = Cliente.ref2Telefono;
+            tbx_ref3Telefono.Text = Cliente.ref3Telefono;
+            tbx_ref4Telefono.Text = Cliente.ref4Telefono;
+            tbx_ref1Correo.Text = Cliente.ref1Correo;
+            tbx_ref2Correo.Text = Cliente.ref2Correo;
+            tbx_ref3Correo.Text = Cliente.ref3Correo;
+            tbx_ref4Correo.Text = Cliente.ref4Correo;
+            tbx_vigencia.Text = Cliente.vigencia;
+            tbx_img_ine_frente.Text = Cliente.img_ine_frente;
+            tbx_img_ine_reverso.Text = Cliente.img_ine_reverso;
+            lbl_createdAt.Text = Cliente.createdAt.ToString();
+            lbl_updatedAt.Text = Cliente.updatedAt.ToString();
+            lblIngresado.Text = ClienteController.getUsuarioAltaCliente(Cliente.idUsuario);
+            pbx_img_ine_frente.Image = CargaImagen(Cliente.img_ine_frente, Properties.Resources.ine_frente_img);
+            pbx_img_ine_reverso.Image = CargaImagen(Cliente.img_ine_reverso, Properties.Resources.ine_reverso_img);
+        }
+
+        /// <summary>The stored ID image, or the bundled picture when there is none or it cannot be fetched.</summary>
+        private static Image CargaImagen(string url, Image porDefecto)
+        {
+            try
+            {
+                return url == "" ? porDefecto : new cloudinary().DownloadImage(url);
+            }
+            catch (Exception)
+            {
+                return porDefecto;
+            }
+        }
+
+        /// <summary>
+        /// Writes the fields back into the loaded client and updates its row; createdAt, the user
+        /// who registered it and the images stay as loaded.
+        /// </summary>
+        public void Guardar()
+        {
+            CopiaCampos();
+            Cliente.updatedAt = DateTime.Now;
+            if (ClienteController.ActualizarCliente())
+            {
+                lbl_updatedAt.Text = Cliente.updatedAt.ToString();
+                avisoOK.Show("Guardado Correctamente");
+            }
+        }
+
         public void Insertar()
         {
             // Clearing first keeps values from a previously loaded client out of any field that is
             // not reassigned below.
             ClienteController.LimpiarCliente();
+            CopiaCampos();
 
+            // Both ids are set to 1 for every new client instead of coming from the form.
+            Cliente.id_domicilio = 1;
+            Cliente.id_dis = 1;
+            Cliente.bloqueado = false;
+
+            // Creation and update times start equal on insert.
+            Cliente.createdAt = DateTime.Now;
+            Cliente.updatedAt = DateTime.Now;
+            Cliente.idUsuario = Usuario.Id;
+
+            // An id of 0 means the insert failed; any other value becomes the record's id.
+            Cliente.id = ClienteController.InsertaCliente();
+
+            if (Cliente.id != 0)
+            {
+                // With IdCliente no longer -1, later saves from this form go through Guardar
+                // instead of inserting a second copy.
+                IdCliente = Cliente.id;
+                CargaDatos();
+                // RegistroNuevo stops procesoGuardado from calling Activated_ActualizaFila on
+                // later saves of this record, because the list has already been reloaded after the
+                // insert.
+                RegistroNuevo = true;
+                // Image uploads stay disabled until the client has an id to attach them to.
+                btnCargarMagenFrente.Enabled = true;
+                btnCargarMagenReverso.Enabled = true;
+                btnGuardar.Text = "Guardar";
+                avisoOK.Show("Cliente Creado Correctamente");
+            }
+            else
+            {
+                avisoError.Show("No se pudo agregar el registro");
+            }
+        }
+
+        /// <summary>The form's fields into Cliente, as both Insertar and Guardar store them.</summary>
+        private void CopiaCampos()
+        {
             Cliente.nombre = tbx_nombre.Text;
             Cliente.ap_paterno = tbx_ap_paterno.Text;
             Cliente.ap_materno = tbx_ap_materno.Text;
@@ -41,12 +213,7 @@ namespace miEscritorio.Clientes
             Cliente.correo_seg_rep_leg = tbx_correo_seg_rep_leg.Text;
             Cliente.identificacion_seg_rep_leg = tbx_identificacion_seg_rep_leg.Text;
 
-            // Both ids are set to 1 for every new client instead of coming from the form.
-            Cliente.id_domicilio = 1;
-            Cliente.id_dis = 1;
-
             Cliente.nota = tbx_nota.Text;
-            Cliente.bloqueado = false;
 
             Cliente.ciudad = tbx_ciudad.Text;
             Cliente.estado = tbx_estado.Text;
@@ -73,35 +240,7 @@ namespace miEscritorio.Clientes
             Cliente.ref3Correo = tbx_ref3Correo.Text;
             Cliente.ref4Correo = tbx_ref4Correo.Text;
 
-            // Creation and update times start equal on insert.
-            Cliente.createdAt = DateTime.Now;
-            Cliente.updatedAt = DateTime.Now;
-            Cliente.idUsuario = Usuario.Id;
             Cliente.vigencia = tbx_vigencia.Text;
-
-            // An id of 0 means the insert failed; any other value becomes the record's id.
-            Cliente.id = ClienteController.InsertaCliente();
-
-            if (Cliente.id != 0)
-            {
-                // With IdCliente no longer -1, later saves from this form go through Guardar
-                // instead of inserting a second copy.
-                IdCliente = Cliente.id;
-                CargaDatos();
-                // RegistroNuevo stops procesoGuardado from calling Activated_ActualizaFila on
-                // later saves of this record, because the list has already been reloaded after the
-                // insert.
-                RegistroNuevo = true;
-                // Image uploads stay disabled until the client has an id to attach them to.
-                btnCargarMagenFrente.Enabled = true;
-                btnCargarMagenReverso.Enabled = true;
-                btnGuardar.Text = "Guardar";
-                avisoOK.Show("Cliente Creado Correctamente");
-            }
-            else
-            {
-                avisoError.Show("No se pudo agregar el registro");
-            }
         }
 
         private void btnGuardar_Click(object sender, EventArgs e)
@@ -405,6 +544,64 @@ namespace miEscritorio.Clientes
             }
         }
 
+        private void btnCargarMagenFrente_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog openFileDialog1 = new OpenFileDialog();
+            openFileDialog1.Filter = "Imagenes(jpg)|*.jpg;*.jpeg;*.png";
+            if (openFileDialog1.ShowDialog() != DialogResult.OK) return;
+            // As for the back image: an unreadable path throws here, before anything changes.
+            System.IO.File.OpenRead(openFileDialog1.FileName).Close();
+            local_img_ine_frente = openFileDialog1.FileName;
+            pbx_img_ine_frente.Image = Properties.Resources.loader;
+
+            using (var CargaImagenes = new frmProcesando())
+            {
+                CargaImagenes.ActionToExecute = ProcesaCargaImagenFrente;
+                if (CargaImagenes.ShowDialog() == DialogResult.OK)
+                    avisoOK.Show("Imagen Cargada Correctamente");
+                else
+                    avisoError.Show("No se pudo cargar la imagen", "Carga Fallida");
+            }
+        }
+
+        /// <summary>
+        /// Uploads the chosen front image in place of the stored one, saves its link and shows it.
+        /// </summary>
+        private void ProcesaCargaImagenFrente()
+        {
+            cloudinary cl = new cloudinary();
+            Cliente.img_ine_frente = cl.subirFoto(IdCliente, local_img_ine_frente, Cliente.img_ine_frente);
+            ClienteController.ActualizaImagenINEfrente();
+            tbx_img_ine_frente.Text = Cliente.img_ine_frente;
+            pbx_img_ine_frente.Image = cl.DownloadImage(Cliente.img_ine_frente);
+        }
+
+        private void ProcesaCargaImagenReverso()
+        {
+            cloudinary cl = new cloudinary();
+            Cliente.img_ine_reverso = cl.subirFoto(IdCliente, local_img_ine_reverso, Cliente.img_ine_reverso);
+            ClienteController.ActualizaImagenINEreverso();
+            tbx_img_ine_reverso.Text = Cliente.img_ine_reverso;
+            pbx_img_ine_reverso.Image = cl.DownloadImage(Cliente.img_ine_reverso);
+        }
+
+        // A client is either a man or a woman: checking one box clears the other.
+        private void cbx_es_hombre_Click(object sender, EventArgs e)
+        {
+            cbx_es_mujer.Checked = !cbx_es_hombre.Checked;
+        }
+
+        private void cbx_es_mujer_Click(object sender, EventArgs e)
+        {
+            cbx_es_hombre.Checked = !cbx_es_mujer.Checked;
+        }
+
+        /// <summary>The company and second-representative fields show only for a persona moral.</summary>
+        private void cbx_es_persona_moral_Click(object sender, EventArgs e)
+        {
+            panelPersonaMoral.Visible = cbx_es_persona_moral.Checked;
+        }
+
         private void tbx_tipo_identificacion_IconRightClick(object sender, EventArgs e)
         {
             // The chosen type is read back in frmClienteEditar_Activated, not from this dialog.
@@ -465,7 +662,7 @@ namespace miEscritorio.Clientes
             panelimpresiones.Visible = false;
 
             Identificacion crear = new Identificacion();
-            await crear.IdentificacionPDF(Tramites.idCliente);
+            await crear.IdentificacionPDF(IdCliente);
         }
 
         private async void btnBuro_Click(object sender, EventArgs e)

@@ -64,6 +64,12 @@ namespace miEscritorio.Principal
                 zoom.ShowDialog();
         }
 
+        private void btnClientes_Click(object sender, EventArgs e)
+        {
+            using (var clientes = new frmClientesLista())
+                clientes.ShowDialog();
+        }
+
         private void btnPlanes_Click(object sender, EventArgs e)
         {
             using (var planes = new Plan.frmPlanesLista())

@@ -68,8 +68,10 @@ namespace Guna.UI2.WinForms
         }
     }
 
+    /// <summary>A bare check box: its Text is not shown.</summary>
     public class Guna2CustomCheckBox : CheckBox
     {
+        public override string Text { get => ""; set { } }
         public ControlState CheckedState { get; } = new ControlState();
         public ControlState UncheckedState { get; } = new ControlState();
     }

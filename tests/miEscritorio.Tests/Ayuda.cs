@@ -70,6 +70,23 @@ namespace miEscritorio.Tests
         public static List<string> Columna(System.Data.DataTable tabla, string columna) =>
             tabla.Rows.Cast<System.Data.DataRow>().Select(f => f[columna].ToString()).ToList();
 
+        /// <summary>Clicks a control as the mouse does (a check box toggles, then raises Click).</summary>
+        public static void Pulsar(Control control) =>
+            control.GetType().GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new[] { typeof(EventArgs) }, null)
+                .Invoke(control, new object[] { EventArgs.Empty });
+
+        /// <summary>Clicks the icon at the right end of a text box (its IconRight).</summary>
+        public static void Icono(Control raiz, string caja) => Pulsar(Control<TextBox>(raiz, caja).Controls.OfType<PictureBox>().Single());
+
+        /// <summary>The text of a PDF the program wrote, read with poppler's pdftotext.</summary>
+        public static string TextoPdf(string ruta)
+        {
+            var proceso = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdftotext", "-layout \"" + ruta + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
+            string texto = proceso.StandardOutput.ReadToEnd();
+            proceso.WaitForExit();
+            return texto;
+        }
+
         /// <summary>Lets the window's own background loading finish (it fills the controls).</summary>
         public static void Esperar(Func<bool> listo)
         {

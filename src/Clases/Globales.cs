@@ -291,7 +291,7 @@ namespace miEscritorio.Clases
                 else
                 {
                     MessageBox.Show("El número debe ser entero sin punto decimal", "Mi Escritorio");
-                    nuevoTexto = "0.00";
+                    nuevoTexto = "0";
                 }
 
                 return nuevoTexto;

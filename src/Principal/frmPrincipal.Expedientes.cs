@@ -100,6 +100,16 @@ namespace miEscritorio.Principal
             });
         }
 
+        private void btnAbrirTramite_Click(object sender, EventArgs e)
+        {
+            CambiaExpediente(id =>
+            {
+                using (var tramite = new Tramite.frmTramitesEditar(id, null))
+                    tramite.ShowDialog();
+                return true;
+            });
+        }
+
         private void btnExpedientes_Click(object sender, EventArgs e)
         {
             tbx_buscarExpediente.Text = "";
@@ -126,9 +136,9 @@ namespace miEscritorio.Principal
             panelExpedientes.Controls.Add(new Label { Text = "Expedientes", Font = new Font("Segoe UI", 16F, FontStyle.Bold), ForeColor = Color.SteelBlue, Location = new Point(20, 10), AutoSize = true });
             panelExpedientes.Controls.AddRange(new Control[] { cbx_statusExpediente, tbx_buscarExpediente, dataExpedientes, tbx_guia, dtp_fechaGuia });
             BotonExpediente("btnBuscarExpediente", "Buscar", 570, 49, (s, e) => RecargaExpedientes());
-            string[] nombres = { "btnPorEnviar", "btnEnviado", "btnIncompleto", "btnReenviado", "btnExtemporaneo", "btnParaPago", "btnPagado", "btnPenalizado", "btnBuroEnviado", "btnCancelarExpediente", "btnRechazos" };
-            string[] textos = { "Por Enviar", "Enviado", "Incompleto", "Re Enviado", "Extemporáneo", "Para Pago", "Pagado", "Penalizado", "Buró Enviado", "Cancelar", "Rechazos" };
-            EventHandler[] clicks = { btnPorEnviar_Click, btnEnviado_Click, btnIncompleto_Click, btnReenviado_Click, btnExtemporaneo_Click, btnParaPago_Click, btnPagado_Click, btnPenalizado_Click, btnBuroEnviado_Click, btnCancelarExpediente_Click, btnRechazos_Click };
+            string[] nombres = { "btnPorEnviar", "btnEnviado", "btnIncompleto", "btnReenviado", "btnExtemporaneo", "btnParaPago", "btnPagado", "btnPenalizado", "btnBuroEnviado", "btnCancelarExpediente", "btnRechazos", "btnAbrirTramite" };
+            string[] textos = { "Por Enviar", "Enviado", "Incompleto", "Re Enviado", "Extemporáneo", "Para Pago", "Pagado", "Penalizado", "Buró Enviado", "Cancelar", "Rechazos", "Abrir Trámite" };
+            EventHandler[] clicks = { btnPorEnviar_Click, btnEnviado_Click, btnIncompleto_Click, btnReenviado_Click, btnExtemporaneo_Click, btnParaPago_Click, btnPagado_Click, btnPenalizado_Click, btnBuroEnviado_Click, btnCancelarExpediente_Click, btnRechazos_Click, btnAbrirTramite_Click };
             for (int i = 0; i < nombres.Length; i++)
                 BotonExpediente(nombres[i], textos[i], 390 + (i % 5) * 113, 570 + (i / 5) * 36, clicks[i]).Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
             cbx_statusExpediente.SelectedIndexChanged += (s, e) => { tbx_buscarExpediente.Text = ""; RecargaExpedientes(); };

@@ -70,6 +70,12 @@ namespace miEscritorio.Principal
                 clientes.ShowDialog();
         }
 
+        private void btnTramites_Click(object sender, EventArgs e)
+        {
+            using (var tramites = new Tramite.frmTramitesLista())
+                tramites.ShowDialog();
+        }
+
         private void btnPlanes_Click(object sender, EventArgs e)
         {
             using (var planes = new Plan.frmPlanesLista())

@@ -33,12 +33,25 @@ namespace miEscritorio.Servicios
             Controls.AddRange(new Control[] { tbx_buscar, btnBuscar, btnNuevo, cbx_bloqueados, btnBloquear, btnHabilitar, dataLista });
             btnBuscar.Click += (s, e) => IniciarBusqueda();
             tbx_buscar.KeyPress += (s, e) => { if (e.KeyChar == (char)Keys.Enter) IniciarBusqueda(); };
-            btnNuevo.Click += (s, e) => AbrirEditor(-1);
+            btnNuevo.Click += (s, e) => AbrirEditor(seleccion ? IdSeleccionado() : -1);
             cbx_bloqueados.CheckedChanged += (s, e) => Activated_RecargaDatos();
             btnBloquear.Click += (s, e) => CambiarBloqueo(true);
             btnHabilitar.Click += (s, e) => CambiarBloqueo(false);
-            dataLista.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0 && !cbx_bloqueados.Checked) AbrirEditor(IdSeleccionado()); };
+            dataLista.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) AbrirEditor(IdSeleccionado()); };
             Load += (s, e) => Activated_RecargaDatos();
+        }
+
+        private bool seleccion;
+
+        /// <summary>
+        /// Turns the list into a picker: only the list and the search remain, and Seleccionar (or
+        /// a double click) hands the chosen row to Editor, which answers it and closes the window.
+        /// </summary>
+        protected void ComoSelector()
+        {
+            seleccion = true;
+            btnNuevo.Text = "Seleccionar";
+            cbx_bloqueados.Visible = btnBloquear.Visible = btnHabilitar.Visible = false;
         }
 
         static Guna.UI2.WinForms.Guna2Button Boton(string nombre, string texto, int x) =>
@@ -89,6 +102,7 @@ namespace miEscritorio.Servicios
 
         private void AbrirEditor(int id)
         {
+            if (seleccion && id < 0) return;
             using (var editor = Editor(id))
                 editor?.ShowDialog(this);
         }

@@ -444,9 +444,13 @@ namespace miEscritorio.Tramite
                 TramitesController.InsertaDocumento(totalPago.ToString(), "0.00", totalPago.ToString());
 
 
+                // The window now holds the concluded trámite, so a later save keeps its status and
+                // history.
+                TramitesController.getTramite(Clases.Tabla.Tramites.id);
                 avisoOK.Show("Tramite Concluido Exitosamente");
-                // Unlike cancelling, concluding reloads frmLista and leaves this form open.
-                frmLista.Activated_RecargaDatos();
+                // Unlike cancelling, concluding reloads frmLista, when there is one, and leaves
+                // this form open.
+                frmLista?.Activated_RecargaDatos();
             }
         }
 

@@ -63,7 +63,7 @@ namespace miEscritorio.Tramite
                     avisoOK.Show("Tramite Concluido Exitosamente");
 
                     // Reloads the list so the concluded procedure appears updated.
-                    frmLista.Activated_RecargaDatos();
+                    frmLista?.Activated_RecargaDatos();
                 }
             }
         }

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using Guna.UI2.WinForms;
 using static miEscritorio.Clases.Tabla;
 using miEscritorio.Clases;
+using miEscritorio.Plan;
 
 namespace miEscritorio.Tramite
 {
@@ -10,6 +11,127 @@ namespace miEscritorio.Tramite
 
     public partial class frmTramitesEditar : Form
     {
+        int IdTramite = -1;
+        frmTramitesLista frmLista = null;
+
+        /// <summary>
+        /// _id -1 opens a new trámite; form1 is the list to call back after saving, when the
+        /// window was opened from it.
+        /// </summary>
+        public frmTramitesEditar(int _id, Form form1)
+        {
+            InitializeComponent();
+            IdTramite = _id;
+            frmLista = form1 as frmTramitesLista;
+        }
+
+        /// <summary>
+        /// A new trámite starts cleared, for the logged-in user and the dealer; its client, type
+        /// and plan come from their selectors. An existing one is loaded into every control that
+        /// Guardar reads, and locked once it is no longer in process.
+        /// </summary>
+        private void frmTramitesEditar_Load(object sender, EventArgs e)
+        {
+            if (IdTramite == -1)
+            {
+                TramitesController.LimpiarTramite();
+                Tramites.tipoTram = 0;
+                Tramites.idCliente = 0;
+                Tramites.idPlan = 0;
+                Tramites.idUsuario = Usuario.Id;
+                Tramites.id_dis = Clases.Tabla.Distribuidora.id;
+                btnGuardar.Text = "Agregar";
+                HabilitarControles();
+                return;
+            }
+            TramitesController.getTramite(IdTramite);
+            CargaDatos();
+        }
+
+        private void CargaDatos()
+        {
+            tbx_telLocalizacion.Text = Tramites.telLocalizacion;
+            tbx_imei.Text = Tramites.imei;
+            tbx_iccid.Text = Tramites.iccid;
+            tbx_marca.Text = Tramites.marca;
+            tbx_modelo.Text = Tramites.modelo;
+            tbx_color1.Text = Tramites.color1;
+            tbx_color2.Text = Tramites.color2;
+            tbx_valorEquipo.Text = Tramites.valorEquipo;
+            tbx_difEquipo.Text = Tramites.difEquipo;
+            cbx_registroPublico.Checked = Tramites.registroPublico;
+            tbx_tcBanco.Text = Tramites.tcBanco;
+            tbx_tcNumero.Text = Tramites.tcNumero;
+            tbx_tcNombre.Text = Tramites.tcNombre;
+            // The expiry is stored as "01/month/year".
+            string[] vence = Tramites.tcFecVencimiento.Split('/');
+            if (vence.Length == 3)
+            {
+                tbx_VenceMes.Text = vence[1];
+                tbx_VenceAno.Text = vence[2];
+            }
+            // Each payment box's own handler checks it, clears the others and enables its fields.
+            if (Tramites.pagoTC) cbx_pagoTC_Click(cbx_pagoTC, EventArgs.Empty);
+            else if (Tramites.pagoCodi) cbx_pagoCodi_Click(cbx_pagoCodi, EventArgs.Empty);
+            else if (Tramites.pagoOtro) cbx_pagoOtro_Click(cbx_pagoOtro, EventArgs.Empty);
+            else if (Tramites.pagoEfectivo) cbx_pagoEfectivo_Click_1(cbx_pagoEfectivo, EventArgs.Empty);
+            cbx_conservaNumero.Checked = Tramites.conservaNumero;
+            cbx_conservaNumero_Click(cbx_conservaNumero, EventArgs.Empty);
+            if (Tramites.conservaNumero) tbx_conservaNumero.Text = Tramites.celular;
+            cbx_equipoFinanciado.Checked = Tramites.equipoFinanciado;
+            tbx_mesesFinan.Text = Tramites.mesesFinan.ToString();
+            tbx_interesEquipo.Text = Tramites.interesEquipo;
+            tbx_celular.Text = Tramites.celular;
+            tbx_cuenta.Text = Tramites.cuenta;
+            tbx_folio.Text = Tramites.folio;
+            tbx_noFactura.Text = Tramites.noFactura;
+            tbx_rentas.Text = Tramites.rentas;
+            if (Tramites.fecCorte != "") tbx_fecCorte.Text = Tramites.fecCorte;
+            tbx_sobregiro.Text = Tramites.sobregiro;
+            tbx_enganche.Text = Tramites.enganche;
+            cbx_fianzaCliente.Checked = Tramites.fianzaCliente;
+            cbx_fianzaCliente_Click(cbx_fianzaCliente, EventArgs.Empty);
+            tbx_afianzadora.Text = Tramites.afianzadora;
+            tbx_vigencia.Text = Tramites.vigencia;
+            tbx_noPoliza.Text = Tramites.noPoliza;
+            cbx_portabilidad.Checked = Tramites.portabilidad;
+            tbx_claveSisact.Text = Tramites.claveSisact;
+            cbx_consultarBuro.Checked = Tramites.consultarBuro;
+            tbx_deposito.Text = Tramites.deposito;
+            tbx_aportacionVoluntaria.Text = Tramites.aportacionVoluntaria;
+            cbx_contratoFirmaDigital.Checked = Tramites.contratoFirmaDigital;
+            cbx_contratoFirmaDigital_Click(cbx_contratoFirmaDigital, EventArgs.Empty);
+            tbx_folioDigContrato.Text = Tramites.folioDigContrato;
+            cbx_buroFirmaDigital.Checked = Tramites.buroFirmaDigital;
+            cbx_buroFirmaDigital_Click(cbx_buroFirmaDigital, EventArgs.Empty);
+            tbx_folioDigBuro.Text = Tramites.folioDigBuro;
+            tbx_pagoCodiRef.Text = Tramites.pagoCodiRef;
+            if (Tramites.fecProximoPago != "") tbx_fecProximoPago.Text = Tramites.fecProximoPago;
+            if (Tramites.fecActivacion != "") tbx_fecActivacion.Text = Tramites.fecActivacion;
+            tbx_pagoEspecial.Text = Tramites.pagoEspecial;
+            tbx_diasCorte.Text = Tramites.diasCorte;
+            tbx_buro_folio_buro.Text = Tramites.buro_folio_buro;
+            tbx_buro_folio_evaluacion.Text = Tramites.buro_folio_evaluacion;
+            tbx_buro_resultado.Text = Tramites.buro_resultado;
+            cbx_equipo_dat.Checked = Tramites.equipo_dat;
+            tbx_monto_total_plazo.Text = Tramites.monto_total_plazo;
+            tbx_cargo_mensual.Text = Tramites.cargo_mensual;
+            lbl_createdAt.Text = Tramites.createdAt.ToString();
+            lbl_updatedAt.Text = Tramites.updatedAt.ToString();
+
+            lblCliente.Text = TramitesController.getTramite_NombreCliente(Tramites.idCliente);
+            lblTipoTramite.Text = TramitesController.getTramite_NombreTramite(Tramites.tipoTram);
+            TramitesController.getTramite_Plan(Tramites.idPlan);
+            CargaPlan();
+            CargaDatosCliente();
+            CargaINEfrente();
+            CargaINEreverso();
+            if (Tramites.statusTramite == 0)
+                HabilitarControles();
+            else
+                BloquearControles();
+        }
+
         /// <summary>
         /// Copies the form into Tramites and updates the stored record. With mostrarOK false it
         /// saves without the confirmation message.
@@ -62,6 +184,7 @@ namespace miEscritorio.Tramite
             Tramites.enganche = tbx_enganche.Text.Trim();
 
             Tramites.fianzaCliente = cbx_fianzaCliente.Checked;
+            Tramites.afianzadora = tbx_afianzadora.Text.Trim();
             Tramites.vigencia = tbx_vigencia.Text.Trim();
             Tramites.noPoliza = tbx_noPoliza.Text.Trim();
 
@@ -160,6 +283,7 @@ namespace miEscritorio.Tramite
             Tramites.enganche = tbx_enganche.Text.Trim();
 
             Tramites.fianzaCliente = cbx_fianzaCliente.Checked;
+            Tramites.afianzadora = tbx_afianzadora.Text.Trim();
             Tramites.vigencia = tbx_vigencia.Text.Trim();
             Tramites.noPoliza = tbx_noPoliza.Text.Trim();
 

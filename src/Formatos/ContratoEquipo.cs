@@ -241,15 +241,15 @@ namespace miEscritorio.Formatos
                 if (Tabla.Tramites.pagoCodi == true)
                 {
                     addTextoIzquierda(writer, 81, 291, fx(Tabla.Tramites.pagoCodi), 6);
-                    addTextoIzquierda(writer, 116, 291, "CodiRef", 46);
+                    addTextoIzquierda(writer, 116, 291, Tabla.Tramites.pagoCodiRef, 46);
                 }
 
                 if (Tabla.Tramites.pagoTC == true)
                 {
-                    addTextoIzquierda(writer, 170, 291, fx(!Tabla.Tramites.pagoTC), 6);
-                    addTextoIzquierda(writer, 343, 290, "Tabla.Tramites.tcNumero", 98);
-                    addTextoIzquierda(writer, 475, 290, "Tabla.Tramites.tcBanco", 102);
-                    addTextoIzquierda(writer, 32, 278, fx(!Tabla.Tramites.pagoTC), 6);
+                    addTextoIzquierda(writer, 170, 291, fx(Tabla.Tramites.pagoTC), 6);
+                    addTextoIzquierda(writer, 343, 290, Tabla.Tramites.tcNumero, 98);
+                    addTextoIzquierda(writer, 475, 290, Tabla.Tramites.tcBanco, 102);
+                    addTextoIzquierda(writer, 32, 278, fx(Tabla.Tramites.pagoTC), 6);
                     // The date boxes of this payment section take the activation date.
                     addTextoCentrado(writer, 189, 257, fecDia, 16);
                     addTextoCentrado(writer, 215, 257, fecMes, 56);

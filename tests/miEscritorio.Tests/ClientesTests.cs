@@ -193,6 +193,21 @@ namespace miEscritorio.Tests
         }
 
         [Fact]
+        public void Las_lineas_de_un_cliente()
+        {
+            string marca = Datos.Marca();
+            int cliente = Datos.Cliente("LINEAS " + marca, "CURP" + marca);
+            int tramite = Datos.Tramite(cliente, Datos.Plan("LIN" + marca), "55" + marca.Substring(2), "CTA" + marca);
+            using (var lista = new frmClientesLista())
+            {
+                lista.Show();
+                Assert.True(Ui.Seleccionar(Ui.Control<DataGridView>(lista, "dataLista"), "id", cliente));
+                Ui.Modal<frmLineas_por_cliente>(() => Ui.Click(lista, "btnLineas"), lineas =>
+                    Assert.Equal(new[] { tramite.ToString() }, Ui.Columna(Ui.Control<DataGridView>(lineas, "dataTramite"), "id")));
+            }
+        }
+
+        [Fact]
         public void Rfc_y_usuario_que_dio_de_alta()
         {
             string marca = Datos.Marca();

@@ -51,6 +51,12 @@ namespace miEscritorio.Tests
                 Assert.Equal(Tabla.Distribuidora.logo, Columna("logo"));
                 Assert.Equal(new Size(12, 9), Ui.Control<PictureBox>(ventana, "imgFoto").Image.Size);
             }
+            using (var ventana = Abrir())
+            {
+                var logo = Ui.Control<PictureBox>(ventana, "imgFoto");
+                Ui.Esperar(() => logo.Image?.Size == new Size(12, 9));
+                Assert.Equal(Color.Blue.ToArgb(), ((Bitmap)logo.Image).GetPixel(1, 1).ToArgb());
+            }
         }
 
         [Fact]

@@ -29,6 +29,19 @@ namespace miEscritorio.Clases
             return resultado.SecureUrl.ToString();
         }
 
+        /// <summary>The stored image, or <paramref name="porDefecto"/> when there is none or it cannot be fetched.</summary>
+        public Image DownloadImage(string url, Image porDefecto)
+        {
+            try
+            {
+                return string.IsNullOrEmpty(url) ? porDefecto : DownloadImage(url);
+            }
+            catch (Exception)
+            {
+                return porDefecto;
+            }
+        }
+
         public Image DownloadImage(string url)
         {
             using (var client = new WebClient())

@@ -116,21 +116,8 @@ namespace miEscritorio.Clientes
             lbl_createdAt.Text = Cliente.createdAt.ToString();
             lbl_updatedAt.Text = Cliente.updatedAt.ToString();
             lblIngresado.Text = ClienteController.getUsuarioAltaCliente(Cliente.idUsuario);
-            pbx_img_ine_frente.Image = CargaImagen(Cliente.img_ine_frente, Properties.Resources.ine_frente_img);
-            pbx_img_ine_reverso.Image = CargaImagen(Cliente.img_ine_reverso, Properties.Resources.ine_reverso_img);
-        }
-
-        /// <summary>The stored ID image, or the bundled picture when there is none or it cannot be fetched.</summary>
-        private static Image CargaImagen(string url, Image porDefecto)
-        {
-            try
-            {
-                return url == "" ? porDefecto : new cloudinary().DownloadImage(url);
-            }
-            catch (Exception)
-            {
-                return porDefecto;
-            }
+            pbx_img_ine_frente.Image = new cloudinary().DownloadImage(Cliente.img_ine_frente, Properties.Resources.ine_frente_img);
+            pbx_img_ine_reverso.Image = new cloudinary().DownloadImage(Cliente.img_ine_reverso, Properties.Resources.ine_reverso_img);
         }
 
         /// <summary>

@@ -27,7 +27,7 @@ namespace miEscritorio.Clientes
         protected override DataTable Listar() => ClienteController.ListarClientes();
         protected override DataTable Buscar() => ClienteController.BuscarClientes();
         protected override DataTable ListarBloqueados() => ClienteController.ListarClientesEliminados();
-        protected override bool Bloquear(int id) => Usuario.p_eliminar_clientes && ClienteController.EliminarCliente(id);
+        protected override bool Bloquear(int id) => ClienteController.EliminarCliente(id);
         protected override bool Habilitar(int id) => ClienteController.HabilitarCliente(id);
         protected override Form Editor(int id) => new frmClienteEditar(id, this);
 

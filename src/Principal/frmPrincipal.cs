@@ -48,14 +48,7 @@ namespace miEscritorio.Principal
 
         private void CargaFotoUsuario()
         {
-            try
-            {
-                imgFoto.Image = Usuario.Img == "" ? Properties.Resources.no_image : new Clases.cloudinary().DownloadImage(Usuario.Img);
-            }
-            catch (Exception)
-            {
-                imgFoto.Image = Properties.Resources.no_image;
-            }
+            imgFoto.Image = new Clases.cloudinary().DownloadImage(Usuario.Img, Properties.Resources.no_image);
         }
 
         private void imgFoto_Click(object sender, EventArgs e)

@@ -53,7 +53,8 @@ namespace miEscritorio.Formatos
                 doc = new Document(PageSize.Letter, MargenIzq, MargenDerecha, MargenArriba, MargenAbajo);
                 // FileMode.Create truncates an existing file at this path. If the file cannot be
                 // opened for writing, the exception goes to the catch below.
-                PdfWriter writer = PdfWriter.GetInstance(doc, new FileStream(Ubicacion_Guardado, FileMode.Create));
+                FileStream archivo = new FileStream(Ubicacion_Guardado, FileMode.Create);
+                PdfWriter writer = PdfWriter.GetInstance(doc, archivo);
                 //Primero declaramos un Document, despues creamos un pdfWriter que representará el archivo PDF en la ruta específica. Y despues hacemos un Open() del document
                 //---->PdfWriter es un listener de iTextSharp que escucha el evento de Open y abre el documento
 
@@ -157,6 +158,7 @@ namespace miEscritorio.Formatos
                 }
 
                 doc.Close();
+                archivo.Close();
                 AbrirPDF();
             }
             catch (Exception ex)

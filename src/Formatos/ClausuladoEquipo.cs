@@ -46,7 +46,8 @@ namespace miEscritorio.Formatos
                 // coordinates.
                 doc = new Document(PageSize.Letter, MargenIzq, MargenDerecha, MargenArriba, MargenAbajo);
                 // FileMode.Create replaces the previous file at this fixed path on every run.
-                PdfWriter writer = PdfWriter.GetInstance(doc, new FileStream(Ubicacion, FileMode.Create));
+                FileStream archivo = new FileStream(Ubicacion, FileMode.Create);
+                PdfWriter writer = PdfWriter.GetInstance(doc, archivo);
                 //Primero declaramos un Document, despues creamos un pdfWriter que representará el archivo PDF en la ruta específica. Y despues hacemos un Open() del document
                 //---->PdfWriter es un listener de iTextSharp que escucha el evento de Open y abre el documento
 
@@ -97,6 +98,7 @@ namespace miEscritorio.Formatos
                 doc.NewPage();
                 pag1_ClausuladoEquipo();
                 doc.Close();
+                archivo.Close();
                 AbrirPDF();
             }
             catch (Exception ex)

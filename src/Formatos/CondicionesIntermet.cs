@@ -38,7 +38,8 @@ namespace miEscritorio.Formatos
             try
             {
                 doc = new Document(PageSize.Letter, MargenIzq, MargenDerecha, MargenArriba, MargenAbajo);
-                PdfWriter writer = PdfWriter.GetInstance(doc, new FileStream(Ubicacion, FileMode.Create));
+                FileStream archivo = new FileStream(Ubicacion, FileMode.Create);
+                PdfWriter writer = PdfWriter.GetInstance(doc, archivo);
                 //Primero declaramos un Document, despues creamos un pdfWriter que representará el archivo PDF en la ruta específica. Y despues hacemos un Open() del document
                 //---->PdfWriter es un listener de iTextSharp que escucha el evento de Open y abre el documento
 
@@ -79,6 +80,7 @@ namespace miEscritorio.Formatos
                 addTextoIzquierda(writer, 110, 78, Distribuidora.lugar_firma_contrato + ", " + fecDia + " DE " + fecMes + " DE " + fecAno, 380);
 
                 doc.Close();
+                archivo.Close();
                 AbrirPDF();
             }
             catch (Exception ex)

@@ -35,7 +35,8 @@ namespace miEscritorio.Formatos
                 // coordinates.
                 doc = new Document(iTextSharp.text.PageSize.Letter, MargenIzq, MargenDerecha, MargenArriba, MargenAbajo);
                 // FileMode.Create truncates any earlier contract at the same path.
-                PdfWriter writer = PdfWriter.GetInstance(doc, new System.IO.FileStream(Ubicacion, System.IO.FileMode.Create));
+                System.IO.FileStream archivo = new System.IO.FileStream(Ubicacion, System.IO.FileMode.Create);
+                PdfWriter writer = PdfWriter.GetInstance(doc, archivo);
                 // Asks the viewer to choose the paper tray from the page size, so the sheet prints
                 // on letter paper.
                 writer.AddViewerPreference(PdfName.Picktraybypdfsize, PdfBoolean.Pdftrue);
@@ -215,9 +216,10 @@ namespace miEscritorio.Formatos
                 if (Tramites.tipoTram == 2) addTextoIzquierdaSeis(writer, 291, 60, "RENOVACIÓN", 80);
                 
 
-                // Closing the document finishes the PDF and, by iText's default, closes the file
-                // stream. It has to happen before the file is handed to the viewer.
+                // Closing the document finishes the PDF; the file stream is closed after it, since
+                // the document leaves it open. Both happen before the file is handed to the viewer.
                 doc.Close();
+                archivo.Close();
                 AbrirPDF();
                 // The warning comes after the viewer opens, so the user sees the contract with the
                 // IFT code blank next to the plan name.

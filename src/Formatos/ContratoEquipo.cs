@@ -50,7 +50,8 @@ namespace miEscritorio.Formatos
                 doc = new Document(PageSize.Letter, MargenIzq, MargenDerecha, MargenArriba, MargenAbajo);
 
                 //crear el documento y decirle en que ruta dejaremos el documento final 
-                PdfWriter writer = PdfWriter.GetInstance(doc, new FileStream(Ubicacion, FileMode.Create));
+                FileStream archivo = new FileStream(Ubicacion, FileMode.Create);
+                PdfWriter writer = PdfWriter.GetInstance(doc, archivo);
 
                 // Asks the viewer to choose the paper tray by page size, so the letter-sized form
                 // prints on matching paper.
@@ -290,6 +291,7 @@ namespace miEscritorio.Formatos
 
 
                 doc.Close();
+                archivo.Close();
                 AbrirPDF();
             }
             catch (Exception ex)

@@ -38,7 +38,8 @@ namespace miEscritorio.Formatos
                 doc = new Document(PageSize.Letter, MargenIzq, MargenDerecha, MargenArriba, MargenAbajo);
 
                 //crear el documento y decirle en que ruta dejaremos el documento final 
-                PdfWriter writer = PdfWriter.GetInstance(doc, new FileStream(Ubicacion, FileMode.Create));
+                FileStream archivo = new FileStream(Ubicacion, FileMode.Create);
+                PdfWriter writer = PdfWriter.GetInstance(doc, archivo);
 
 
                 //abrimos el documento para poderlo modificar 
@@ -98,6 +99,7 @@ namespace miEscritorio.Formatos
                 addTextoIzquierda(writer, 235, 465, ActivacionMes + " " + ActivacionAno + " " + ActualMes + " " + ActualAno, 255);
 
                 doc.Close();
+                archivo.Close();
                 AbrirPDF();
             }
             catch (Exception ex)

@@ -33,7 +33,8 @@ namespace miEscritorio.Formatos
                 // positioned absolutely, so the margins do not move them.
                 Document doc = new Document();
 
-                PdfWriter writer = PdfWriter.GetInstance(doc, new FileStream(Ubicacion, FileMode.Create));
+                FileStream archivo = new FileStream(Ubicacion, FileMode.Create);
+                PdfWriter writer = PdfWriter.GetInstance(doc, archivo);
 
                 doc.Open();
 
@@ -62,6 +63,7 @@ namespace miEscritorio.Formatos
                 doc.Add(imgINEreverso);
 
                 doc.Close();
+                archivo.Close();
                 AbrirPDF();
             }
             catch (Exception ex)

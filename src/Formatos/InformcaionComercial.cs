@@ -33,7 +33,8 @@ namespace miEscritorio.Formatos
                 // the 612 x 792 page.
                 doc = new Document(PageSize.Letter, MargenIzq, MargenDerecha, MargenArriba, MargenAbajo);
                 //Escribimos el PDF
-                PdfWriter writer = PdfWriter.GetInstance(doc, new FileStream(Ubicacion, FileMode.Create));
+                FileStream archivo = new FileStream(Ubicacion, FileMode.Create);
+                PdfWriter writer = PdfWriter.GetInstance(doc, archivo);
                 doc.Open();
 
                 // Order matters here. DirectContent writes land on the current page, so page 1's
@@ -81,9 +82,10 @@ namespace miEscritorio.Formatos
 
                 
                 
-                // Close finishes and closes the file. Opening it before this would show an
-                // incomplete PDF.
+                // Close finishes the PDF, then the file is closed. Opening it before this would show
+                // an incomplete PDF.
                 doc.Close();
+                archivo.Close();
 
                 AbrirPDF();
             }

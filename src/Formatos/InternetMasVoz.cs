@@ -29,7 +29,8 @@ namespace miEscritorio.Formatos
                 // Zero margins. Placement comes only from the absolute coordinates below.
                 doc = new Document(PageSize.Letter, MargenIzq, MargenDerecha, MargenArriba, MargenAbajo);
                 //Escribimos el PDF
-                PdfWriter writer = PdfWriter.GetInstance(doc, new FileStream(Ubicacion, FileMode.Create));
+                FileStream archivo = new FileStream(Ubicacion, FileMode.Create);
+                PdfWriter writer = PdfWriter.GetInstance(doc, archivo);
                 doc.Open();
                 CargaImagen();
 
@@ -67,6 +68,7 @@ namespace miEscritorio.Formatos
                 addTextoIzquierda(writer, 90, 68, Distribuidora.lugar_firma_contrato+", "+fecDia+" DE "+fecMes.ToUpper()+" DE "+fecAno, 380);
 
                 doc.Close();
+                archivo.Close();
                 
 
                 AbrirPDF();

@@ -22,7 +22,6 @@ namespace miEscritorio.Tests
         /// <summary>Prints from the trámite window's print panel and returns the written PDF's text.</summary>
         static string Imprimir(int idTramite, string boton, string archivo)
         {
-            File.Delete(archivo);
             using (var editor = new frmTramitesEditar(idTramite, null))
             {
                 editor.Show();
@@ -44,17 +43,20 @@ namespace miEscritorio.Tests
         [InlineData("btnCondicionesInternet", nameof(Formatos.CondicionesIntermet), 1, new[] { "CTA" })]
         [InlineData("btnInternetVoz", nameof(Formatos.InternetMasVoz), 1, new[] { "CTA" })]
         [InlineData("guna2Button2", nameof(Formatos.Buro_de_Credito), 1, new[] { "CTA", "RFC", "FOL", "AV JUAREZ", "GUADALAJARA", "DISTRIBUIDORA" })]
-        public void Cada_formato_lleva_los_valores_del_tramite(string boton, string formato, int paginas, string[] valores)
+        public void Cada_formato_lleva_los_valores_de_cada_tramite_que_se_imprime(string boton, string formato, int paginas, string[] valores)
         {
-            string marca = Datos.Marca();
-            int id = Datos.TramiteCompleto(marca, false);
             var tipo = typeof(Formatos.Contrato).Assembly.GetType("miEscritorio.Formatos." + formato);
             string archivo = (string)(tipo.GetField("Ubicacion") ?? tipo.GetField("Ubicacion_Guardado")).GetValue(null);
-            string texto = Imprimir(id, boton, archivo);
-            Assert.Equal(paginas, texto.Count(c => c == '\f'));
-            Assert.Contains("IMPRESO " + marca + " PEREZ LOPEZ", texto);
-            foreach (var valor in valores)
-                Assert.Contains(valor == "DISTRIBUIDORA" ? Tabla.Distribuidora.nombre : valor == "LUGAR" ? Tabla.Distribuidora.lugar_firma_contrato : valor, texto.Replace(marca, ""));
+            // Twice in one session, for two trámites: the second PDF holds the second one.
+            for (int vez = 0; vez < 2; vez++)
+            {
+                string marca = Datos.Marca();
+                string texto = Imprimir(Datos.TramiteCompleto(marca, false), boton, archivo);
+                Assert.Equal(paginas, texto.Count(c => c == '\f'));
+                Assert.Contains("IMPRESO " + marca + " PEREZ LOPEZ", texto);
+                foreach (var valor in valores)
+                    Assert.Contains(valor == "DISTRIBUIDORA" ? Tabla.Distribuidora.nombre : valor == "LUGAR" ? Tabla.Distribuidora.lugar_firma_contrato : valor, texto.Replace(marca, ""));
+            }
         }
 
         [Fact]
@@ -71,29 +73,33 @@ namespace miEscritorio.Tests
         [Fact]
         public void La_identificacion_y_el_buro_se_imprimen_desde_el_cliente()
         {
-            string marca = Datos.Marca();
-            Datos.TramiteCompleto(marca, false);
-            int cliente = Tabla.Cliente.id;
-            using (var editor = new frmClienteEditar(cliente, null))
+            // Twice in one session, for two clients: the second PDFs hold the second client.
+            for (int vez = 0; vez < 2; vez++)
             {
-                editor.Show();
-                File.Delete(Formatos.Identificacion.Ubicacion);
-                Ui.Click(editor, "btnImprimirID");
-                Ui.Click(editor, "btnIdentificacion");
-                Ui.Esperar(() => File.Exists(Formatos.Identificacion.Ubicacion));
-                Assert.True(File.ReadAllText(Formatos.Identificacion.Ubicacion).Split(new[] { "/Subtype/Image" }, StringSplitOptions.None).Length > 2);
-
-                File.Delete(Formatos.Buro_de_Credito.Ubicacion_Guardado);
-                Ui.Click(editor, "btnImprimirID");
-                Ui.Modal<frmFechaBuro>(() => Ui.Click(editor, "btnBuro"), fecha =>
+                string marca = Datos.Marca();
+                Datos.TramiteCompleto(marca, false);
+                using (var editor = new frmClienteEditar(Tabla.Cliente.id, null))
                 {
-                    Ui.Control<DateTimePicker>(fecha, "dtp_fecha").Value = new DateTime(2026, 3, 9);
-                    Ui.Dialogos(() => Ui.Click(fecha, "btnGenerar"));
-                });
+                    editor.Show();
+                    var antes = File.GetLastWriteTimeUtc(Formatos.Identificacion.Ubicacion);
+                    Ui.Click(editor, "btnImprimirID");
+                    Ui.Click(editor, "btnIdentificacion");
+                    Ui.Esperar(() => File.GetLastWriteTimeUtc(Formatos.Identificacion.Ubicacion) > antes);
+                    Assert.True(File.GetLastWriteTimeUtc(Formatos.Identificacion.Ubicacion) > antes);
+                    string pdf = File.ReadAllText(Formatos.Identificacion.Ubicacion);
+                    Assert.True(pdf.Split(new[] { "/Subtype/Image" }, StringSplitOptions.None).Length > 2);
+
+                    Ui.Click(editor, "btnImprimirID");
+                    Ui.Modal<frmFechaBuro>(() => Ui.Click(editor, "btnBuro"), fecha =>
+                    {
+                        Ui.Control<DateTimePicker>(fecha, "dtp_fecha").Value = new DateTime(2026, 3, 9 + vez);
+                        Ui.Dialogos(() => Ui.Click(fecha, "btnGenerar"));
+                    });
+                }
+                string buro = Ui.TextoPdf(Formatos.Buro_de_Credito.Ubicacion_Guardado);
+                Assert.Contains("IMPRESO " + marca + " PEREZ LOPEZ", buro);
+                Assert.Contains((9 + vez).ToString("00") + " March 2026", buro);
             }
-            string buro = Ui.TextoPdf(Formatos.Buro_de_Credito.Ubicacion_Guardado);
-            Assert.Contains("IMPRESO " + marca + " PEREZ LOPEZ", buro);
-            Assert.Contains("09 March 2026", buro);
         }
     }
 }

@@ -29,25 +29,25 @@ namespace miEscritorio.Clases
             return resultado.SecureUrl.ToString();
         }
 
+        /// <summary>The stored image, or the no-image placeholder when there is none or it cannot be fetched.</summary>
+        public Image DownloadImage(string url) => DownloadImage(url, Properties.Resources.no_image);
+
         /// <summary>The stored image, or <paramref name="porDefecto"/> when there is none or it cannot be fetched.</summary>
         public Image DownloadImage(string url, Image porDefecto)
         {
+            if (string.IsNullOrEmpty(url))
+                return porDefecto;
             try
             {
-                return string.IsNullOrEmpty(url) ? porDefecto : DownloadImage(url);
+                using (var client = new WebClient())
+                using (var datos = new MemoryStream(client.DownloadData(url)))
+                using (var imagen = Image.FromStream(datos))
+                    return new Bitmap(imagen);
             }
             catch (Exception)
             {
                 return porDefecto;
             }
-        }
-
-        public Image DownloadImage(string url)
-        {
-            using (var client = new WebClient())
-            using (var datos = new MemoryStream(client.DownloadData(url)))
-            using (var imagen = Image.FromStream(datos))
-                return new Bitmap(imagen);
         }
     }
 }

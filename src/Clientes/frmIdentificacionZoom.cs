@@ -64,8 +64,8 @@ namespace miEscritorio.Clientes
             }
             catch (Exception)
             {
-                // Any download failure, including a bad link, falls back to a bundled picture
-                // instead of leaving the loader.
+                // A link that cannot be fetched gets the no-image placeholder from DownloadImage;
+                // any other failure falls back to a bundled picture instead of leaving the loader.
                 imgFoto.Image = global::miEscritorio.Properties.Resources.ine_frente_img;
             }
         }

@@ -48,7 +48,7 @@ namespace miEscritorio.Principal
 
         private void CargaFotoUsuario()
         {
-            imgFoto.Image = new Clases.cloudinary().DownloadImage(Usuario.Img, Properties.Resources.no_image);
+            imgFoto.Image = new Clases.cloudinary().DownloadImage(Usuario.Img);
         }
 
         private void imgFoto_Click(object sender, EventArgs e)

@@ -808,8 +808,9 @@ namespace miEscritorio.Tramite
             {
                  
                 // An empty image id returns before the loader is shown, so the picture box keeps
-                // whatever image it already had. The loader is shown during the download, and any
-                // failure falls back to the stock front-side picture.
+                // whatever image it already had. The loader is shown during the download; a link
+                // that cannot be fetched shows the no-image placeholder, any other failure the
+                // stock front-side picture.
                 if (Clases.Tabla.Cliente.img_ine_frente == "")
                 {
                     return;
@@ -835,7 +836,7 @@ namespace miEscritorio.Tramite
         {
             try
             {
-                // Same rules as the front side: an empty id leaves the box as it is, and any
+                // Same rules as the front side: an empty id leaves the box as it is, and any other
                 // failure shows the stock back-side picture.
                 if (Clases.Tabla.Cliente.img_ine_reverso == "")
                 {

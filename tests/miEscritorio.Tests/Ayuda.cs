@@ -24,6 +24,39 @@ namespace miEscritorio.Tests
         }
     }
 
+    /// <summary>
+    /// Runs a test in a process of its own, as the program runs: the test host keeps going after
+    /// an exception that escapes to a background thread, where the program ends.
+    /// </summary>
+    static class Proceso
+    {
+        static bool propio;
+
+        static void Main(string[] args)
+        {
+            propio = true;
+            var tipo = typeof(Proceso).Assembly.GetType(args[0]);
+            tipo.GetMethod(args[1]).Invoke(Activator.CreateInstance(tipo), null);
+        }
+
+        /// <summary>
+        /// In the test host, runs the calling test again in its own process, fails when that
+        /// process does not end well, and returns true; in that process, returns false.
+        /// </summary>
+        public static bool EnOtro(object prueba, [System.Runtime.CompilerServices.CallerMemberName] string metodo = null)
+        {
+            if (propio) return false;
+            var inicio = new System.Diagnostics.ProcessStartInfo("mono", "\"" + new Uri(typeof(Proceso).Assembly.CodeBase).LocalPath + "\" " + prueba.GetType().FullName + " " + metodo) { UseShellExecute = false, RedirectStandardError = true };
+            using (var proceso = System.Diagnostics.Process.Start(inicio))
+            {
+                string error = proceso.StandardError.ReadToEnd();
+                proceso.WaitForExit();
+                Assert.True(proceso.ExitCode == 0, error);
+            }
+            return true;
+        }
+    }
+
     /// <summary>Drives the program's windows as a person would: clicks, typing, and answering the modal dialogs.</summary>
     static class Ui
     {

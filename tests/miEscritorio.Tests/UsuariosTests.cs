@@ -46,6 +46,7 @@ namespace miEscritorio.Tests
         [Fact]
         public void Un_usuario_se_crea_se_encuentra_se_edita_y_recibe_foto()
         {
+            if (Proceso.EnOtro(this)) return;
             using (var lista = new frmUsuariosLista())
             {
                 lista.Show();
@@ -72,6 +73,12 @@ namespace miEscritorio.Tests
                     Assert.Equal(new Size(12, 9), Ui.Control<PictureBox>(editor, "imgFoto").Image.Size);
                 });
                 Assert.Equal(nombre + " Editado", grid.CurrentRow.Cells["nombre"].Value);
+                Ui.Modal<frmUsuariosEditar>(() => Ui.AbrirFila(grid), editor =>
+                {
+                    var foto = Ui.Control<PictureBox>(editor, "imgFoto");
+                    Ui.Esperar(() => foto.Image?.Size == new Size(12, 9));
+                    Assert.Equal(Color.Green.ToArgb(), ((Bitmap)foto.Image).GetPixel(1, 1).ToArgb());
+                });
                 var fila = Conexion.GetDataTable("SELECT p_modificar_planes, img FROM usuarios WHERE celular = '" + celular + "'").Rows[0];
                 Assert.True(Convert.ToBoolean(fila[0]));
                 Assert.StartsWith("file:", fila[1].ToString());

@@ -6,7 +6,10 @@ using System.Windows.Forms;
 
 namespace miEscritorio.Tramite
 {
-    /// <summary>Picks the trámite's client: Tramites.idCliente and nombreCliente, flagged by Globales.actualizarNombre_Cliente.</summary>
+    /// <summary>
+    /// Picks the trámite's client: Tramites.idCliente and nombreCliente, with the client itself
+    /// loaded into Cliente; flagged by Globales.actualizarNombre_Cliente.
+    /// </summary>
     public class frmSeleccionarCliente : frmListaBase
     {
         public frmSeleccionarCliente() : base("Seleccionar Cliente")
@@ -20,6 +23,7 @@ namespace miEscritorio.Tramite
         protected override Form Editor(int id)
         {
             Tabla.Tramites.idCliente = id;
+            ClienteController.getCliente(id);
             Tabla.Tramites.nombreCliente = dataLista.CurrentRow.Cells[1].Value.ToString();
             Globales.actualizarNombre_Cliente = true;
             DialogResult = DialogResult.OK;

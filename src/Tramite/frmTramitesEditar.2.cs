@@ -444,9 +444,9 @@ namespace miEscritorio.Tramite
                 TramitesController.InsertaDocumento(totalPago.ToString(), "0.00", totalPago.ToString());
 
 
-                // The window now holds the concluded trámite, so a later save keeps its status and
-                // history.
-                TramitesController.getTramite(Clases.Tabla.Tramites.id);
+                // The window loads the concluded trámite again as on opening, and so is locked; a
+                // later save keeps its status and history.
+                frmTramitesEditar_Load(this, EventArgs.Empty);
                 avisoOK.Show("Tramite Concluido Exitosamente");
                 // Unlike cancelling, concluding reloads frmLista, when there is one, and leaves
                 // this form open.

@@ -17,6 +17,12 @@ namespace miEscritorio.Tramite
         {
             cbx_bloqueados.Text = "Concluidos";
             btnBloquear.Visible = btnHabilitar.Visible = false;
+            dataLista.DataBindingComplete += (s, e) =>
+            {
+                string[] encabezados = { "Id", "Trámite", "Cliente", "Plan", "Fecha", "Usuario", "Días", "Celular", "Cuenta" };
+                for (int i = 0; i < encabezados.Length && i < dataLista.Columns.Count; i++)
+                    dataLista.Columns[i].HeaderText = encabezados[i];
+            };
             Activated += (s, e) =>
             {
                 if (RecargarLista)

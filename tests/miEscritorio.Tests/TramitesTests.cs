@@ -1,8 +1,10 @@
 using System;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using miEscritorio.Clases;
 using miEscritorio.Clases.MySQLconexion;
+using miEscritorio.Clientes;
 using miEscritorio.Tramite;
 using miEscritorio.Usuario;
 using Xunit;
@@ -38,7 +40,11 @@ namespace miEscritorio.Tests
         static int NuevoTramite(frmTramitesLista lista, string marca, out string cliente)
         {
             string nombre = cliente = "TRAMITE " + marca;
-            Datos.Cliente(nombre, "CURP" + marca);
+            int idCliente = Datos.Cliente(nombre, "CURP" + marca);
+            ClienteController.getCliente(idCliente);
+            Tabla.Cliente.img_ine_frente = new cloudinary().subirFoto(idCliente, Ui.Imagen(Color.Red), "");
+            ClienteController.ActualizarCliente();
+            ClienteController.LimpiarCliente();
             string alias = "TRA" + marca;
             Datos.Plan(alias);
             int id = 0;
@@ -50,6 +56,9 @@ namespace miEscritorio.Tests
                 Assert.Contains("Ingrese Cliente Valido", Guardar(editor));
                 Elegir<frmSeleccionarCliente>(editor, () => Ui.Pulsar(Ui.Control<Label>(editor, "lblCliente")), "CURP" + marca, "curp");
                 Assert.Equal(nombre + " PEREZ LOPEZ", Ui.Control<Label>(editor, "lblCliente").Text);
+                var frente = Ui.Control<PictureBox>(editor, "imgFoto");
+                Ui.Esperar(() => frente.Image?.Size == new Size(12, 9));
+                Assert.Equal(Color.Red.ToArgb(), ((Bitmap)frente.Image).GetPixel(1, 1).ToArgb());
                 Assert.Contains("Ingrese Plan Valido", Guardar(editor));
                 Elegir<frmSelecionarPlanContratar>(editor, () => Ui.Icono(editor, "tbx_planSolicitado"), alias, "alias");
                 Assert.Equal(alias, Ui.Control<TextBox>(editor, "tbx_planSolicitado").Text);
@@ -73,6 +82,7 @@ namespace miEscritorio.Tests
                 var grid = Ui.Control<DataGridView>(lista, "dataLista");
                 int id = NuevoTramite(lista, marca, out string cliente);
                 Assert.Contains(id.ToString(), Ui.Columna(grid, "id"));
+                Assert.Equal(new[] { "Id", "Trámite", "Cliente", "Plan", "Fecha", "Usuario", "Días", "Celular", "Cuenta" }, grid.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText));
                 Assert.Equal("FIANZAS MX", Columna(id, "afianzadora"));
 
                 Ui.Control<TextBox>(lista, "tbx_buscar").Text = cliente;
@@ -129,7 +139,16 @@ namespace miEscritorio.Tests
                     Assert.Equal("1", Columna(id, "statusTramite"));
                     Assert.Equal("1", Columna(id, "statusExp"));
 
+                    // Locked at once, as on reopening.
+                    Assert.True(Ui.Control<TextBox>(editor, "tbx_marca").ReadOnly);
+                    Assert.False(Ui.Control<Button>(editor, "btnGuardar").Enabled);
+                    Assert.True(Ui.Control<Button>(editor, "btnModificar").Visible);
+                    Assert.True(Ui.Control<Button>(editor, "btnGenerarPago").Visible);
+                    Ui.Click(editor, "btnModificar");
                     Ui.Control<TextBox>(editor, "tbx_color2").Text = "NEGRO";
+                    Tabla.Usuario.p_modificar_tar = false;
+                    Assert.Contains("Permiso Requerido", Guardar(editor));
+                    Tabla.Usuario.p_modificar_tar = true;
                     Assert.Contains("Guardado Correctamente", Guardar(editor));
                 });
                 Assert.Equal("1", Columna(id, "statusTramite"));
@@ -146,9 +165,6 @@ namespace miEscritorio.Tests
                     Assert.False(Ui.Control<Button>(editor, "btnGuardar").Enabled);
                     Ui.Click(editor, "btnModificar");
                     Assert.False(Ui.Control<TextBox>(editor, "tbx_marca").ReadOnly);
-                    Tabla.Usuario.p_modificar_tar = false;
-                    Assert.Contains("Permiso Requerido", Guardar(editor));
-                    Tabla.Usuario.p_modificar_tar = true;
                 });
             }
         }

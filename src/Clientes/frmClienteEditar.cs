@@ -40,8 +40,8 @@ namespace miEscritorio.Clientes
             {
                 lblEdicion.Text = "Agregando";
                 btnGuardar.Text = "Agregar";
-                // The CURP is typed only for a new client; once stored it stays as it is.
-                tbx_curp.ReadOnly = false;
+                if (Globales.escurpValido)
+                    CargaDatosCurp();
                 btnCargarMagenFrente.Enabled = false;
                 btnCargarMagenReverso.Enabled = false;
             }
@@ -49,6 +49,24 @@ namespace miEscritorio.Clientes
             {
                 CargaDatos();
             }
+        }
+
+        /// <summary>
+        /// A new client starts with the person RENAPO answered for the CURP checked in
+        /// frmValidarCurp; the flag is cleared once read.
+        /// </summary>
+        private void CargaDatosCurp()
+        {
+            Globales.escurpValido = false;
+            tbx_curp.Text = Globales.CURP;
+            tbx_nombre.Text = Globales.Nombres;
+            tbx_ap_paterno.Text = Globales.ApellidoPaterno;
+            tbx_ap_materno.Text = Globales.ApellidoMaterno;
+            cbx_es_hombre.Checked = Globales.ClaveSexo == "H";
+            cbx_es_mujer.Checked = Globales.ClaveSexo == "M";
+            tbx_fecha_nacimiento.Value = DateTime.ParseExact(Globales.FechaNacimiento, "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
+            tbx_lugar_nacimiento.Text = Globales.EntidadNacimiento;
+            tbx_nacionalidad.Text = Globales.Nacionalidad;
         }
 
         private void frmClienteEditar_KeyPress(object sender, KeyPressEventArgs e)

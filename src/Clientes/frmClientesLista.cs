@@ -29,7 +29,16 @@ namespace miEscritorio.Clientes
         protected override DataTable ListarBloqueados() => ClienteController.ListarClientesEliminados();
         protected override bool Bloquear(int id) => ClienteController.EliminarCliente(id);
         protected override bool Habilitar(int id) => ClienteController.HabilitarCliente(id);
-        protected override Form Editor(int id) => new frmClienteEditar(id, this);
+
+        /// <summary>A new client's editor opens only once its CURP has passed frmValidarCurp.</summary>
+        protected override Form Editor(int id)
+        {
+            if (id == -1)
+                using (var curp = new frmValidarCurp())
+                    if (curp.ShowDialog(this) != DialogResult.OK)
+                        return null;
+            return new frmClienteEditar(id, this);
+        }
 
         private void btnLineas_Click(object sender, EventArgs e)
         {

@@ -16,10 +16,10 @@ namespace miEscritorio.Servicios
     public class ConsultaCURP
     {
         /// <summary>
-        /// Callers cannot await this method. The Globales fields are filled some time after it
-        /// returns. A non-success HTTP status throws from GetJsonResponse and is not caught here.
+        /// The Globales fields are filled when the returned task completes. A non-success HTTP
+        /// status throws from GetJsonResponse and is not caught here.
         /// </summary>
-        public static async void obtener_datos(string _curp)
+        public static async Task obtener_datos(string _curp)
         {
             string _token = Distribuidora.renapo_token;
             // The service reads both the token and the ID code from the query string. Its address

@@ -32,32 +32,62 @@ namespace miEscritorio.Tests
                 ("tbx_calle", "JUAREZ"), ("tbx_entreCalle", "HIDALGO"), ("tbx_noExt", "10"), ("tbx_noInt", "2"), ("tbx_codPos", "44100"),
                 ("tbx_refDom", "PORTON NEGRO"), ("tbx_ref1Nombre", "REF UNO"), ("tbx_ref2Nombre", "REF DOS"), ("tbx_ref1Telefono", "3311111111"), ("tbx_ref2Telefono", "3322222222"),
             };
+            // What RENAPO already filled stays.
             foreach (var (campo, valor) in valores)
-                Ui.Control<TextBox>(editor, campo).Text = valor;
+                if (Ui.Control<TextBox>(editor, campo).Text == "")
+                    Ui.Control<TextBox>(editor, campo).Text = valor;
         }
 
         static string NuevaCurp() => "GARR" + Datos.Marca().Substring(4) + "HJCRRS0" + DateTime.Now.Second % 10;
+
+        /// <summary>The RENAPO stand-in, answering for these people only (born 12/03/1985 in Nuevo León).</summary>
+        static RenapoCurp.Servidor Renapo(params (string curp, string nombre)[] personas)
+        {
+            var registro = new Newtonsoft.Json.Linq.JObject();
+            foreach (var (curp, nombre) in personas)
+                registro[curp] = Newtonsoft.Json.Linq.JObject.FromObject(new { Nombres = nombre, ApellidoPaterno = "GARCIA", ApellidoMaterno = "RUIZ", ClaveSexo = "H", FechaNacimiento = "12/03/1985", Nacionalidad = "MEX", ClaveEntidadNacimiento = "NL", EntidadNacimiento = "NUEVO LEON" });
+            string archivo = Path.GetTempFileName();
+            File.WriteAllText(archivo, registro.ToString());
+            Tabla.Distribuidora.renapo_token = "token-de-prueba";
+            return new RenapoCurp.Servidor("http://127.0.0.1:8099/", archivo);
+        }
+
+        /// <summary>The list's Nuevo: the CURP is typed and checked, then the editor opens filled for <paramref name="trabajo"/>.</summary>
+        static void NuevoCliente(frmClientesLista lista, string curp, Action<frmClienteEditar> trabajo) =>
+            Ui.Modal(() => Ui.Modal<frmValidarCurp>(() => Ui.Click(lista, "btnNuevo"), ventana =>
+            {
+                Ui.Control<TextBox>(ventana, "tbx_curp").Text = curp.ToLower();
+                Ui.Click(ventana, "btnValidar");
+                Ui.Esperar(() => ventana.DialogResult == DialogResult.OK);
+            }), trabajo);
 
         [Fact]
         public void Dos_clientes_se_crean_se_encuentran_y_se_editan_desde_la_lista()
         {
             string marca = Datos.Marca(), curp = NuevaCurp(), curpMoral = NuevaCurp().Replace("GARR", "MORA");
+            using (Renapo((curp, "CLIENTE " + marca), (curpMoral, "MORAL " + marca)))
             using (var lista = new frmClientesLista())
             {
                 lista.Show();
                 var grid = Ui.Control<DataGridView>(lista, "dataLista");
-                Ui.Modal<frmClienteEditar>(() => Ui.Click(lista, "btnNuevo"), editor =>
+                NuevoCliente(lista, curp, editor =>
                 {
-                    Assert.Contains("Ingrese Nombre", Guardar(editor));
-                    Llenar(editor, "CLIENTE " + marca, curp);
+                    Assert.Equal(new[] { curp, "CLIENTE " + marca, "GARCIA", "RUIZ", "NUEVO LEON", "MEX" }, new[] { "tbx_curp", "tbx_nombre", "tbx_ap_paterno", "tbx_ap_materno", "tbx_lugar_nacimiento", "tbx_nacionalidad" }.Select(c => Ui.Control<TextBox>(editor, c).Text));
+                    Assert.True(Ui.Control<CheckBox>(editor, "cbx_es_hombre").Checked);
+                    Assert.False(Ui.Control<CheckBox>(editor, "cbx_es_mujer").Checked);
+                    Assert.Equal(new DateTime(1985, 3, 12), Ui.Control<DateTimePicker>(editor, "tbx_fecha_nacimiento").Value.Date);
+                    Assert.True(Ui.Control<TextBox>(editor, "tbx_curp").ReadOnly);
+                    Llenar(editor, "", curp);
                     Ui.Control<TextBox>(editor, "tbx_correo").Text = "sin-arroba";
                     Assert.Contains("El correo electrónico no es válido.", Guardar(editor));
                     Ui.Control<TextBox>(editor, "tbx_correo").Text = "cliente@correo.mx";
                     Assert.Contains("Cliente Creado Correctamente", Guardar(editor));
                 });
-                Ui.Modal<frmClienteEditar>(() => Ui.Click(lista, "btnNuevo"), editor =>
+                var alta = Conexion.GetDataTable("SELECT nombre, lugar_nacimiento, nacionalidad, es_hombre FROM clientes WHERE curp = '" + curp + "'").Rows[0];
+                Assert.Equal(new object[] { "CLIENTE " + marca, "NUEVO LEON", "MEX", true }, new[] { alta[0], alta[1], alta[2], Convert.ToBoolean(alta[3]) });
+                NuevoCliente(lista, curpMoral, editor =>
                 {
-                    Llenar(editor, "MORAL " + marca, curpMoral);
+                    Llenar(editor, "", curpMoral);
                     var moral = Ui.Control<CheckBox>(editor, "cbx_es_persona_moral");
                     Ui.Pulsar(moral);
                     Assert.True(Ui.Control<Panel>(editor, "panelPersonaMoral").Visible);
@@ -95,11 +125,34 @@ namespace miEscritorio.Tests
         }
 
         [Fact]
+        public void Una_CURP_mal_formada_registrada_o_desconocida_no_abre_el_editor()
+        {
+            string registrada = NuevaCurp();
+            Datos.Cliente("REGISTRADA", registrada);
+            using (Renapo((registrada, "REGISTRADA")))
+            using (var lista = new frmClientesLista())
+            {
+                lista.Show();
+                Ui.Modal<frmValidarCurp>(() => Ui.Click(lista, "btnNuevo"), ventana =>
+                {
+                    foreach (var (curp, aviso) in new[] { ("ABC123", "La CURP no es válida."), (registrada, "Ya existe un cliente registrado con esta CURP."), (NuevaCurp().Replace("GARR", "DESC"), "CURP no encontrada en RENAPO") })
+                    {
+                        Ui.Control<TextBox>(ventana, "tbx_curp").Text = curp;
+                        Assert.Contains(aviso, Assert.Single(Ui.Dialogos(() => { Ui.Click(ventana, "btnValidar"); Ui.Esperar(() => Ui.Avisos.Count > 0); })));
+                        Assert.Equal(DialogResult.None, ventana.DialogResult);
+                    }
+                });
+            }
+            Assert.False(Globales.escurpValido);
+        }
+
+        [Fact]
         public void Las_reglas_que_deciden_si_se_guarda()
         {
             using (var editor = new frmClienteEditar(-1, null))
             {
                 editor.Show();
+                Assert.Contains("Ingrese Nombre", Guardar(editor));
                 Llenar(editor, "REGLAS", NuevaCurp());
                 Ui.Control<TextBox>(editor, "tbx_vigencia").Text = "30";
                 Assert.Contains("La Vigencia debe ser a 4 digitos (Solo poner año)", Guardar(editor));

@@ -1,10 +1,7 @@
 using System;
-using System.IO;
-using System.Threading;
 using System.Windows.Forms;
 using miEscritorio.Clases;
 using miEscritorio.Clientes;
-using miEscritorio.Servicios;
 using miEscritorio.Tipo_Tramites;
 using Xunit;
 
@@ -13,31 +10,6 @@ namespace miEscritorio.Tests
     public class CurpTests
     {
         public CurpTests() => BaseDeDatos.Conectar();
-
-        [Fact]
-        public void La_consulta_llena_los_datos_o_muestra_el_error_del_servicio()
-        {
-            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-            using (new RenapoCurp.Servidor("http://127.0.0.1:8099/", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "registro.json")))
-            {
-                Tabla.Distribuidora.renapo_token = "token-de-prueba";
-                ConsultaCURP.obtener_datos("GOML850312HDFRRS09");
-                Ui.Esperar(() => Globales.CURP == "GOML850312HDFRRS09");
-                Assert.Equal(new[] { "LUIS", "GOMEZ", "MORALES", "H", "12/03/1985", "MEX", "DF", "CIUDAD DE MEXICO" },
-                    new[] { Globales.Nombres, Globales.ApellidoPaterno, Globales.ApellidoMaterno, Globales.ClaveSexo, Globales.FechaNacimiento, Globales.Nacionalidad, Globales.ClaveEntidadNacimiento, Globales.EntidadNacimiento });
-                ConsultaCURP.obtener_datos("RAPA920704MJCMRN02");
-                Ui.Esperar(() => Globales.CURP == "RAPA920704MJCMRN02");
-                Assert.Equal("ANA SOFIA", Globales.Nombres);
-                Assert.Equal("JALISCO", Globales.EntidadNacimiento);
-
-                var avisos = Ui.Dialogos(() => { ConsultaCURP.obtener_datos("XEXX010101HNEXXXA4"); Ui.Esperar(() => Ui.Avisos.Count > 0); });
-                Assert.Contains("CURP no encontrada", Assert.Single(avisos));
-                Tabla.Distribuidora.renapo_token = "";
-                avisos = Ui.Dialogos(() => { ConsultaCURP.obtener_datos("GOML850312HDFRRS09"); Ui.Esperar(() => Ui.Avisos.Count > 0); });
-                Assert.Contains("Token no válido", Assert.Single(avisos));
-                Assert.Equal("RAPA920704MJCMRN02", Globales.CURP);
-            }
-        }
 
         [Fact]
         public void La_forma_de_la_CURP_se_revisa_por_posicion()

@@ -70,10 +70,13 @@ namespace miEscritorio.Tests
         /// </summary>
         public static void Modal<T>(Action abrir, Action<T> trabajo) where T : Form
         {
+            // Mono keeps a closed window in OpenForms until its X window is gone: only one that
+            // opens during this call counts, once it is shown.
+            var abiertas = new HashSet<Form>(Application.OpenForms.Cast<Form>());
             var reloj = new Timer { Interval = 100 };
             reloj.Tick += (s, e) =>
             {
-                var ventana = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Modal);
+                var ventana = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Modal && f.Visible && !abiertas.Contains(f));
                 if (ventana == null) return;
                 reloj.Stop();
                 try { trabajo(ventana); }

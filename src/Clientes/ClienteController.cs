@@ -72,87 +72,89 @@ namespace miEscritorio.Clientes
 
                 try
                 {
-                    MySqlConnection mysqlCon = new MySqlConnection(strCadenaConexion);
-                    MySqlDataReader dataReader;
-
-                    MySqlCommand cmdConsulta = new MySqlCommand("SELECT * FROM clientes WHERE id=@id;", mysqlCon);
-                    cmdConsulta.Parameters.Add("@id", MySqlDbType.Int32).Value = idCliente;
-                    // CommandTimeout is in seconds, so this allows a query to run for roughly
-                    // sixteen minutes.
-                    cmdConsulta.CommandTimeout = 1000;
-                    cmdConsulta.CommandType = CommandType.Text;
-                    mysqlCon.Open();
-
-                    dataReader = cmdConsulta.ExecuteReader();
-                    if (dataReader.HasRows)
+                    using (MySqlConnection mysqlCon = new MySqlConnection(strCadenaConexion))
                     {
-                        while (dataReader.Read())
+                        MySqlDataReader dataReader;
+
+                        MySqlCommand cmdConsulta = new MySqlCommand("SELECT * FROM clientes WHERE id=@id;", mysqlCon);
+                        cmdConsulta.Parameters.Add("@id", MySqlDbType.Int32).Value = idCliente;
+                        // CommandTimeout is in seconds, so this allows a query to run for roughly
+                        // sixteen minutes.
+                        cmdConsulta.CommandTimeout = 1000;
+                        cmdConsulta.CommandType = CommandType.Text;
+                        mysqlCon.Open();
+
+                        dataReader = cmdConsulta.ExecuteReader();
+                        if (dataReader.HasRows)
                         {
-                            // Fills the static Cliente fields, not a new object. If no row
-                            // matches, nothing is overwritten, the previous client's values stay,
-                            // and the method still returns true. If several rows came back, the
-                            // last one would win.
-                            Cliente.id = dataReader.GetInt32("id");
-                            // A NULL in any of these columns makes the typed getters throw. That
-                            // exception is not a MySqlException, so the catch below does not
-                            // handle it and it reaches the caller.
-                            Cliente.nombre = dataReader.GetString("nombre");
-                            Cliente.ap_paterno=dataReader.GetString("ap_paterno");
-                            Cliente.ap_materno=dataReader.GetString("ap_materno");
-                            Cliente.es_hombre = dataReader.GetBoolean("es_hombre");
-                            Cliente.es_mujer=dataReader.GetBoolean("es_mujer");
-                            Cliente.tipo_identificacion=dataReader.GetString("tipo_identificacion");
-                            Cliente.folio_identificacion=dataReader.GetString("folio_identificacion");
-                            Cliente.rfc=dataReader.GetString("rfc");
-                            Cliente.curp = dataReader.GetString("curp");
-                            Cliente.lugar_nacimiento=dataReader.GetString("lugar_nacimiento");
-                            Cliente.fecha_nacimiento=dataReader.GetString("fecha_nacimiento");
-                            Cliente.nacionalidad=dataReader.GetString("nacionalidad");
-                            Cliente.correo = dataReader.GetString("correo");
-                            Cliente.es_persona_moral = dataReader.GetBoolean("es_persona_moral");
-                            Cliente.nombre_empresa=dataReader.GetString("nombre_empresa");
-                            Cliente.correo_empresa=dataReader.GetString("correo_empresa");
-                            Cliente.nombre_segundo_rep_leg=dataReader.GetString("nombre_segundo_rep_leg");
-                            Cliente.correo_seg_rep_leg=dataReader.GetString("correo_seg_rep_leg");
-                            Cliente.identificacion_seg_rep_leg=dataReader.GetString("identificacion_seg_rep_leg");
-                            Cliente.id_domicilio=dataReader.GetInt32("id_domicilio");
-                            Cliente.img_ine_frente=dataReader.GetString("img_ine_frente");
-                            Cliente.img_ine_reverso=dataReader.GetString("img_ine_reverso");
-                            Cliente.id_dis = dataReader.GetInt32("id_dis");
-                            Cliente.nota = dataReader.GetString("nota");
-                            Cliente.bloqueado = dataReader.GetBoolean("bloqueado");
-                            Cliente.ciudad=dataReader.GetString("ciudad");
-                            Cliente.estado=dataReader.GetString("estado");
-                            Cliente.colonia=dataReader.GetString("colonia");
-                            Cliente.municipio = dataReader.GetString("municipio");
-                            Cliente.calle=dataReader.GetString("calle");
-                            Cliente.entreCalle=dataReader.GetString("entreCalle");
-                            Cliente.yCalle=dataReader.GetString("yCalle");
-                            Cliente.noExt = dataReader.GetString("noExt");
-                            Cliente.noInt = dataReader.GetString("noInt");
-                            Cliente.codPos = dataReader.GetString("codPos");
-                            Cliente.refDom=dataReader.GetString("refDom");
-                            Cliente.ref1Nombre=dataReader.GetString("ref1Nombre");
-                            Cliente.ref2Nombre=dataReader.GetString("ref2Nombre");
-                            Cliente.ref3Nombre=dataReader.GetString("ref3Nombre");
-                            Cliente.ref4Nombre=dataReader.GetString("ref4Nombre");
-                            Cliente.ref1Telefono=dataReader.GetString("ref1Telefono");
-                            Cliente.ref2Telefono=dataReader.GetString("ref2Telefono");
-                            Cliente.ref3Telefono=dataReader.GetString("ref3Telefono");
-                            Cliente.ref4Telefono=dataReader.GetString("ref4Telefono");
-                            Cliente.ref1Correo=dataReader.GetString("ref1Correo");
-                            Cliente.ref2Correo=dataReader.GetString("ref2Correo");
-                            Cliente.ref3Correo=dataReader.GetString("ref3Correo");
-                            Cliente.ref4Correo = dataReader.GetString("ref4Correo");
-                            Cliente.createdAt=dataReader.GetDateTime("createdAt");
-                            Cliente.updatedAt=dataReader.GetDateTime("updatedAt");
-                            Cliente.vigencia=dataReader.GetString("vigencia");
-                            Cliente.idUsuario=dataReader.GetInt32("idUsuario");
-                    }
+                            while (dataReader.Read())
+                            {
+                                // Fills the static Cliente fields, not a new object. If no row
+                                // matches, nothing is overwritten, the previous client's values stay,
+                                // and the method still returns true. If several rows came back, the
+                                // last one would win.
+                                Cliente.id = dataReader.GetInt32("id");
+                                // A NULL in any of these columns makes the typed getters throw. That
+                                // exception is not a MySqlException, so the catch below does not
+                                // handle it and it reaches the caller.
+                                Cliente.nombre = dataReader.GetString("nombre");
+                                Cliente.ap_paterno=dataReader.GetString("ap_paterno");
+                                Cliente.ap_materno=dataReader.GetString("ap_materno");
+                                Cliente.es_hombre = dataReader.GetBoolean("es_hombre");
+                                Cliente.es_mujer=dataReader.GetBoolean("es_mujer");
+                                Cliente.tipo_identificacion=dataReader.GetString("tipo_identificacion");
+                                Cliente.folio_identificacion=dataReader.GetString("folio_identificacion");
+                                Cliente.rfc=dataReader.GetString("rfc");
+                                Cliente.curp = dataReader.GetString("curp");
+                                Cliente.lugar_nacimiento=dataReader.GetString("lugar_nacimiento");
+                                Cliente.fecha_nacimiento=dataReader.GetString("fecha_nacimiento");
+                                Cliente.nacionalidad=dataReader.GetString("nacionalidad");
+                                Cliente.correo = dataReader.GetString("correo");
+                                Cliente.es_persona_moral = dataReader.GetBoolean("es_persona_moral");
+                                Cliente.nombre_empresa=dataReader.GetString("nombre_empresa");
+                                Cliente.correo_empresa=dataReader.GetString("correo_empresa");
+                                Cliente.nombre_segundo_rep_leg=dataReader.GetString("nombre_segundo_rep_leg");
+                                Cliente.correo_seg_rep_leg=dataReader.GetString("correo_seg_rep_leg");
+                                Cliente.identificacion_seg_rep_leg=dataReader.GetString("identificacion_seg_rep_leg");
+                                Cliente.id_domicilio=dataReader.GetInt32("id_domicilio");
+                                Cliente.img_ine_frente=dataReader.GetString("img_ine_frente");
+                                Cliente.img_ine_reverso=dataReader.GetString("img_ine_reverso");
+                                Cliente.id_dis = dataReader.GetInt32("id_dis");
+                                Cliente.nota = dataReader.GetString("nota");
+                                Cliente.bloqueado = dataReader.GetBoolean("bloqueado");
+                                Cliente.ciudad=dataReader.GetString("ciudad");
+                                Cliente.estado=dataReader.GetString("estado");
+                                Cliente.colonia=dataReader.GetString("colonia");
+                                Cliente.municipio = dataReader.GetString("municipio");
+                                Cliente.calle=dataReader.GetString("calle");
+                                Cliente.entreCalle=dataReader.GetString("entreCalle");
+                                Cliente.yCalle=dataReader.GetString("yCalle");
+                                Cliente.noExt = dataReader.GetString("noExt");
+                                Cliente.noInt = dataReader.GetString("noInt");
+                                Cliente.codPos = dataReader.GetString("codPos");
+                                Cliente.refDom=dataReader.GetString("refDom");
+                                Cliente.ref1Nombre=dataReader.GetString("ref1Nombre");
+                                Cliente.ref2Nombre=dataReader.GetString("ref2Nombre");
+                                Cliente.ref3Nombre=dataReader.GetString("ref3Nombre");
+                                Cliente.ref4Nombre=dataReader.GetString("ref4Nombre");
+                                Cliente.ref1Telefono=dataReader.GetString("ref1Telefono");
+                                Cliente.ref2Telefono=dataReader.GetString("ref2Telefono");
+                                Cliente.ref3Telefono=dataReader.GetString("ref3Telefono");
+                                Cliente.ref4Telefono=dataReader.GetString("ref4Telefono");
+                                Cliente.ref1Correo=dataReader.GetString("ref1Correo");
+                                Cliente.ref2Correo=dataReader.GetString("ref2Correo");
+                                Cliente.ref3Correo=dataReader.GetString("ref3Correo");
+                                Cliente.ref4Correo = dataReader.GetString("ref4Correo");
+                                Cliente.createdAt=dataReader.GetDateTime("createdAt");
+                                Cliente.updatedAt=dataReader.GetDateTime("updatedAt");
+                                Cliente.vigencia=dataReader.GetString("vigencia");
+                                Cliente.idUsuario=dataReader.GetInt32("idUsuario");
+                        }
                         
                    
-                }
-                    mysqlCon.Close();
+                    }
+                        mysqlCon.Close();
+                    }
                     // True only means no MySqlException occurred, not that a client was found.
                     return true;
                 }
@@ -546,27 +548,29 @@ namespace miEscritorio.Clientes
             try
             {
                 string rfc="";
-                MySqlConnection mysqlCon = new MySqlConnection(strCadenaConexion);
-                MySqlDataReader dataReader;
-
-                MySqlCommand cmdConsulta = new MySqlCommand("SELECT rfc FROM clientes WHERE id=@id;", mysqlCon);
-                cmdConsulta.Parameters.Add("@id", MySqlDbType.Int32).Value = idCliente;
-                cmdConsulta.CommandTimeout = 1000;
-                cmdConsulta.CommandType = CommandType.Text;
-                mysqlCon.Open();
-
-                dataReader = cmdConsulta.ExecuteReader();
-                if (dataReader.HasRows)
+                using (MySqlConnection mysqlCon = new MySqlConnection(strCadenaConexion))
                 {
-                    while (dataReader.Read())
-                    {
-                        // A NULL rfc makes GetString throw, and that exception is not caught here.
-                        rfc = dataReader.GetString("rfc");
+                    MySqlDataReader dataReader;
 
-                    }
+                    MySqlCommand cmdConsulta = new MySqlCommand("SELECT rfc FROM clientes WHERE id=@id;", mysqlCon);
+                    cmdConsulta.Parameters.Add("@id", MySqlDbType.Int32).Value = idCliente;
+                    cmdConsulta.CommandTimeout = 1000;
+                    cmdConsulta.CommandType = CommandType.Text;
+                    mysqlCon.Open();
+
+                    dataReader = cmdConsulta.ExecuteReader();
+                    if (dataReader.HasRows)
+                    {
+                        while (dataReader.Read())
+                        {
+                            // A NULL rfc makes GetString throw, and that exception is not caught here.
+                            rfc = dataReader.GetString("rfc");
+
+                        }
                         
+                    }
+                    mysqlCon.Close();
                 }
-                mysqlCon.Close();
 
                 return rfc;
             }
@@ -588,33 +592,35 @@ namespace miEscritorio.Clientes
             try
             {
                 string nombre = "";
-                MySqlConnection mysqlCon = new MySqlConnection(strCadenaConexion);
-                MySqlDataReader dataReader;
-
-                MySqlCommand cmdConsulta = new MySqlCommand("SELECT nombre FROM usuarios WHERE id=@id;", mysqlCon);
-                cmdConsulta.Parameters.Add("@id", MySqlDbType.Int32).Value = idUsuario;
-                cmdConsulta.CommandTimeout = 1000;
-                cmdConsulta.CommandType = CommandType.Text;
-                mysqlCon.Open();
-
-                dataReader = cmdConsulta.ExecuteReader();
-                if (dataReader.HasRows)
+                using (MySqlConnection mysqlCon = new MySqlConnection(strCadenaConexion))
                 {
-                    while (dataReader.Read())
+                    MySqlDataReader dataReader;
+
+                    MySqlCommand cmdConsulta = new MySqlCommand("SELECT nombre FROM usuarios WHERE id=@id;", mysqlCon);
+                    cmdConsulta.Parameters.Add("@id", MySqlDbType.Int32).Value = idUsuario;
+                    cmdConsulta.CommandTimeout = 1000;
+                    cmdConsulta.CommandType = CommandType.Text;
+                    mysqlCon.Open();
+
+                    dataReader = cmdConsulta.ExecuteReader();
+                    if (dataReader.HasRows)
                     {
-                        nombre = dataReader.GetString("nombre");
+                        while (dataReader.Read())
+                        {
+                            nombre = dataReader.GetString("nombre");
 
+                        }
                     }
-                }
-                else
-                {
-                    // The connection is closed before this early return because the Close below
-                    // would not be reached.
-                    mysqlCon.Close();
-                    return "Consulta no Disponible";
-                }
+                    else
+                    {
+                        // The connection is closed before this early return because the Close below
+                        // would not be reached.
+                        mysqlCon.Close();
+                        return "Consulta no Disponible";
+                    }
                 
-                mysqlCon.Close();
+                    mysqlCon.Close();
+                }
 
                 return nombre;
             }

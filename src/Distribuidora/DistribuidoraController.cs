@@ -58,70 +58,72 @@ namespace miEscritorio.Distribuidora
         {
             try
             {
-                MySqlConnection cn = new MySqlConnection(strCadenaConexion);
-                MySqlDataReader dr;
+                using (MySqlConnection cn = new MySqlConnection(strCadenaConexion))
+                {
+                    MySqlDataReader dr;
 
-                MySqlCommand mSQL = new MySqlCommand("SELECT * FROM distribuidoras WHERE id=@id;", cn);
-                mSQL.Parameters.Add("@id", MySqlDbType.Int32).Value = idPlan;
-                // The timeout is in seconds, so this allows up to 1000 s.
-                mSQL.CommandTimeout = 1000;
-                mSQL.CommandType = CommandType.Text;
+                    MySqlCommand mSQL = new MySqlCommand("SELECT * FROM distribuidoras WHERE id=@id;", cn);
+                    mSQL.Parameters.Add("@id", MySqlDbType.Int32).Value = idPlan;
+                    // The timeout is in seconds, so this allows up to 1000 s.
+                    mSQL.CommandTimeout = 1000;
+                    mSQL.CommandType = CommandType.Text;
 
-                cn.Open();
+                    cn.Open();
 
-                dr = mSQL.ExecuteReader();
-                // If more than one row came back, the last one read would win, because each pass
-                // overwrites the same static fields.
-                if (dr.HasRows)
-                    while (dr.Read())
-                    {
-                        Distribuidora.id = dr.GetInt32("id");
-                        // Each column read here must be non-NULL: GetString, GetBoolean and
-                        // GetDateTime throw on a NULL value. That exception is not a
-                        // MySqlException, so it leaves the method instead of returning false.
-                        Distribuidora.nombre = dr.GetString("nombre");
-                        Distribuidora.representante_legal = dr.GetString("representante_legal");
-                        Distribuidora.fuerza_de_venta = dr.GetString("fuerza_de_venta");
-                        Distribuidora.correo = dr.GetString("correo");
-                        Distribuidora.calle = dr.GetString("calle");
-                        Distribuidora.colonia = dr.GetString("colonia");
-                        Distribuidora.ciudad = dr.GetString("ciudad");
-                        Distribuidora.estado = dr.GetString("estado");
-                        Distribuidora.telefono = dr.GetString("telefono");
-                        Distribuidora.logo = dr.GetString("logo");
-                        Distribuidora.lugar_firma_contrato = dr.GetString("lugar_firma_contrato");
-                        Distribuidora.referencia_domicilio = dr.GetString("referencia_domicilio");
-                        Distribuidora.bloqueado = dr.GetBoolean("bloqueado");
-                        Distribuidora.createdAt = dr.GetDateTime("createdAt");
-                        Distribuidora.updatedAt = dr.GetDateTime("updatedAt");
-                        Distribuidora.correo_saliente_expedientes = dr.GetString("correo_saliente_expedientes");
-                        Distribuidora.correo_saliente_expedientes_pass = dr.GetString("correo_saliente_expedientes_pass");
-                        Distribuidora.correo_saliente_renovaciones = dr.GetString("correo_saliente_renovaciones");
-                        Distribuidora.correo_saliente_renovaciones_pass = dr.GetString("correo_saliente_renovaciones_pass");
-                        Distribuidora.correo_saliente_tramites = dr.GetString("correo_saliente_tramites");
-                        Distribuidora.correo_saliente_tramites_pass = dr.GetString("correo_saliente_tramites_pass");
-                        Distribuidora.correo_gerencia_pass = dr.GetString("correo_gerencia_pass");
-                        Distribuidora.dir_envio_correo_tramites = dr.GetString("dir_envio_correo_tramites");
-                        Distribuidora.dir_envio_correo_exp_renovaciones = dr.GetString("dir_envio_correo_exp_renovaciones");
-                        Distribuidora.dir_envio_correo_exp_tarifarios = dr.GetString("dir_envio_correo_exp_tarifarios");
-                        Distribuidora.correo_saliente_garantias = dr.GetString("correo_saliente_garantias");
-                        Distribuidora.correo_saliente_garantias_pass = dr.GetString("correo_saliente_garantias_pass");
-                        Distribuidora.dir_envio_correo_garantias = dr.GetString("dir_envio_correo_garantias");
-                        Distribuidora.renapo_token = dr.GetString("renapo_token");
-                        Distribuidora.conectar_punto_venta = dr.GetBoolean("conectar_punto_venta");
-                        Distribuidora.servidor = dr.GetString("servidor");
-                        Distribuidora.basededatos = dr.GetString("basededatos");
-                        Distribuidora.usuario = dr.GetString("usuario");
-                        Distribuidora.pass = dr.GetString("pass");
-                        Distribuidora.plaza = dr.GetString("plaza");
-                        Distribuidora.region = dr.GetString("region");
-                        Distribuidora.dir_envio_correo_buro = dr.GetString("dir_envio_correo_buro");
-                        Distribuidora.cloudName = dr.GetString("cloudName");
-                        Distribuidora.apiKey = dr.GetString("apiKey");
-                        Distribuidora.apiSecret = dr.GetString("apiSecret");
-                    }
+                    dr = mSQL.ExecuteReader();
+                    // If more than one row came back, the last one read would win, because each pass
+                    // overwrites the same static fields.
+                    if (dr.HasRows)
+                        while (dr.Read())
+                        {
+                            Distribuidora.id = dr.GetInt32("id");
+                            // Each column read here must be non-NULL: GetString, GetBoolean and
+                            // GetDateTime throw on a NULL value. That exception is not a
+                            // MySqlException, so it leaves the method instead of returning false.
+                            Distribuidora.nombre = dr.GetString("nombre");
+                            Distribuidora.representante_legal = dr.GetString("representante_legal");
+                            Distribuidora.fuerza_de_venta = dr.GetString("fuerza_de_venta");
+                            Distribuidora.correo = dr.GetString("correo");
+                            Distribuidora.calle = dr.GetString("calle");
+                            Distribuidora.colonia = dr.GetString("colonia");
+                            Distribuidora.ciudad = dr.GetString("ciudad");
+                            Distribuidora.estado = dr.GetString("estado");
+                            Distribuidora.telefono = dr.GetString("telefono");
+                            Distribuidora.logo = dr.GetString("logo");
+                            Distribuidora.lugar_firma_contrato = dr.GetString("lugar_firma_contrato");
+                            Distribuidora.referencia_domicilio = dr.GetString("referencia_domicilio");
+                            Distribuidora.bloqueado = dr.GetBoolean("bloqueado");
+                            Distribuidora.createdAt = dr.GetDateTime("createdAt");
+                            Distribuidora.updatedAt = dr.GetDateTime("updatedAt");
+                            Distribuidora.correo_saliente_expedientes = dr.GetString("correo_saliente_expedientes");
+                            Distribuidora.correo_saliente_expedientes_pass = dr.GetString("correo_saliente_expedientes_pass");
+                            Distribuidora.correo_saliente_renovaciones = dr.GetString("correo_saliente_renovaciones");
+                            Distribuidora.correo_saliente_renovaciones_pass = dr.GetString("correo_saliente_renovaciones_pass");
+                            Distribuidora.correo_saliente_tramites = dr.GetString("correo_saliente_tramites");
+                            Distribuidora.correo_saliente_tramites_pass = dr.GetString("correo_saliente_tramites_pass");
+                            Distribuidora.correo_gerencia_pass = dr.GetString("correo_gerencia_pass");
+                            Distribuidora.dir_envio_correo_tramites = dr.GetString("dir_envio_correo_tramites");
+                            Distribuidora.dir_envio_correo_exp_renovaciones = dr.GetString("dir_envio_correo_exp_renovaciones");
+                            Distribuidora.dir_envio_correo_exp_tarifarios = dr.GetString("dir_envio_correo_exp_tarifarios");
+                            Distribuidora.correo_saliente_garantias = dr.GetString("correo_saliente_garantias");
+                            Distribuidora.correo_saliente_garantias_pass = dr.GetString("correo_saliente_garantias_pass");
+                            Distribuidora.dir_envio_correo_garantias = dr.GetString("dir_envio_correo_garantias");
+                            Distribuidora.renapo_token = dr.GetString("renapo_token");
+                            Distribuidora.conectar_punto_venta = dr.GetBoolean("conectar_punto_venta");
+                            Distribuidora.servidor = dr.GetString("servidor");
+                            Distribuidora.basededatos = dr.GetString("basededatos");
+                            Distribuidora.usuario = dr.GetString("usuario");
+                            Distribuidora.pass = dr.GetString("pass");
+                            Distribuidora.plaza = dr.GetString("plaza");
+                            Distribuidora.region = dr.GetString("region");
+                            Distribuidora.dir_envio_correo_buro = dr.GetString("dir_envio_correo_buro");
+                            Distribuidora.cloudName = dr.GetString("cloudName");
+                            Distribuidora.apiKey = dr.GetString("apiKey");
+                            Distribuidora.apiSecret = dr.GetString("apiSecret");
+                        }
 
-                cn.Close();
+                    cn.Close();
+                }
                 return true;
             }
             catch (MySqlException er)

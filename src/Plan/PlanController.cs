@@ -64,59 +64,61 @@ namespace miEscritorio.Plan
         {
             try
             {
-                MySqlConnection cn = new MySqlConnection(Conexion.strCadenaConexion);
-
-                MySqlDataReader dataPuesto;
-                MySqlCommand cmd = new MySqlCommand("SELECT * FROM planes WHERE id=@id;", cn);
-                cmd.Parameters.Add("@id", MySqlDbType.Int32).Value = idPlan;
-                // CommandTimeout is in seconds, so this allows 1000 s, a little over 16 minutes.
-                cmd.CommandTimeout = 1000;
-                cmd.CommandType = CommandType.Text;
-                cn.Open();
-                dataPuesto = cmd.ExecuteReader();
-
-                // When no row matches, the method still returns true and leaves Planes with its
-                // previous contents. Call LimpiarPlan first when stale values must not survive.
-                if (dataPuesto.HasRows)
+                using (MySqlConnection cn = new MySqlConnection(Conexion.strCadenaConexion))
                 {
-                    // Results go into the static Planes fields rather than a returned object. If
-                    // several rows matched, the last one read would win.
-                    while (dataPuesto.Read())
-                    {
-                        // Each typed getter needs a non-NULL value in its column. A NULL makes the
-                        // getter throw.
-                        miEscritorio.Clases.Tabla.Planes.id = dataPuesto.GetInt32("id");
-                        miEscritorio.Clases.Tabla.Planes.nombre = dataPuesto.GetString("nombre");
-                        miEscritorio.Clases.Tabla.Planes.alias = dataPuesto.GetString("alias");
-                        miEscritorio.Clases.Tabla.Planes.clave = dataPuesto.GetString("clave");
-                        miEscritorio.Clases.Tabla.Planes.meses = dataPuesto.GetString("meses");
-                        miEscritorio.Clases.Tabla.Planes.es_plazo_forzoso = dataPuesto.GetBoolean("es_plazo_forzoso");
-                        miEscritorio.Clases.Tabla.Planes.es_llama_paga = dataPuesto.GetBoolean("es_llama_paga");
-                        miEscritorio.Clases.Tabla.Planes.cargo_fijo_mensual = dataPuesto.GetString("cargo_fijo_mensual");
-                        miEscritorio.Clases.Tabla.Planes.inc_voz = dataPuesto.GetString("inc_voz");
-                        miEscritorio.Clases.Tabla.Planes.inc_voz_nota = dataPuesto.GetString("inc_voz_nota");
-                        miEscritorio.Clases.Tabla.Planes.inc_sms = dataPuesto.GetString("inc_sms");
-                        miEscritorio.Clases.Tabla.Planes.inc_sms_nota = dataPuesto.GetString("inc_sms_nota");
-                        miEscritorio.Clases.Tabla.Planes.inc_datos = dataPuesto.GetString("inc_datos");
-                        miEscritorio.Clases.Tabla.Planes.inc_datos_nota = dataPuesto.GetString("inc_datos_nota");
-                        miEscritorio.Clases.Tabla.Planes.monto_fianza = dataPuesto.GetString("monto_fianza");
-                        miEscritorio.Clases.Tabla.Planes.fianza_nota = dataPuesto.GetString("fianza_nota");
-                        miEscritorio.Clases.Tabla.Planes.redes_sociales = dataPuesto.GetString("redes_sociales");
-                        miEscritorio.Clases.Tabla.Planes.leyenda_1 = dataPuesto.GetString("leyenda_1");
-                        miEscritorio.Clases.Tabla.Planes.leyenda_2 = dataPuesto.GetString("leyenda_2");
-                        miEscritorio.Clases.Tabla.Planes.clave_ift = dataPuesto.GetString("clave_ift");
-                        miEscritorio.Clases.Tabla.Planes.com_vendedor = dataPuesto.GetString("com_vendedor");
-                        miEscritorio.Clases.Tabla.Planes.com_subdistribuidor = dataPuesto.GetString("com_subdistribuidor");
-                        miEscritorio.Clases.Tabla.Planes.id_dis = dataPuesto.GetInt32("id_dis");
-                        miEscritorio.Clases.Tabla.Planes.bloqueado = dataPuesto.GetBoolean("bloqueado");
-                        miEscritorio.Clases.Tabla.Planes.controlado = dataPuesto.GetBoolean("controlado");
-                        miEscritorio.Clases.Tabla.Planes.es_plazo_forzoso_sin_equipo = dataPuesto.GetBoolean("es_plazo_forzoso_sin_equipo");
-                        miEscritorio.Clases.Tabla.Planes.createdAt = dataPuesto.GetDateTime("createdAt");
-                        miEscritorio.Clases.Tabla.Planes.updatedAt = dataPuesto.GetDateTime("updatedAt");
 
+                    MySqlDataReader dataPuesto;
+                    MySqlCommand cmd = new MySqlCommand("SELECT * FROM planes WHERE id=@id;", cn);
+                    cmd.Parameters.Add("@id", MySqlDbType.Int32).Value = idPlan;
+                    // CommandTimeout is in seconds, so this allows 1000 s, a little over 16 minutes.
+                    cmd.CommandTimeout = 1000;
+                    cmd.CommandType = CommandType.Text;
+                    cn.Open();
+                    dataPuesto = cmd.ExecuteReader();
+
+                    // When no row matches, the method still returns true and leaves Planes with its
+                    // previous contents. Call LimpiarPlan first when stale values must not survive.
+                    if (dataPuesto.HasRows)
+                    {
+                        // Results go into the static Planes fields rather than a returned object. If
+                        // several rows matched, the last one read would win.
+                        while (dataPuesto.Read())
+                        {
+                            // Each typed getter needs a non-NULL value in its column. A NULL makes the
+                            // getter throw.
+                            miEscritorio.Clases.Tabla.Planes.id = dataPuesto.GetInt32("id");
+                            miEscritorio.Clases.Tabla.Planes.nombre = dataPuesto.GetString("nombre");
+                            miEscritorio.Clases.Tabla.Planes.alias = dataPuesto.GetString("alias");
+                            miEscritorio.Clases.Tabla.Planes.clave = dataPuesto.GetString("clave");
+                            miEscritorio.Clases.Tabla.Planes.meses = dataPuesto.GetString("meses");
+                            miEscritorio.Clases.Tabla.Planes.es_plazo_forzoso = dataPuesto.GetBoolean("es_plazo_forzoso");
+                            miEscritorio.Clases.Tabla.Planes.es_llama_paga = dataPuesto.GetBoolean("es_llama_paga");
+                            miEscritorio.Clases.Tabla.Planes.cargo_fijo_mensual = dataPuesto.GetString("cargo_fijo_mensual");
+                            miEscritorio.Clases.Tabla.Planes.inc_voz = dataPuesto.GetString("inc_voz");
+                            miEscritorio.Clases.Tabla.Planes.inc_voz_nota = dataPuesto.GetString("inc_voz_nota");
+                            miEscritorio.Clases.Tabla.Planes.inc_sms = dataPuesto.GetString("inc_sms");
+                            miEscritorio.Clases.Tabla.Planes.inc_sms_nota = dataPuesto.GetString("inc_sms_nota");
+                            miEscritorio.Clases.Tabla.Planes.inc_datos = dataPuesto.GetString("inc_datos");
+                            miEscritorio.Clases.Tabla.Planes.inc_datos_nota = dataPuesto.GetString("inc_datos_nota");
+                            miEscritorio.Clases.Tabla.Planes.monto_fianza = dataPuesto.GetString("monto_fianza");
+                            miEscritorio.Clases.Tabla.Planes.fianza_nota = dataPuesto.GetString("fianza_nota");
+                            miEscritorio.Clases.Tabla.Planes.redes_sociales = dataPuesto.GetString("redes_sociales");
+                            miEscritorio.Clases.Tabla.Planes.leyenda_1 = dataPuesto.GetString("leyenda_1");
+                            miEscritorio.Clases.Tabla.Planes.leyenda_2 = dataPuesto.GetString("leyenda_2");
+                            miEscritorio.Clases.Tabla.Planes.clave_ift = dataPuesto.GetString("clave_ift");
+                            miEscritorio.Clases.Tabla.Planes.com_vendedor = dataPuesto.GetString("com_vendedor");
+                            miEscritorio.Clases.Tabla.Planes.com_subdistribuidor = dataPuesto.GetString("com_subdistribuidor");
+                            miEscritorio.Clases.Tabla.Planes.id_dis = dataPuesto.GetInt32("id_dis");
+                            miEscritorio.Clases.Tabla.Planes.bloqueado = dataPuesto.GetBoolean("bloqueado");
+                            miEscritorio.Clases.Tabla.Planes.controlado = dataPuesto.GetBoolean("controlado");
+                            miEscritorio.Clases.Tabla.Planes.es_plazo_forzoso_sin_equipo = dataPuesto.GetBoolean("es_plazo_forzoso_sin_equipo");
+                            miEscritorio.Clases.Tabla.Planes.createdAt = dataPuesto.GetDateTime("createdAt");
+                            miEscritorio.Clases.Tabla.Planes.updatedAt = dataPuesto.GetDateTime("updatedAt");
+
+                        }
                     }
+                    cn.Close();
                 }
-                cn.Close();
                 return true;
              }
             catch (MySqlException ex)

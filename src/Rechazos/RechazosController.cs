@@ -52,25 +52,27 @@ namespace miEscritorio.Rechazos
             try
             {
                 string text = "";
-                MySqlConnection mySqlConnection = new MySqlConnection(Conexion.strCadenaConexion);
-                MySqlDataReader mySqlDataReader;
-                MySqlCommand mySqlCommand = new MySqlCommand("SELECT motivo FROM motivos where clave=@clave;", mySqlConnection);
-                mySqlCommand.Parameters.Add("@clave", MySqlDbType.String).Value = clave;
-                mySqlCommand.CommandTimeout = 1000;
-                mySqlCommand.CommandType = CommandType.Text;
-                mySqlConnection.Open();
-                mySqlDataReader = mySqlCommand.ExecuteReader();
-                bool flag = mySqlDataReader.HasRows;
-                if (flag)
+                using (MySqlConnection mySqlConnection = new MySqlConnection(Conexion.strCadenaConexion))
                 {
-                    while (mySqlDataReader.Read())
+                    MySqlDataReader mySqlDataReader;
+                    MySqlCommand mySqlCommand = new MySqlCommand("SELECT motivo FROM motivos where clave=@clave;", mySqlConnection);
+                    mySqlCommand.Parameters.Add("@clave", MySqlDbType.String).Value = clave;
+                    mySqlCommand.CommandTimeout = 1000;
+                    mySqlCommand.CommandType = CommandType.Text;
+                    mySqlConnection.Open();
+                    mySqlDataReader = mySqlCommand.ExecuteReader();
+                    bool flag = mySqlDataReader.HasRows;
+                    if (flag)
                     {
-                        // If several rows share the code, each read overwrites the text, so the
-                        // last row returned wins.
-                        text = mySqlDataReader.GetString("motivo");
+                        while (mySqlDataReader.Read())
+                        {
+                            // If several rows share the code, each read overwrites the text, so the
+                            // last row returned wins.
+                            text = mySqlDataReader.GetString("motivo");
+                        }
                     }
+                    mySqlConnection.Close();
                 }
-                mySqlConnection.Close();
                 // The shared field gets the same value the caller gets, including the empty string
                 // when nothing matches.
                 Tramites.nombrePlanContratar = text;

@@ -60,40 +60,42 @@ namespace miEscritorio.Tipo_Tramites
         {
             try
             {
-                MySql.Data.MySqlClient.MySqlConnection connection = new MySqlConnection(strCadenaConexion);
-
-                string query = "SELECT * FROM tipotramites WHERE id=@id;";
-
-                MySqlDataReader reader;
-
-                MySql.Data.MySqlClient.MySqlCommand cmd = new MySqlCommand(query, connection);
-
-                cmd.Parameters.Add("@id", MySqlDbType.Int32).Value = idTipoPlan;
-
-                cmd.CommandTimeout = 1000;
-                cmd.CommandType = CommandType.Text;
-
-                connection.Open();
-
-                reader = cmd.ExecuteReader();
-
-                // Verificar que al menos haya una fila en la respuesta
-                if (reader.HasRows)
+                using (MySql.Data.MySqlClient.MySqlConnection connection = new MySqlConnection(strCadenaConexion))
                 {
-                    // Iterar sobre las filas de la respuesta
-                    while (reader.Read())
-                    {
-                        //si encuentra le pasa los valores a la clase  
-                        tipotramites.id = reader.GetInt32("id");
-                        tipotramites.nombre = reader.GetString("nombre");
-                        tipotramites.bloqueado = reader.GetBoolean("bloqueado");
-                        tipotramites.tipotram = reader.GetInt32("tipotram");
-                        tipotramites.createdAt = reader.GetDateTime("createdAt");
-                        tipotramites.updatedAt = reader.GetDateTime("updatedAt");
-                    }
-                }
 
-                connection.Close();
+                    string query = "SELECT * FROM tipotramites WHERE id=@id;";
+
+                    MySqlDataReader reader;
+
+                    MySql.Data.MySqlClient.MySqlCommand cmd = new MySqlCommand(query, connection);
+
+                    cmd.Parameters.Add("@id", MySqlDbType.Int32).Value = idTipoPlan;
+
+                    cmd.CommandTimeout = 1000;
+                    cmd.CommandType = CommandType.Text;
+
+                    connection.Open();
+
+                    reader = cmd.ExecuteReader();
+
+                    // Verificar que al menos haya una fila en la respuesta
+                    if (reader.HasRows)
+                    {
+                        // Iterar sobre las filas de la respuesta
+                        while (reader.Read())
+                        {
+                            //si encuentra le pasa los valores a la clase  
+                            tipotramites.id = reader.GetInt32("id");
+                            tipotramites.nombre = reader.GetString("nombre");
+                            tipotramites.bloqueado = reader.GetBoolean("bloqueado");
+                            tipotramites.tipotram = reader.GetInt32("tipotram");
+                            tipotramites.createdAt = reader.GetDateTime("createdAt");
+                            tipotramites.updatedAt = reader.GetDateTime("updatedAt");
+                        }
+                    }
+
+                    connection.Close();
+                }
                 return true;
                 
             }

@@ -133,106 +133,108 @@ namespace miEscritorio.Tramite
         {
             try
             {
-                MySqlConnection conn = new MySqlConnection(Conexion.strCadenaConexion);
-                MySqlDataReader resultado;
-                MySqlCommand comando = new MySqlCommand("SELECT * FROM tramites WHERE id=@id;", conn);
-                comando.Parameters.Add("@id", MySqlDbType.Int32).Value = idCliente;
-                comando.CommandTimeout = 1000;
-                comando.CommandType = CommandType.Text;
-                conn.Open();
-                resultado = comando.ExecuteReader();
-                // Each column is read with a typed getter, so each one must hold a non-NULL value
-                // of that type. The catch below only handles MySqlException.
-                if (resultado.HasRows)
+                using (MySqlConnection conn = new MySqlConnection(Conexion.strCadenaConexion))
                 {
-                    while (resultado.Read())
+                    MySqlDataReader resultado;
+                    MySqlCommand comando = new MySqlCommand("SELECT * FROM tramites WHERE id=@id;", conn);
+                    comando.Parameters.Add("@id", MySqlDbType.Int32).Value = idCliente;
+                    comando.CommandTimeout = 1000;
+                    comando.CommandType = CommandType.Text;
+                    conn.Open();
+                    resultado = comando.ExecuteReader();
+                    // Each column is read with a typed getter, so each one must hold a non-NULL value
+                    // of that type. The catch below only handles MySqlException.
+                    if (resultado.HasRows)
                     {
-                        Tramites.id = resultado.GetInt32("id");
-                        Tramites.fechaIni = resultado.GetString("fechaIni");
-                        Tramites.tipoTram = resultado.GetInt32("tipoTram");
-                        Tramites.id_dis = resultado.GetInt32("id_dis");
-                        Tramites.idCliente = resultado.GetInt32("idCliente");
-                        Tramites.idPlan = resultado.GetInt32("idPlan");
-                        Tramites.idUsuario = resultado.GetInt32("idUsuario");
-                        Tramites.telLocalizacion = resultado.GetString("telLocalizacion");
-                        Tramites.imei = resultado.GetString("imei");
-                        Tramites.iccid = resultado.GetString("iccid");
-                        Tramites.marca = resultado.GetString("marca");
-                        Tramites.modelo = resultado.GetString("modelo");
-                        Tramites.color1 = resultado.GetString("color1");
-                        Tramites.color2 = resultado.GetString("color2");
-                        Tramites.valorEquipo = resultado.GetString("valorEquipo");
-                        Tramites.difEquipo = resultado.GetString("difEquipo");
-                        Tramites.registroPublico = resultado.GetBoolean("registroPublico");
-                        Tramites.pagoEfectivo = resultado.GetBoolean("pagoEfectivo");
-                        Tramites.pagoTC = resultado.GetBoolean("pagoTC");
-                        Tramites.pagoOtro = resultado.GetBoolean("pagoOtro");
-                        Tramites.tcBanco = resultado.GetString("tcBanco");
-                        Tramites.tcNumero = resultado.GetString("tcNumero");
-                        Tramites.tcNombre = resultado.GetString("tcNombre");
-                        Tramites.tcFecVencimiento = resultado.GetString("tcFecVencimiento");
-                        Tramites.conservaNumero = resultado.GetBoolean("conservaNumero");
-                        Tramites.equipoFinanciado = resultado.GetBoolean("equipoFinanciado");
-                        Tramites.mesesFinan = resultado.GetInt32("mesesFinan");
-                        Tramites.interesEquipo = resultado.GetString("interesEquipo");
-                        Tramites.celular = resultado.GetString("celular");
-                        Tramites.cuenta = resultado.GetString("cuenta");
-                        Tramites.folio = resultado.GetString("folio");
-                        Tramites.noFactura = resultado.GetString("noFactura");
-                        Tramites.rentas = resultado.GetString("rentas");
-                        Tramites.fecCorte = resultado.GetString("fecCorte");
-                        Tramites.sobregiro = resultado.GetString("sobregiro");
-                        Tramites.enganche = resultado.GetString("enganche");
-                        Tramites.fianzaCliente = resultado.GetBoolean("fianzaCliente");
-                        Tramites.afianzadora = resultado.GetString("afianzadora");
-                        Tramites.vigencia = resultado.GetString("vigencia");
-                        Tramites.noPoliza = resultado.GetString("noPoliza");
-                        Tramites.portabilidad = resultado.GetBoolean("portabilidad");
-                        Tramites.claveSisact = resultado.GetString("claveSisact");
-                        Tramites.statusComisionDat = resultado.GetBoolean("statusComisionDat");
-                        Tramites.seguimiento = resultado.GetString("seguimiento");
-                        Tramites.notaSisact = resultado.GetString("notaSisact");
-                        Tramites.recordatorioActivo = resultado.GetBoolean("recordatorioActivo");
-                        Tramites.recordatorioNota = resultado.GetString("recordatorioNota");
-                        Tramites.fecFinContrato = resultado.GetString("fecFinContrato");
-                        Tramites.consultarBuro = resultado.GetBoolean("consultarBuro");
-                        Tramites.buroEnviado = resultado.GetBoolean("buroEnviado");
-                        Tramites.fecEnvBuro = resultado.GetString("fecEnvBuro");
-                        Tramites.guiaBuro = resultado.GetString("guiaBuro");
-                        Tramites.deposito = resultado.GetString("deposito");
-                        Tramites.aportacionVoluntaria = resultado.GetString("aportacionVoluntaria");
-                        Tramites.contratoFirmaDigital = resultado.GetBoolean("contratoFirmaDigital");
-                        Tramites.folioDigContrato = resultado.GetString("folioDigContrato");
-                        Tramites.buroFirmaDigital = resultado.GetBoolean("buroFirmaDigital");
-                        Tramites.folioDigBuro = resultado.GetString("folioDigBuro");
-                        Tramites.pagoCodi = resultado.GetBoolean("pagoCodi");
-                        Tramites.pagoCodiRef = resultado.GetString("pagoCodiRef");
-                        Tramites.fecProximoPago = resultado.GetString("fecProximoPago");
-                        Tramites.statusTramite = resultado.GetInt32("statusTramite");
-                        Tramites.statusExp = resultado.GetInt32("statusExp");
-                        Tramites.fecActivacion = resultado.GetString("fecActivacion");
-                        Tramites.fecCancelacion = resultado.GetString("fecCancelacion");
-                        Tramites.fecEnvExp = resultado.GetString("fecEnvExp");
-                        Tramites.fecExpOk = resultado.GetString("fecExpOk");
-                        Tramites.fecExpInc = resultado.GetString("fecExpInc");
-                        Tramites.fecExpRee = resultado.GetString("fecExpRee");
-                        Tramites.fecExpExtemp = resultado.GetString("fecExpExtemp");
-                        Tramites.guiaEnvio = resultado.GetString("guiaEnvio");
-                        Tramites.guiaReenvio = resultado.GetString("guiaReenvio");
-                        Tramites.motivoCancelacion = resultado.GetString("motivoCancelacion");
-                        Tramites.pagoEspecial = resultado.GetString("pagoEspecial");
-                        Tramites.diasCorte = resultado.GetString("diasCorte");
-                        Tramites.createdAt = resultado.GetDateTime("createdAt");
-                        Tramites.updatedAt = resultado.GetDateTime("updatedAt");
-                        Tramites.buro_folio_buro = resultado.GetString("buro_folio_buro");
-                        Tramites.buro_folio_evaluacion = resultado.GetString("buro_folio_evaluacion");
-                        Tramites.buro_resultado = resultado.GetString("buro_resultado");
-                        Tramites.equipo_dat = resultado.GetBoolean("equipo_dat");
-                        Tramites.monto_total_plazo = resultado.GetString("monto_total_plazo");
-                        Tramites.cargo_mensual = resultado.GetString("cargo_mensual");
+                        while (resultado.Read())
+                        {
+                            Tramites.id = resultado.GetInt32("id");
+                            Tramites.fechaIni = resultado.GetString("fechaIni");
+                            Tramites.tipoTram = resultado.GetInt32("tipoTram");
+                            Tramites.id_dis = resultado.GetInt32("id_dis");
+                            Tramites.idCliente = resultado.GetInt32("idCliente");
+                            Tramites.idPlan = resultado.GetInt32("idPlan");
+                            Tramites.idUsuario = resultado.GetInt32("idUsuario");
+                            Tramites.telLocalizacion = resultado.GetString("telLocalizacion");
+                            Tramites.imei = resultado.GetString("imei");
+                            Tramites.iccid = resultado.GetString("iccid");
+                            Tramites.marca = resultado.GetString("marca");
+                            Tramites.modelo = resultado.GetString("modelo");
+                            Tramites.color1 = resultado.GetString("color1");
+                            Tramites.color2 = resultado.GetString("color2");
+                            Tramites.valorEquipo = resultado.GetString("valorEquipo");
+                            Tramites.difEquipo = resultado.GetString("difEquipo");
+                            Tramites.registroPublico = resultado.GetBoolean("registroPublico");
+                            Tramites.pagoEfectivo = resultado.GetBoolean("pagoEfectivo");
+                            Tramites.pagoTC = resultado.GetBoolean("pagoTC");
+                            Tramites.pagoOtro = resultado.GetBoolean("pagoOtro");
+                            Tramites.tcBanco = resultado.GetString("tcBanco");
+                            Tramites.tcNumero = resultado.GetString("tcNumero");
+                            Tramites.tcNombre = resultado.GetString("tcNombre");
+                            Tramites.tcFecVencimiento = resultado.GetString("tcFecVencimiento");
+                            Tramites.conservaNumero = resultado.GetBoolean("conservaNumero");
+                            Tramites.equipoFinanciado = resultado.GetBoolean("equipoFinanciado");
+                            Tramites.mesesFinan = resultado.GetInt32("mesesFinan");
+                            Tramites.interesEquipo = resultado.GetString("interesEquipo");
+                            Tramites.celular = resultado.GetString("celular");
+                            Tramites.cuenta = resultado.GetString("cuenta");
+                            Tramites.folio = resultado.GetString("folio");
+                            Tramites.noFactura = resultado.GetString("noFactura");
+                            Tramites.rentas = resultado.GetString("rentas");
+                            Tramites.fecCorte = resultado.GetString("fecCorte");
+                            Tramites.sobregiro = resultado.GetString("sobregiro");
+                            Tramites.enganche = resultado.GetString("enganche");
+                            Tramites.fianzaCliente = resultado.GetBoolean("fianzaCliente");
+                            Tramites.afianzadora = resultado.GetString("afianzadora");
+                            Tramites.vigencia = resultado.GetString("vigencia");
+                            Tramites.noPoliza = resultado.GetString("noPoliza");
+                            Tramites.portabilidad = resultado.GetBoolean("portabilidad");
+                            Tramites.claveSisact = resultado.GetString("claveSisact");
+                            Tramites.statusComisionDat = resultado.GetBoolean("statusComisionDat");
+                            Tramites.seguimiento = resultado.GetString("seguimiento");
+                            Tramites.notaSisact = resultado.GetString("notaSisact");
+                            Tramites.recordatorioActivo = resultado.GetBoolean("recordatorioActivo");
+                            Tramites.recordatorioNota = resultado.GetString("recordatorioNota");
+                            Tramites.fecFinContrato = resultado.GetString("fecFinContrato");
+                            Tramites.consultarBuro = resultado.GetBoolean("consultarBuro");
+                            Tramites.buroEnviado = resultado.GetBoolean("buroEnviado");
+                            Tramites.fecEnvBuro = resultado.GetString("fecEnvBuro");
+                            Tramites.guiaBuro = resultado.GetString("guiaBuro");
+                            Tramites.deposito = resultado.GetString("deposito");
+                            Tramites.aportacionVoluntaria = resultado.GetString("aportacionVoluntaria");
+                            Tramites.contratoFirmaDigital = resultado.GetBoolean("contratoFirmaDigital");
+                            Tramites.folioDigContrato = resultado.GetString("folioDigContrato");
+                            Tramites.buroFirmaDigital = resultado.GetBoolean("buroFirmaDigital");
+                            Tramites.folioDigBuro = resultado.GetString("folioDigBuro");
+                            Tramites.pagoCodi = resultado.GetBoolean("pagoCodi");
+                            Tramites.pagoCodiRef = resultado.GetString("pagoCodiRef");
+                            Tramites.fecProximoPago = resultado.GetString("fecProximoPago");
+                            Tramites.statusTramite = resultado.GetInt32("statusTramite");
+                            Tramites.statusExp = resultado.GetInt32("statusExp");
+                            Tramites.fecActivacion = resultado.GetString("fecActivacion");
+                            Tramites.fecCancelacion = resultado.GetString("fecCancelacion");
+                            Tramites.fecEnvExp = resultado.GetString("fecEnvExp");
+                            Tramites.fecExpOk = resultado.GetString("fecExpOk");
+                            Tramites.fecExpInc = resultado.GetString("fecExpInc");
+                            Tramites.fecExpRee = resultado.GetString("fecExpRee");
+                            Tramites.fecExpExtemp = resultado.GetString("fecExpExtemp");
+                            Tramites.guiaEnvio = resultado.GetString("guiaEnvio");
+                            Tramites.guiaReenvio = resultado.GetString("guiaReenvio");
+                            Tramites.motivoCancelacion = resultado.GetString("motivoCancelacion");
+                            Tramites.pagoEspecial = resultado.GetString("pagoEspecial");
+                            Tramites.diasCorte = resultado.GetString("diasCorte");
+                            Tramites.createdAt = resultado.GetDateTime("createdAt");
+                            Tramites.updatedAt = resultado.GetDateTime("updatedAt");
+                            Tramites.buro_folio_buro = resultado.GetString("buro_folio_buro");
+                            Tramites.buro_folio_evaluacion = resultado.GetString("buro_folio_evaluacion");
+                            Tramites.buro_resultado = resultado.GetString("buro_resultado");
+                            Tramites.equipo_dat = resultado.GetBoolean("equipo_dat");
+                            Tramites.monto_total_plazo = resultado.GetString("monto_total_plazo");
+                            Tramites.cargo_mensual = resultado.GetString("cargo_mensual");
+                        }
                     }
+                    conn.Close();
                 }
-                conn.Close();
                 return true;
             }
             catch (MySqlException ex)
@@ -252,22 +254,24 @@ namespace miEscritorio.Tramite
             try
             {
                 string respuesta = "";
-                MySqlConnection conn = new MySqlConnection(Conexion.strCadenaConexion);
-                MySqlDataReader resultado;
-                MySqlCommand comando = new MySqlCommand("SELECT alias FROM planes where id=@id;", conn);
-                comando.Parameters.Add("@id", MySqlDbType.Int32).Value = idPlan;
-                comando.CommandTimeout = 1000;
-                comando.CommandType = CommandType.Text;
-                conn.Open();
-                resultado = comando.ExecuteReader();
-                if (resultado.HasRows)
+                using (MySqlConnection conn = new MySqlConnection(Conexion.strCadenaConexion))
                 {
-                    while (resultado.Read())
+                    MySqlDataReader resultado;
+                    MySqlCommand comando = new MySqlCommand("SELECT alias FROM planes where id=@id;", conn);
+                    comando.Parameters.Add("@id", MySqlDbType.Int32).Value = idPlan;
+                    comando.CommandTimeout = 1000;
+                    comando.CommandType = CommandType.Text;
+                    conn.Open();
+                    resultado = comando.ExecuteReader();
+                    if (resultado.HasRows)
                     {
-                        respuesta = resultado.GetString("alias");
+                        while (resultado.Read())
+                        {
+                            respuesta = resultado.GetString("alias");
+                        }
                     }
+                    conn.Close();
                 }
-                conn.Close();
                 Tramites.nombrePlanContratar = respuesta;
                 return respuesta;
             }
@@ -286,22 +290,24 @@ namespace miEscritorio.Tramite
             try
             {
                 string respuesta = "";
-                MySqlConnection conn = new MySqlConnection(Conexion.strCadenaConexion);
-                MySqlDataReader resultado;
-                MySqlCommand comando = new MySqlCommand("SELECT seguimiento FROM tramites where id=@id;", conn);
-                comando.Parameters.Add("@id", MySqlDbType.Int32).Value = idTramite;
-                comando.CommandTimeout = 1000;
-                comando.CommandType = CommandType.Text;
-                conn.Open();
-                resultado = comando.ExecuteReader();
-                if (resultado.HasRows)
+                using (MySqlConnection conn = new MySqlConnection(Conexion.strCadenaConexion))
                 {
-                    while (resultado.Read())
+                    MySqlDataReader resultado;
+                    MySqlCommand comando = new MySqlCommand("SELECT seguimiento FROM tramites where id=@id;", conn);
+                    comando.Parameters.Add("@id", MySqlDbType.Int32).Value = idTramite;
+                    comando.CommandTimeout = 1000;
+                    comando.CommandType = CommandType.Text;
+                    conn.Open();
+                    resultado = comando.ExecuteReader();
+                    if (resultado.HasRows)
                     {
-                        respuesta = resultado.GetString("seguimiento");
+                        while (resultado.Read())
+                        {
+                            respuesta = resultado.GetString("seguimiento");
+                        }
                     }
+                    conn.Close();
                 }
-                conn.Close();
                 
                 return respuesta;
             }
@@ -321,22 +327,24 @@ namespace miEscritorio.Tramite
             try
             {
                 string respuesta = "";
-                MySqlConnection conn = new MySqlConnection(Conexion.strCadenaConexion);
-                MySqlDataReader resultado;
-                MySqlCommand comando = new MySqlCommand("SELECT concat_ws(' ', nombre, ap_paterno,ap_materno) as cliente FROM clientes WHERE id=@id;", conn);
-                comando.Parameters.Add("@id", MySqlDbType.Int32).Value = idCliente;
-                comando.CommandTimeout = 1000;
-                comando.CommandType = CommandType.Text;
-                conn.Open();
-                resultado = comando.ExecuteReader();
-                if (resultado.HasRows)
+                using (MySqlConnection conn = new MySqlConnection(Conexion.strCadenaConexion))
                 {
-                    while (resultado.Read())
+                    MySqlDataReader resultado;
+                    MySqlCommand comando = new MySqlCommand("SELECT concat_ws(' ', nombre, ap_paterno,ap_materno) as cliente FROM clientes WHERE id=@id;", conn);
+                    comando.Parameters.Add("@id", MySqlDbType.Int32).Value = idCliente;
+                    comando.CommandTimeout = 1000;
+                    comando.CommandType = CommandType.Text;
+                    conn.Open();
+                    resultado = comando.ExecuteReader();
+                    if (resultado.HasRows)
                     {
-                        respuesta = resultado.GetString("cliente");
+                        while (resultado.Read())
+                        {
+                            respuesta = resultado.GetString("cliente");
+                        }
                     }
+                    conn.Close();
                 }
-                conn.Close();
                 Tramites.nombreCliente = respuesta;
                 return respuesta;
             }
@@ -355,22 +363,24 @@ namespace miEscritorio.Tramite
             try
             {
                 string respuesta = "";
-                MySqlConnection conn = new MySqlConnection(Conexion.strCadenaConexion);
-                MySqlDataReader resultado;
-                MySqlCommand comando = new MySqlCommand("SELECT nombre FROM tipotramites WHERE id=@id;", conn);
-                comando.Parameters.Add("@id", MySqlDbType.Int32).Value = idTramite;
-                comando.CommandTimeout = 1000;
-                comando.CommandType = CommandType.Text;
-                conn.Open();
-                resultado = comando.ExecuteReader();
-                if (resultado.HasRows)
+                using (MySqlConnection conn = new MySqlConnection(Conexion.strCadenaConexion))
                 {
-                    while (resultado.Read())
+                    MySqlDataReader resultado;
+                    MySqlCommand comando = new MySqlCommand("SELECT nombre FROM tipotramites WHERE id=@id;", conn);
+                    comando.Parameters.Add("@id", MySqlDbType.Int32).Value = idTramite;
+                    comando.CommandTimeout = 1000;
+                    comando.CommandType = CommandType.Text;
+                    conn.Open();
+                    resultado = comando.ExecuteReader();
+                    if (resultado.HasRows)
                     {
-                        respuesta = resultado.GetString("nombre");
+                        while (resultado.Read())
+                        {
+                            respuesta = resultado.GetString("nombre");
+                        }
                     }
+                    conn.Close();
                 }
-                conn.Close();
                 Tramites.nombreTipoTramite = respuesta;
                 return respuesta;
             }
@@ -1012,24 +1022,26 @@ namespace miEscritorio.Tramite
             try
             {
                 string respuesta = "";
-                MySqlConnection conn = new MySqlConnection(Conexion.strCadenaConexion);
-                MySqlDataReader resultado;
-                MySqlCommand comando = new MySqlCommand("SELECT buro_folio_buro,buro_folio_evaluacion FROM tramites WHERE id=@id;", conn);
-                comando.Parameters.Add("@id", MySqlDbType.Int32).Value = idTramite;
-                comando.CommandTimeout = 1000;
-                comando.CommandType = CommandType.Text;
-                conn.Open();
-                resultado = comando.ExecuteReader();
-                if (resultado.HasRows)
+                using (MySqlConnection conn = new MySqlConnection(Conexion.strCadenaConexion))
                 {
-                    while (resultado.Read())
+                    MySqlDataReader resultado;
+                    MySqlCommand comando = new MySqlCommand("SELECT buro_folio_buro,buro_folio_evaluacion FROM tramites WHERE id=@id;", conn);
+                    comando.Parameters.Add("@id", MySqlDbType.Int32).Value = idTramite;
+                    comando.CommandTimeout = 1000;
+                    comando.CommandType = CommandType.Text;
+                    conn.Open();
+                    resultado = comando.ExecuteReader();
+                    if (resultado.HasRows)
                     {
-                        var buroEval = resultado.GetString("buro_folio_evaluacion");
-                        var buroFolio = resultado.GetString("buro_folio_buro");
-                        respuesta = buroEval + "/" + buroFolio;
+                        while (resultado.Read())
+                        {
+                            var buroEval = resultado.GetString("buro_folio_evaluacion");
+                            var buroFolio = resultado.GetString("buro_folio_buro");
+                            respuesta = buroEval + "/" + buroFolio;
+                        }
                     }
+                    conn.Close();
                 }
-                conn.Close();
                 return respuesta;
             }
             catch (MySqlException ex)
@@ -1043,22 +1055,24 @@ namespace miEscritorio.Tramite
             try
             {
                 string respuesta = "";
-                MySqlConnection conn = new MySqlConnection(Conexion.strCadenaConexion);
-                MySqlDataReader resultado;
-                MySqlCommand comando = new MySqlCommand("SELECT nombre FROM usuarios WHERE id=@id;", conn);
-                comando.Parameters.Add("@id", MySqlDbType.Int32).Value = idusuario;
-                comando.CommandTimeout = 1000;
-                comando.CommandType = CommandType.Text;
-                conn.Open();
-                resultado = comando.ExecuteReader();
-                if (resultado.HasRows)
+                using (MySqlConnection conn = new MySqlConnection(Conexion.strCadenaConexion))
                 {
-                    while (resultado.Read())
+                    MySqlDataReader resultado;
+                    MySqlCommand comando = new MySqlCommand("SELECT nombre FROM usuarios WHERE id=@id;", conn);
+                    comando.Parameters.Add("@id", MySqlDbType.Int32).Value = idusuario;
+                    comando.CommandTimeout = 1000;
+                    comando.CommandType = CommandType.Text;
+                    conn.Open();
+                    resultado = comando.ExecuteReader();
+                    if (resultado.HasRows)
                     {
-                        respuesta = resultado.GetString("nombre");
+                        while (resultado.Read())
+                        {
+                            respuesta = resultado.GetString("nombre");
+                        }
                     }
+                    conn.Close();
                 }
-                conn.Close();
                 return respuesta;
             }
             catch (MySqlException ex)
@@ -1076,22 +1090,24 @@ namespace miEscritorio.Tramite
             try
             {
                 int respuesta = 0;
-                MySqlConnection conn = new MySqlConnection(Conexion.strCadenaConexion);
-                MySqlDataReader resultado;
-                MySqlCommand comando = new MySqlCommand("SELECT idCliente FROM tramites WHERE id=@id;", conn);
-                comando.Parameters.Add("@id", MySqlDbType.Int32).Value = idTramite;
-                comando.CommandTimeout = 1000;
-                comando.CommandType = CommandType.Text;
-                conn.Open();
-                resultado = comando.ExecuteReader();
-                if (resultado.HasRows)
+                using (MySqlConnection conn = new MySqlConnection(Conexion.strCadenaConexion))
                 {
-                    while (resultado.Read())
+                    MySqlDataReader resultado;
+                    MySqlCommand comando = new MySqlCommand("SELECT idCliente FROM tramites WHERE id=@id;", conn);
+                    comando.Parameters.Add("@id", MySqlDbType.Int32).Value = idTramite;
+                    comando.CommandTimeout = 1000;
+                    comando.CommandType = CommandType.Text;
+                    conn.Open();
+                    resultado = comando.ExecuteReader();
+                    if (resultado.HasRows)
                     {
-                        respuesta = resultado.GetInt32("idCliente");
+                        while (resultado.Read())
+                        {
+                            respuesta = resultado.GetInt32("idCliente");
+                        }
                     }
+                    conn.Close();
                 }
-                conn.Close();
                 return respuesta;
             }
             catch (MySqlException ex)
@@ -1110,22 +1126,24 @@ namespace miEscritorio.Tramite
             try
             {
                 string respuesta = "";
-                MySqlConnection conn = new MySqlConnection(Conexion.strCadenaConexion);
-                MySqlDataReader resultado;
-                MySqlCommand comando = new MySqlCommand("SELECT buro_resultado FROM tramites WHERE id=@id;", conn);
-                comando.Parameters.Add("@id", MySqlDbType.Int32).Value = idTramite;
-                comando.CommandTimeout = 1000;
-                comando.CommandType = CommandType.Text;
-                conn.Open();
-                resultado = comando.ExecuteReader();
-                if (resultado.HasRows)
+                using (MySqlConnection conn = new MySqlConnection(Conexion.strCadenaConexion))
                 {
-                    while (resultado.Read())
+                    MySqlDataReader resultado;
+                    MySqlCommand comando = new MySqlCommand("SELECT buro_resultado FROM tramites WHERE id=@id;", conn);
+                    comando.Parameters.Add("@id", MySqlDbType.Int32).Value = idTramite;
+                    comando.CommandTimeout = 1000;
+                    comando.CommandType = CommandType.Text;
+                    conn.Open();
+                    resultado = comando.ExecuteReader();
+                    if (resultado.HasRows)
                     {
-                        respuesta = resultado.GetString("buro_resultado");
+                        while (resultado.Read())
+                        {
+                            respuesta = resultado.GetString("buro_resultado");
+                        }
                     }
+                    conn.Close();
                 }
-                conn.Close();
                 return respuesta;
             }
             catch (MySqlException ex)

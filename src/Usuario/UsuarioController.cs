@@ -34,48 +34,50 @@ namespace miEscritorio.Usuario
         {
             try
             {
-                MySqlConnection conn = new MySqlConnection(Conexion.strCadenaConexion);
-                MySqlDataReader rdr;
-                MySqlCommand Cmd = new MySqlCommand("SELECT * FROM usuarios WHERE id=@id;", conn);
-                Cmd.Parameters.Add("@id", MySqlDbType.Int32).Value = idUsuario;
-                Cmd.CommandTimeout = 1000;
-                Cmd.CommandType = CommandType.Text;
-                conn.Open();
-                rdr = Cmd.ExecuteReader();
-                if (rdr.HasRows)
+                using (MySqlConnection conn = new MySqlConnection(Conexion.strCadenaConexion))
                 {
-                    while (rdr.Read())
+                    MySqlDataReader rdr;
+                    MySqlCommand Cmd = new MySqlCommand("SELECT * FROM usuarios WHERE id=@id;", conn);
+                    Cmd.Parameters.Add("@id", MySqlDbType.Int32).Value = idUsuario;
+                    Cmd.CommandTimeout = 1000;
+                    Cmd.CommandType = CommandType.Text;
+                    conn.Open();
+                    rdr = Cmd.ExecuteReader();
+                    if (rdr.HasRows)
                     {
-                        Clases.Tabla.Usuario.Id = rdr.GetInt32("id");
-                        Clases.Tabla.Usuario.Nombre = rdr.GetString("nombre");
-                        Clases.Tabla.Usuario.Correo = rdr.GetString("correo");
-                        Clases.Tabla.Usuario.Celular = rdr.GetString("celular");
-                        Clases.Tabla.Usuario.Estado = rdr.GetBoolean("estado");
-                        Clases.Tabla.Usuario.rol = rdr.GetString("rol");
-                        Clases.Tabla.Usuario.Img = rdr.GetString("img");
-                        Clases.Tabla.Usuario.Password = rdr.GetString("password");
+                        while (rdr.Read())
+                        {
+                            Clases.Tabla.Usuario.Id = rdr.GetInt32("id");
+                            Clases.Tabla.Usuario.Nombre = rdr.GetString("nombre");
+                            Clases.Tabla.Usuario.Correo = rdr.GetString("correo");
+                            Clases.Tabla.Usuario.Celular = rdr.GetString("celular");
+                            Clases.Tabla.Usuario.Estado = rdr.GetBoolean("estado");
+                            Clases.Tabla.Usuario.rol = rdr.GetString("rol");
+                            Clases.Tabla.Usuario.Img = rdr.GetString("img");
+                            Clases.Tabla.Usuario.Password = rdr.GetString("password");
 
-                        Clases.Tabla.Usuario.p_renovar = rdr.GetBoolean("p_renovar");
-                        Clases.Tabla.Usuario.p_tarifario = rdr.GetBoolean("p_tarifario");
-                        Clases.Tabla.Usuario.p_concluir_ren = rdr.GetBoolean("p_concluir_ren");
-                        Clases.Tabla.Usuario.p_concluir_tar = rdr.GetBoolean("p_concluir_tar");
-                        Clases.Tabla.Usuario.p_modificar_tar = rdr.GetBoolean("p_modificar_tar");
-                        Clases.Tabla.Usuario.p_modificar_ren = rdr.GetBoolean("p_modificar_ren");
-                        Clases.Tabla.Usuario.p_imprimir_tar = rdr.GetBoolean("p_imprimir_tar");
-                        Clases.Tabla.Usuario.p_imprimir_ren = rdr.GetBoolean("p_imprimir_ren");
-                        Clases.Tabla.Usuario.p_acceso_movil = rdr.GetBoolean("p_acceso_movil");
-                        Clases.Tabla.Usuario.p_acceso_web = rdr.GetBoolean("p_acceso_web");
-                        Clases.Tabla.Usuario.p_alta_usuarios = rdr.GetBoolean("p_alta_usuarios");
-                        Clases.Tabla.Usuario.p_datos_distribuidor = rdr.GetBoolean("p_datos_distribuidor");
-                        Clases.Tabla.Usuario.p_modificar_planes = rdr.GetBoolean("p_modificar_planes");
-                        Clases.Tabla.Usuario.p_eliminar_clientes = rdr.GetBoolean("p_eliminar_clientes");
-                        Clases.Tabla.Usuario.createdAt = rdr.GetDateTime("createdAt");
-                        Clases.Tabla.Usuario.updatedAt = rdr.GetDateTime("updatedAt");
-                        Clases.Tabla.Usuario.p_altaclientes = rdr.GetBoolean("p_altaclientes");
-                        Clases.Tabla.Usuario.p_expedientes = rdr.GetBoolean("p_expedientes");
+                            Clases.Tabla.Usuario.p_renovar = rdr.GetBoolean("p_renovar");
+                            Clases.Tabla.Usuario.p_tarifario = rdr.GetBoolean("p_tarifario");
+                            Clases.Tabla.Usuario.p_concluir_ren = rdr.GetBoolean("p_concluir_ren");
+                            Clases.Tabla.Usuario.p_concluir_tar = rdr.GetBoolean("p_concluir_tar");
+                            Clases.Tabla.Usuario.p_modificar_tar = rdr.GetBoolean("p_modificar_tar");
+                            Clases.Tabla.Usuario.p_modificar_ren = rdr.GetBoolean("p_modificar_ren");
+                            Clases.Tabla.Usuario.p_imprimir_tar = rdr.GetBoolean("p_imprimir_tar");
+                            Clases.Tabla.Usuario.p_imprimir_ren = rdr.GetBoolean("p_imprimir_ren");
+                            Clases.Tabla.Usuario.p_acceso_movil = rdr.GetBoolean("p_acceso_movil");
+                            Clases.Tabla.Usuario.p_acceso_web = rdr.GetBoolean("p_acceso_web");
+                            Clases.Tabla.Usuario.p_alta_usuarios = rdr.GetBoolean("p_alta_usuarios");
+                            Clases.Tabla.Usuario.p_datos_distribuidor = rdr.GetBoolean("p_datos_distribuidor");
+                            Clases.Tabla.Usuario.p_modificar_planes = rdr.GetBoolean("p_modificar_planes");
+                            Clases.Tabla.Usuario.p_eliminar_clientes = rdr.GetBoolean("p_eliminar_clientes");
+                            Clases.Tabla.Usuario.createdAt = rdr.GetDateTime("createdAt");
+                            Clases.Tabla.Usuario.updatedAt = rdr.GetDateTime("updatedAt");
+                            Clases.Tabla.Usuario.p_altaclientes = rdr.GetBoolean("p_altaclientes");
+                            Clases.Tabla.Usuario.p_expedientes = rdr.GetBoolean("p_expedientes");
+                        }
                     }
+                    conn.Close();
                 }
-                conn.Close();
                 return true;
             }
             catch (MySqlException ex)
@@ -191,55 +193,57 @@ namespace miEscritorio.Usuario
         {
             try
             {
-                MySqlConnection conn = new MySqlConnection(Conexion.strCadenaConexion);
-                MySqlDataReader rdr;
-                MySqlCommand Cmd = new MySqlCommand("SELECT * FROM usuarios WHERE correo=@correo and password=@password and estado=@estado;", conn);
-                Cmd.Parameters.Add("@correo", MySqlDbType.VarChar).Value = correo;
-                Cmd.Parameters.Add("@password", MySqlDbType.VarChar).Value = password;
-                Cmd.Parameters.Add("@estado", MySqlDbType.Bit).Value = true;
-                Cmd.CommandTimeout = 1000;
-                Cmd.CommandType = CommandType.Text;
-                conn.Open();
-                rdr = Cmd.ExecuteReader();
-                if (rdr.HasRows)
+                using (MySqlConnection conn = new MySqlConnection(Conexion.strCadenaConexion))
                 {
-                    while (rdr.Read())
+                    MySqlDataReader rdr;
+                    MySqlCommand Cmd = new MySqlCommand("SELECT * FROM usuarios WHERE correo=@correo and password=@password and estado=@estado;", conn);
+                    Cmd.Parameters.Add("@correo", MySqlDbType.VarChar).Value = correo;
+                    Cmd.Parameters.Add("@password", MySqlDbType.VarChar).Value = password;
+                    Cmd.Parameters.Add("@estado", MySqlDbType.Bit).Value = true;
+                    Cmd.CommandTimeout = 1000;
+                    Cmd.CommandType = CommandType.Text;
+                    conn.Open();
+                    rdr = Cmd.ExecuteReader();
+                    if (rdr.HasRows)
                     {
-                        Clases.Tabla.Usuario.Id = rdr.GetInt32("id");
-                        Clases.Tabla.Usuario.Nombre = rdr.GetString("nombre");
-                        Clases.Tabla.Usuario.Correo = rdr.GetString("correo");
-                        Clases.Tabla.Usuario.Celular = rdr.GetString("celular");
-                        Clases.Tabla.Usuario.Estado = rdr.GetBoolean("estado");
-                        Clases.Tabla.Usuario.rol = rdr.GetString("rol");
-                        Clases.Tabla.Usuario.Img = rdr.GetString("img");
-                        Clases.Tabla.Usuario.Password = rdr.GetString("password");
+                        while (rdr.Read())
+                        {
+                            Clases.Tabla.Usuario.Id = rdr.GetInt32("id");
+                            Clases.Tabla.Usuario.Nombre = rdr.GetString("nombre");
+                            Clases.Tabla.Usuario.Correo = rdr.GetString("correo");
+                            Clases.Tabla.Usuario.Celular = rdr.GetString("celular");
+                            Clases.Tabla.Usuario.Estado = rdr.GetBoolean("estado");
+                            Clases.Tabla.Usuario.rol = rdr.GetString("rol");
+                            Clases.Tabla.Usuario.Img = rdr.GetString("img");
+                            Clases.Tabla.Usuario.Password = rdr.GetString("password");
 
-                        Clases.Tabla.Usuario.p_renovar = rdr.GetBoolean("p_renovar");
-                        Clases.Tabla.Usuario.p_tarifario = rdr.GetBoolean("p_tarifario");
-                        Clases.Tabla.Usuario.p_concluir_ren = rdr.GetBoolean("p_concluir_ren");
-                        Clases.Tabla.Usuario.p_concluir_tar = rdr.GetBoolean("p_concluir_tar");
-                        Clases.Tabla.Usuario.p_modificar_tar = rdr.GetBoolean("p_modificar_tar");
-                        Clases.Tabla.Usuario.p_modificar_ren = rdr.GetBoolean("p_modificar_ren");
-                        Clases.Tabla.Usuario.p_imprimir_tar = rdr.GetBoolean("p_imprimir_tar");
-                        Clases.Tabla.Usuario.p_imprimir_ren = rdr.GetBoolean("p_imprimir_ren");
-                        Clases.Tabla.Usuario.p_acceso_movil = rdr.GetBoolean("p_acceso_movil");
-                        Clases.Tabla.Usuario.p_acceso_web = rdr.GetBoolean("p_acceso_web");
-                        Clases.Tabla.Usuario.p_alta_usuarios = rdr.GetBoolean("p_alta_usuarios");
-                        Clases.Tabla.Usuario.p_datos_distribuidor = rdr.GetBoolean("p_datos_distribuidor");
-                        Clases.Tabla.Usuario.p_modificar_planes = rdr.GetBoolean("p_modificar_planes");
-                        Clases.Tabla.Usuario.p_eliminar_clientes = rdr.GetBoolean("p_eliminar_clientes");
-                        Clases.Tabla.Usuario.createdAt = rdr.GetDateTime("createdAt");
-                        Clases.Tabla.Usuario.updatedAt = rdr.GetDateTime("updatedAt");
-                        Clases.Tabla.Usuario.p_altaclientes = rdr.GetBoolean("p_altaclientes");
-                        Clases.Tabla.Usuario.p_expedientes = rdr.GetBoolean("p_expedientes");
+                            Clases.Tabla.Usuario.p_renovar = rdr.GetBoolean("p_renovar");
+                            Clases.Tabla.Usuario.p_tarifario = rdr.GetBoolean("p_tarifario");
+                            Clases.Tabla.Usuario.p_concluir_ren = rdr.GetBoolean("p_concluir_ren");
+                            Clases.Tabla.Usuario.p_concluir_tar = rdr.GetBoolean("p_concluir_tar");
+                            Clases.Tabla.Usuario.p_modificar_tar = rdr.GetBoolean("p_modificar_tar");
+                            Clases.Tabla.Usuario.p_modificar_ren = rdr.GetBoolean("p_modificar_ren");
+                            Clases.Tabla.Usuario.p_imprimir_tar = rdr.GetBoolean("p_imprimir_tar");
+                            Clases.Tabla.Usuario.p_imprimir_ren = rdr.GetBoolean("p_imprimir_ren");
+                            Clases.Tabla.Usuario.p_acceso_movil = rdr.GetBoolean("p_acceso_movil");
+                            Clases.Tabla.Usuario.p_acceso_web = rdr.GetBoolean("p_acceso_web");
+                            Clases.Tabla.Usuario.p_alta_usuarios = rdr.GetBoolean("p_alta_usuarios");
+                            Clases.Tabla.Usuario.p_datos_distribuidor = rdr.GetBoolean("p_datos_distribuidor");
+                            Clases.Tabla.Usuario.p_modificar_planes = rdr.GetBoolean("p_modificar_planes");
+                            Clases.Tabla.Usuario.p_eliminar_clientes = rdr.GetBoolean("p_eliminar_clientes");
+                            Clases.Tabla.Usuario.createdAt = rdr.GetDateTime("createdAt");
+                            Clases.Tabla.Usuario.updatedAt = rdr.GetDateTime("updatedAt");
+                            Clases.Tabla.Usuario.p_altaclientes = rdr.GetBoolean("p_altaclientes");
+                            Clases.Tabla.Usuario.p_expedientes = rdr.GetBoolean("p_expedientes");
+                        }
                     }
-                }
-                else
-                {
+                    else
+                    {
+                        conn.Close();
+                        return false;
+                    }
                     conn.Close();
-                    return false;
                 }
-                conn.Close();
                 return true;
             }
             catch (MySqlException ex)
@@ -283,22 +287,24 @@ namespace miEscritorio.Usuario
             try
             {
                 string nombre="";
-                MySqlConnection conn = new MySqlConnection(Conexion.strCadenaConexion);
-                MySqlDataReader rdr;
-                MySqlCommand Cmd = new MySqlCommand("SELECT nombre FROM usuarios WHERE id=@id;", conn);
-                Cmd.Parameters.Add("@id", MySqlDbType.Int32).Value = idUsuario;
-                Cmd.CommandTimeout = 1000;
-                Cmd.CommandType = CommandType.Text;
-                conn.Open();
-                rdr = Cmd.ExecuteReader();
-                if (rdr.HasRows)
+                using (MySqlConnection conn = new MySqlConnection(Conexion.strCadenaConexion))
                 {
-                    while (rdr.Read())
+                    MySqlDataReader rdr;
+                    MySqlCommand Cmd = new MySqlCommand("SELECT nombre FROM usuarios WHERE id=@id;", conn);
+                    Cmd.Parameters.Add("@id", MySqlDbType.Int32).Value = idUsuario;
+                    Cmd.CommandTimeout = 1000;
+                    Cmd.CommandType = CommandType.Text;
+                    conn.Open();
+                    rdr = Cmd.ExecuteReader();
+                    if (rdr.HasRows)
                     {
-                        nombre = rdr.GetString("nombre");
+                        while (rdr.Read())
+                        {
+                            nombre = rdr.GetString("nombre");
+                        }
                     }
+                    conn.Close();
                 }
-                conn.Close();
                 return nombre;
             }
             catch (MySqlException ex)

@@ -76,14 +76,15 @@ namespace miEscritorio.Clases.MySQLconexion
                 MySqlCommand mcmd = SQLsentence;
 
                 mcmd.CommandTimeout = 10000;
-                var connection = new MySqlConnection(strCadenaConexion);
+                using (var connection = new MySqlConnection(strCadenaConexion))
+                {
+                    mcmd.Connection = connection;
+                    connection.Open();
 
-                mcmd.Connection = connection;
-                connection.Open();
 
-
-                mcmd.ExecuteNonQuery();
-                connection.Close();
+                    mcmd.ExecuteNonQuery();
+                    connection.Close();
+                }
 
                 return true;
             }
@@ -105,16 +106,18 @@ namespace miEscritorio.Clases.MySQLconexion
                 MySqlCommand mcmd = SQLsentence;
 
                 mcmd.CommandTimeout = 10000;
-                var connection = new MySqlConnection(strCadenaConexion);
+                using (var connection = new MySqlConnection(strCadenaConexion))
+                {
+                    mcmd.Connection = connection;
+                    connection.Open();
 
-                mcmd.Connection = connection;
-                connection.Open();
 
+                    object valor = mcmd.ExecuteScalar();
+                    int result = valor == DBNull.Value ? 0 : Convert.ToInt32(valor);
+                    connection.Close();
 
-                int result = Convert.ToInt32(mcmd.ExecuteScalar());
-                connection.Close();
-
-                return result;
+                    return result;
+                }
             }
             catch (MySqlException ex)
             {

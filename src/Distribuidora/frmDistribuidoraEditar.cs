@@ -18,7 +18,7 @@ namespace miEscritorio.Distribuidora
         public frmDistribuidoraEditar(int _id)
         {
             InitializeComponent();
-            IdDistribuidor = 1;
+            IdDistribuidor = _id;
         }
 
         /// <summary>
@@ -114,27 +114,19 @@ namespace miEscritorio.Distribuidora
             tbx_pass.Enabled = !cbx_conectar_punto_venta.Checked;
         }
         /// <summary>
-        /// Load the record before the logo, never in parallel: DownloadImage reads
-        /// Distribuidora.logo, which must already hold the loaded record's value.
+        /// The record loads on the window's thread before it shows, so nothing can be saved before
+        /// it; then the logo downloads on a worker and is set on the window's thread. The logo comes
+        /// after the record: it reads Distribuidora.logo.
         /// </summary>
-        private async void processAsincronoCargaInicial() 
+        private void processAsincronoCargaInicial() 
         {
-            CheckForIllegalCrossThreadCalls = false;
-            await Task.Run(() =>
-            {
-                CargaDatos();
-            });
-            await Task.Run(() =>
-            {
-                processCargaImagen();
-            });
+            CargaDatos();
+            processCargaImagen();
         }
         private async void processCargaImagen()
         {
-            await Task.Run(() =>
-            {
-                DownloadImage();
-            });
+            cloudinary cm = new cloudinary();
+            imgFoto.Image = await Task.Run(() => cm.DownloadImage(Distribuidora.logo));
         }
         /// <summary>
         /// Cancelling the file dialog returns with nothing changed and no upload started.

@@ -46,8 +46,8 @@ namespace miEscritorio.Plan
         {
             if (IdPlan != -1)
             {
-                // Load does not wait for this. The form appears first and the fields fill in
-                // afterwards from a worker thread.
+                // The fields fill in on the window's thread before the form appears, so nothing
+                // can be saved before they hold the plan.
                 processAsincronoCargaInicial();
             }
             else
@@ -96,13 +96,9 @@ namespace miEscritorio.Plan
             lbl_createdAt.Text = Planes.createdAt.ToString();
             lbl_updatedAt.Text = Planes.updatedAt.ToString();
         }
-        private async void processAsincronoCargaInicial()
+        private void processAsincronoCargaInicial()
         {
-            Control.CheckForIllegalCrossThreadCalls = false;
-            await Task.Run(() =>
-            {
-                CargaDatos();
-            });
+            CargaDatos();
         }
 
         /// <summary>

@@ -90,28 +90,16 @@ namespace miEscritorio.Usuarios
             }
         }
 
-        private async void processAsincronoCargaInicial()
+        private void processAsincronoCargaInicial()
         {
-
-            Control.CheckForIllegalCrossThreadCalls = false;
-
-            await Task.Run(() =>
-            {
-                CargaDatos();
-            });
-
-            await Task.Run(() =>
-            {
-                processCargaImagen();
-            });
+            CargaDatos();
+            processCargaImagen();
         }
 
         private async void processCargaImagen()
         {
-            await Task.Run(() =>
-            {
-                DownloadImage();
-            });
+            cloudinary cl = new cloudinary();
+            imgFoto.Image = await Task.Run(() => cl.DownloadImage(Usuario.Img));
         }
 
 

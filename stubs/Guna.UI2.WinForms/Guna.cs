@@ -154,20 +154,6 @@ namespace Guna.UI2.WinForms
         public event EventHandler IconRightClick;
         public int BorderRadius { get; set; }
         public string DefaultText { get => Text; set => Text = value; }
-
-        /// <summary>
-        /// The editors fill their boxes from worker threads; Mono's TextBox breaks when it is
-        /// focused meanwhile, so a set from another thread is done on the window's thread.
-        /// </summary>
-        public override string Text
-        {
-            get => base.Text;
-            set
-            {
-                if (InvokeRequired) Invoke(new Action(() => base.Text = value));
-                else base.Text = value;
-            }
-        }
         public string PlaceholderText { get; set; }
         public ControlState DisabledState { get; } = new ControlState();
         public ControlState FocusedState { get; } = new ControlState();

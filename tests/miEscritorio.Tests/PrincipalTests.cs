@@ -60,5 +60,28 @@ namespace miEscritorio.Tests
                 Assert.True(Ui.Control<Button>(principal, "btnClientes").Visible);
             }
         }
+
+        /// <summary>The plan, user and dealer editors show their record as they open, before a save can be pressed.</summary>
+        [Fact]
+        public void Los_editores_abren_con_su_registro_ya_cargado()
+        {
+            string Columna(string consulta) => Clases.MySQLconexion.Conexion.GetDataTable(consulta).Rows[0][0].ToString();
+            int plan = Datos.Plan("ABRE" + Datos.Marca());
+            var editores = new (Form ventana, string campo, string valor)[]
+            {
+                (new Plan.frmPlanesEditar(plan, null), "tbx_alias", Columna("SELECT alias FROM planes WHERE id = " + plan)),
+                (new Usuarios.frmUsuariosEditar(1, null), "tbxNombre", "Administrador"),
+                (new Distribuidora.frmDistribuidoraEditar(1), "tbx_nombre", Columna("SELECT nombre FROM distribuidoras WHERE id = 1")),
+            };
+            foreach (var (ventana, campo, valor) in editores)
+                using (ventana)
+                {
+                    // Read as its own Load ends, before the window can take a click.
+                    string alAbrir = null;
+                    ventana.Load += (s, e) => alAbrir = Ui.Control<TextBox>(ventana, campo).Text;
+                    ventana.Show();
+                    Assert.Equal(valor, alAbrir);
+                }
+        }
     }
 }

@@ -35,6 +35,7 @@ namespace miEscritorio.Formatos
         /// </summary>
         public void generarPDF(bool buroSinTramite, DateTime fecha, int idCliente)
         {
+            FileStream archivo = null;
             try
             {
                 // Called before any Cliente field is read below.
@@ -53,7 +54,7 @@ namespace miEscritorio.Formatos
                 doc = new Document(PageSize.Letter, MargenIzq, MargenDerecha, MargenArriba, MargenAbajo);
                 // FileMode.Create truncates an existing file at this path. If the file cannot be
                 // opened for writing, the exception goes to the catch below.
-                FileStream archivo = new FileStream(Ubicacion_Guardado, FileMode.Create);
+                archivo = new FileStream(Ubicacion_Guardado, FileMode.Create);
                 PdfWriter writer = PdfWriter.GetInstance(doc, archivo);
                 //Primero declaramos un Document, despues creamos un pdfWriter que representará el archivo PDF en la ruta específica. Y despues hacemos un Open() del document
                 //---->PdfWriter es un listener de iTextSharp que escucha el evento de Open y abre el documento
@@ -146,16 +147,13 @@ namespace miEscritorio.Formatos
                 addTextoIzquierda(writer, 458, 363, Cliente.municipio, 115);
 
                 bool buro = Tramites.consultarBuro;
-                // With consultarBuro true, the first and third boxes always get "X" and the second
-                // and fourth stay empty. With it false, none of the four is marked.
-                if (buro == true)
-                {
-                    addTextoIzquierda(writer, 127, 257, fx(Tramites.consultarBuro), 8);
+                // With consultarBuro true, the first and third boxes get "X"; with it false, the
+                // second and fourth do.
+                addTextoIzquierda(writer, 127, 257, fx(Tramites.consultarBuro), 8);
 
-                    addTextoIzquierda(writer, 187, 257, fx(!Tramites.consultarBuro), 8);
-                    addTextoIzquierda(writer, 120, 197, fx(Tramites.consultarBuro), 8);
-                    addTextoIzquierda(writer, 176, 197, fx(!Tramites.consultarBuro), 8);
-                }
+                addTextoIzquierda(writer, 187, 257, fx(!Tramites.consultarBuro), 8);
+                addTextoIzquierda(writer, 120, 197, fx(Tramites.consultarBuro), 8);
+                addTextoIzquierda(writer, 176, 197, fx(!Tramites.consultarBuro), 8);
 
                 doc.Close();
                 archivo.Close();
@@ -163,6 +161,7 @@ namespace miEscritorio.Formatos
             }
             catch (Exception ex)
             {
+                archivo?.Close();
                 MessageBox.Show("error: " + ex);
             }
         }
@@ -184,6 +183,7 @@ namespace miEscritorio.Formatos
             img.SpacingBefore = 10f;
             img.SpacingAfter = 1f;
             doc.Add(img);
+            bitmap.Dispose();
         }
 
         /// <summary>

@@ -40,13 +40,14 @@ namespace miEscritorio.Formatos
         /// </summary>
         public async Task ClausuladoEquipoPDF_activacion()
         {
+            FileStream archivo = null;
             try
             {
                 // The margins have no effect, since images and text are placed at absolute
                 // coordinates.
                 doc = new Document(PageSize.Letter, MargenIzq, MargenDerecha, MargenArriba, MargenAbajo);
                 // FileMode.Create replaces the previous file at this fixed path on every run.
-                FileStream archivo = new FileStream(Ubicacion, FileMode.Create);
+                archivo = new FileStream(Ubicacion, FileMode.Create);
                 PdfWriter writer = PdfWriter.GetInstance(doc, archivo);
                 //Primero declaramos un Document, despues creamos un pdfWriter que representará el archivo PDF en la ruta específica. Y despues hacemos un Open() del document
                 //---->PdfWriter es un listener de iTextSharp que escucha el evento de Open y abre el documento
@@ -103,6 +104,7 @@ namespace miEscritorio.Formatos
             }
             catch (Exception ex)
             {
+                archivo?.Close();
                 MessageBox.Show("error: " + ex);
             }
 
@@ -125,6 +127,7 @@ namespace miEscritorio.Formatos
             img.SpacingBefore = 10f;
             img.SpacingAfter = 1f;
             doc.Add(img);
+            bitmap.Dispose();
         }
         private void pag3_ClausuladoEquipo()
         {
@@ -137,6 +140,7 @@ namespace miEscritorio.Formatos
             img.SpacingBefore = 10f;
             img.SpacingAfter = 1f;
             doc.Add(img);
+            bitmap.Dispose();
         }
         private void pag2_ClausuladoEquipo()
         {
@@ -149,6 +153,7 @@ namespace miEscritorio.Formatos
             img.SpacingBefore = 10f;
             img.SpacingAfter = 1f;
             doc.Add(img);
+            bitmap.Dispose();
         }
         private void pag1_ClausuladoEquipo()
         {
@@ -161,6 +166,7 @@ namespace miEscritorio.Formatos
             img.SpacingBefore = 10f;
             img.SpacingAfter = 1f;
             doc.Add(img);
+            bitmap.Dispose();
         }
         #endregion
 

@@ -35,10 +35,11 @@ namespace miEscritorio.Formatos
         /// </summary>
         public async Task Crear()
         {
+            FileStream archivo = null;
             try
             {
                 doc = new Document(PageSize.Letter, MargenIzq, MargenDerecha, MargenArriba, MargenAbajo);
-                FileStream archivo = new FileStream(Ubicacion, FileMode.Create);
+                archivo = new FileStream(Ubicacion, FileMode.Create);
                 PdfWriter writer = PdfWriter.GetInstance(doc, archivo);
                 //Primero declaramos un Document, despues creamos un pdfWriter que representará el archivo PDF en la ruta específica. Y despues hacemos un Open() del document
                 //---->PdfWriter es un listener de iTextSharp que escucha el evento de Open y abre el documento
@@ -46,10 +47,10 @@ namespace miEscritorio.Formatos
                 doc.Open();
                 CargaImagen();
 
-                ClienteController.getCliente(Clases.Tabla.Tramites.idCliente);
-                // Loads the request by its id before its celular, cuenta and fecActivacion are
-                // read below.
+                // Loads the request by its id before its client and its celular, cuenta and
+                // fecActivacion are read below.
                 TramitesController.getTramite(Clases.Tabla.Tramites.id);
+                ClienteController.getCliente(Clases.Tabla.Tramites.idCliente);
                 DateTime fechaActivacion = Convert.ToDateTime(Clases.Tabla.Tramites.fecActivacion);
                 string fecDia = fechaActivacion.ToString("dd").ToUpper();
                 string fecMes = fechaActivacion.ToString("MMMM").ToUpper();
@@ -85,6 +86,7 @@ namespace miEscritorio.Formatos
             }
             catch (Exception ex)
             {
+                archivo?.Close();
                 MessageBox.Show("error: " + ex);
             }
 
@@ -107,6 +109,7 @@ namespace miEscritorio.Formatos
             img.SpacingBefore = 10f;
             img.SpacingAfter = 1f;
             doc.Add(img);
+            bitmap.Dispose();
         }
 
         //Funciones de Agregado de Texto

@@ -29,13 +29,14 @@ namespace miEscritorio.Formatos
 
         public async Task ContratoPrestacionServicioPDF_activacion()
         {
+            System.IO.FileStream archivo = null;
             try
             {
                 // The margins have no effect on layout, because everything is placed at absolute
                 // coordinates.
                 doc = new Document(iTextSharp.text.PageSize.Letter, MargenIzq, MargenDerecha, MargenArriba, MargenAbajo);
                 // FileMode.Create truncates any earlier contract at the same path.
-                System.IO.FileStream archivo = new System.IO.FileStream(Ubicacion, System.IO.FileMode.Create);
+                archivo = new System.IO.FileStream(Ubicacion, System.IO.FileMode.Create);
                 PdfWriter writer = PdfWriter.GetInstance(doc, archivo);
                 // Asks the viewer to choose the paper tray from the page size, so the sheet prints
                 // on letter paper.
@@ -50,9 +51,10 @@ namespace miEscritorio.Formatos
 
                 // The return values are not used. The code below reads the static Cliente, Planes
                 // and Tramites members, so these calls must stay before the first field is placed.
+                // The trámite loads first, so the client and plan are the loaded trámite's.
+                TramitesController.getTramite(Tramites.id);
                 ClienteController.getCliente(Tramites.idCliente);
                 PlanController.getPlan(Tramites.idPlan);
-                TramitesController.getTramite(Tramites.id);
 
                 DateTime fechaActivacion = Convert.ToDateTime(Tramites.fecActivacion);
                 string fecDia = fechaActivacion.ToString("dd").ToUpper();
@@ -230,6 +232,7 @@ namespace miEscritorio.Formatos
             }
             catch (Exception e)
             {
+                archivo?.Close();
                 // Any failure ends generation here and is reported with the full exception text.
                 // If it happens before AbrirPDF, nothing is opened.
                 MessageBox.Show("error: " + e);
@@ -250,6 +253,7 @@ namespace miEscritorio.Formatos
             imagen.SpacingBefore = 10;
             imagen.SpacingAfter = 1;
             doc.Add(imagen);
+            bmpGrafica.Dispose();
         }
         /// <summary>
         /// Writes a one-column, borderless table of width ancho with its top-left corner at (x, y).

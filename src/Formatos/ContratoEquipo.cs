@@ -44,13 +44,14 @@ namespace miEscritorio.Formatos
             // Any failure below, such as a bad date or number, a missing folder, or a file held
             // open elsewhere, ends in the message box. In that case the document is not closed and
             // the file is not opened.
+            FileStream archivo = null;
             try
             {
                 // instanciamos el objeto de tipo Document
                 doc = new Document(PageSize.Letter, MargenIzq, MargenDerecha, MargenArriba, MargenAbajo);
 
                 //crear el documento y decirle en que ruta dejaremos el documento final 
-                FileStream archivo = new FileStream(Ubicacion, FileMode.Create);
+                archivo = new FileStream(Ubicacion, FileMode.Create);
                 PdfWriter writer = PdfWriter.GetInstance(doc, archivo);
 
                 // Asks the viewer to choose the paper tray by page size, so the letter-sized form
@@ -63,12 +64,12 @@ namespace miEscritorio.Formatos
                 // Must follow doc.Open(), because adding to a document that is not open throws.
                 ColocamosImageFondo();
 
-                // Fill Tabla.Cliente, Tabla.Planes and Tabla.Tramites, which every field below
-                // reads. These calls must stay ahead of the first read. They use the ids already
-                // held in Tabla.Tramites.
+                // Fill Tabla.Tramites, Tabla.Cliente and Tabla.Planes, which every field below
+                // reads. These calls must stay ahead of the first read. The trámite comes first, so
+                // its client and plan ids are the loaded ones.
+                TramitesController.getTramite(Tabla.Tramites.id);
                 ClienteController.getCliente(Tabla.Tramites.idCliente);
                 PlanController.getPlan(Tabla.Tramites.idPlan);
-                TramitesController.getTramite(Tabla.Tramites.id);
 
 
                 // Fecha del contrato //
@@ -296,6 +297,7 @@ namespace miEscritorio.Formatos
             }
             catch (Exception ex)
             {
+                archivo?.Close();
                 MessageBox.Show("error: " + ex);
             }
         } //-------- FIN CONTRATO COMPRAVENTA EN ACTIVACION -----------//
@@ -314,6 +316,7 @@ namespace miEscritorio.Formatos
             gif.SpacingBefore = 10f;
             gif.SpacingAfter = 1f;
             doc.Add(gif);
+            images.Dispose();
         }
         /// <summary>
         /// Checkbox mark: "X" when true, empty text when false, so the box stays blank.

@@ -32,13 +32,14 @@ namespace miEscritorio.Formatos
         Document doc;
         public void fianza()
         {
+            FileStream archivo = null;
             try
             {
                 // instanciamos el objeto de tipo Document
                 doc = new Document(PageSize.Letter, MargenIzq, MargenDerecha, MargenArriba, MargenAbajo);
 
                 //crear el documento y decirle en que ruta dejaremos el documento final 
-                FileStream archivo = new FileStream(Ubicacion, FileMode.Create);
+                archivo = new FileStream(Ubicacion, FileMode.Create);
                 PdfWriter writer = PdfWriter.GetInstance(doc, archivo);
 
 
@@ -47,10 +48,10 @@ namespace miEscritorio.Formatos
 
                 CargaImagen();
 
-                // Loads the client and the procedure into Tabla, which the fields below read, so
+                // Loads the procedure, then its client, into Tabla, which the fields below read, so
                 // these calls must run first.
-                ClienteController.getCliente(Tabla.Tramites.idCliente);
                 TramitesController.getTramite(Tabla.Tramites.id);
+                ClienteController.getCliente(Tabla.Tramites.idCliente);
 
                 DateTime FechaActivacion = Convert.ToDateTime(Tabla.Tramites.fecActivacion);
                 DateTime FechaActivacionMenos1 = Convert.ToDateTime(Tabla.Tramites.fecActivacion);
@@ -104,6 +105,7 @@ namespace miEscritorio.Formatos
             }
             catch (Exception ex)
             {
+                archivo?.Close();
                 MessageBox.Show("error: " + ex);
             }
         }
@@ -120,6 +122,7 @@ namespace miEscritorio.Formatos
             gif.SpacingBefore = 10f;
             gif.SpacingAfter = 1f;
             doc.Add(gif);
+            images.Dispose();
         }
         private void addTextoIzquierda(PdfWriter writer, int x, int y, string texto, int ancho)
         {

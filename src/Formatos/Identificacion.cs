@@ -6,6 +6,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Threading.Tasks;
+using System.Windows.Forms;
 using Tabla = miEscritorio.Clases.Tabla;
 
 namespace miEscritorio.Formatos
@@ -21,11 +22,11 @@ namespace miEscritorio.Formatos
         private int MargenArriba = 190;
         private int MargenDerecha = 20;
         /// <summary>
-        /// Errors go only to the console, unlike the other forms, which show a message box. Nothing
-        /// is opened on failure.
+        /// Errors are shown in a message box, as in the other forms. Nothing is opened on failure.
         /// </summary>
         public async Task IdentificacionPDF(int idCliente)
         {
+            FileStream archivo = null;
             try
             {
                 ClienteController.getCliente(idCliente);
@@ -33,7 +34,7 @@ namespace miEscritorio.Formatos
                 // positioned absolutely, so the margins do not move them.
                 Document doc = new Document();
 
-                FileStream archivo = new FileStream(Ubicacion, FileMode.Create);
+                archivo = new FileStream(Ubicacion, FileMode.Create);
                 PdfWriter writer = PdfWriter.GetInstance(doc, archivo);
 
                 doc.Open();
@@ -68,7 +69,8 @@ namespace miEscritorio.Formatos
             }
             catch (Exception ex)
             {
-                Console.WriteLine("Error al crear el PDF: " + ex.Message);
+                archivo?.Close();
+                MessageBox.Show("Error al crear el PDF: " + ex.Message);
             }
         }
 

@@ -26,6 +26,7 @@ namespace miEscritorio.Formatos
         public static int MargenIzq = 20;
         public async Task Crear()
         {
+            FileStream archivo = null;
             try
             {
                 // The margins move nothing stamped here. Images use absolute positions and text
@@ -33,7 +34,7 @@ namespace miEscritorio.Formatos
                 // the 612 x 792 page.
                 doc = new Document(PageSize.Letter, MargenIzq, MargenDerecha, MargenArriba, MargenAbajo);
                 //Escribimos el PDF
-                FileStream archivo = new FileStream(Ubicacion, FileMode.Create);
+                archivo = new FileStream(Ubicacion, FileMode.Create);
                 PdfWriter writer = PdfWriter.GetInstance(doc, archivo);
                 doc.Open();
 
@@ -91,6 +92,7 @@ namespace miEscritorio.Formatos
             }
             catch (Exception e)
             {
+                archivo?.Close();
                 // Any failure ends here, including the output file being open elsewhere. The
                 // document is left unclosed and no viewer is started.
                 MessageBox.Show("error: " + e); // si ocurre un error enviar mensaje 
@@ -114,6 +116,7 @@ namespace miEscritorio.Formatos
             imagenTest.SpacingBefore = 10f;
             imagenTest.SpacingAfter = 1f;
             doc.Add(imagenTest);
+            img.Dispose();
         }
         private void pagina2()
         {
@@ -130,6 +133,7 @@ namespace miEscritorio.Formatos
             imagenTest.SpacingBefore = 10f;
             imagenTest.SpacingAfter = 1f;
             doc.Add(imagenTest);
+            img.Dispose();
         }
 
         /// <summary>

@@ -24,19 +24,21 @@ namespace miEscritorio.Formatos
         public static int MargenIzq = 0;
         public async Task Crear()
         {
+            FileStream archivo = null;
             try
             {
                 // Zero margins. Placement comes only from the absolute coordinates below.
                 doc = new Document(PageSize.Letter, MargenIzq, MargenDerecha, MargenArriba, MargenAbajo);
                 //Escribimos el PDF
-                FileStream archivo = new FileStream(Ubicacion, FileMode.Create);
+                archivo = new FileStream(Ubicacion, FileMode.Create);
                 PdfWriter writer = PdfWriter.GetInstance(doc, archivo);
                 doc.Open();
                 CargaImagen();
 
-                Clientes.ClienteController.getCliente(Tramites.idCliente);
-                // Tramites and Cliente fields are read after these calls, so keep them first.
+                // Tramites and Cliente fields are read after these calls, so keep them first; the
+                // trámite loads before its client.
                 Tramite.TramitesController.getTramite(Tramites.id);
+                Clientes.ClienteController.getCliente(Tramites.idCliente);
 
                 DateTime fechaActivacion = Convert.ToDateTime(Tramites.fecActivacion);
                 string fecDia = fechaActivacion.ToString("dd").ToUpper();
@@ -75,6 +77,7 @@ namespace miEscritorio.Formatos
             }
             catch (Exception e)
             {
+                archivo?.Close();
                 // A failure skips both Close and AbrirPDF.
                 MessageBox.Show("error: " + e); // si ocurre un error enviar mensaje 
             }
@@ -97,6 +100,7 @@ namespace miEscritorio.Formatos
             imagenTest.SpacingBefore = 10f;
             imagenTest.SpacingAfter = 1f;
             doc.Add(imagenTest);
+            img.Dispose();
         }
         private void addTextoIzquierda(PdfWriter writer, int x, int y, string texto, int ancho)
         {

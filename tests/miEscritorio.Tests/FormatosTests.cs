@@ -60,6 +60,27 @@ namespace miEscritorio.Tests
         }
 
         [Fact]
+        public void Un_formato_que_falla_deja_imprimirlo_otra_vez()
+        {
+            // A trámite still without its activation date can't be printed; once it has one, it prints.
+            string marca = Datos.Marca();
+            int id = Datos.TramiteCompleto(marca, false);
+            string activacion = Tabla.Tramites.fecActivacion;
+            Tabla.Tramites.fecActivacion = "";
+            TramitesController.ActualizarTramite();
+            using (var editor = new frmTramitesEditar(id, null))
+            {
+                editor.Show();
+                Ui.Click(editor, "btnImpresiones");
+                Assert.Contains("FormatException", Assert.Single(Ui.Dialogos(() => Ui.Click(editor, "btnCaratula"))));
+                File.Open(Formatos.Contrato.Ubicacion, FileMode.Open, FileAccess.Write).Dispose();
+            }
+            Tabla.Tramites.fecActivacion = activacion;
+            TramitesController.ActualizarTramite();
+            Assert.Contains("IMPRESO " + marca, Imprimir(id, "btnCaratula", Formatos.Contrato.Ubicacion));
+        }
+
+        [Fact]
         public void La_caratula_del_equipo_lleva_la_tarjeta_solo_si_se_paga_con_tarjeta()
         {
             string conTarjeta = Imprimir(Datos.TramiteCompleto(Datos.Marca(), true), "btnCaratulaEquipo", Formatos.ContratoEquipo.Ubicacion);
@@ -83,7 +104,8 @@ namespace miEscritorio.Tests
                     editor.Show();
                     var antes = File.GetLastWriteTimeUtc(Formatos.Identificacion.Ubicacion);
                     Ui.Click(editor, "btnImprimirID");
-                    Ui.Click(editor, "btnIdentificacion");
+                    // Under Mono the PDF viewer can't be started: that error is shown.
+                    Assert.Contains("Error al crear el PDF", Assert.Single(Ui.Dialogos(() => Ui.Click(editor, "btnIdentificacion"))));
                     Ui.Esperar(() => File.GetLastWriteTimeUtc(Formatos.Identificacion.Ubicacion) > antes);
                     Assert.True(File.GetLastWriteTimeUtc(Formatos.Identificacion.Ubicacion) > antes);
                     string pdf = File.ReadAllText(Formatos.Identificacion.Ubicacion);

@@ -376,8 +376,8 @@ namespace miEscritorio.Clientes
             // return true.
             string consulta = "SELECT COUNT(*) FROM clientes WHERE curp=@curp and bloqueado=0";
 
-            // ContarRegistros returns 0 when the query fails, so a database error reads here as
-            // "no such client".
+            // ContarRegistros shows a failed query's error and returns 0, so a database error reads
+            // here as "no such client".
             int count = ContarRegistros(consulta, curp);
             if (count > 0)
             {
@@ -471,7 +471,7 @@ namespace miEscritorio.Clientes
                     }
                     catch (Exception ex)
                     {
-                        Console.WriteLine("Error al ejecutar la consulta: " + ex.Message);
+                        MessageBox.Show("Error al conectar a MySQL: " + ex.Message);
                     }
                 }
             }

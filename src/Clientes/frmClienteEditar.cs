@@ -612,6 +612,7 @@ namespace miEscritorio.Clientes
             // The chosen type is read back in frmClienteEditar_Activated, not from this dialog.
             frmTipoIdentificacion tipoIdentificacion = new frmTipoIdentificacion();
             tipoIdentificacion.ShowDialog();
+            tipoIdentificacion.Dispose();
         }
 
         private void tbx_lugar_nacimiento_IconRightClick(object sender, EventArgs e)

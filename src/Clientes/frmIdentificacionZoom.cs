@@ -65,8 +65,8 @@ namespace miEscritorio.Clientes
             catch (Exception)
             {
                 // A link that cannot be fetched gets the no-image placeholder from DownloadImage;
-                // any other failure falls back to a bundled picture instead of leaving the loader.
-                imgFoto.Image = global::miEscritorio.Properties.Resources.ine_frente_img;
+                // any other failure gets it too instead of leaving the loader.
+                imgFoto.Image = global::miEscritorio.Properties.Resources.no_image;
             }
         }
         private void CargaINEfrente()
@@ -96,6 +96,8 @@ namespace miEscritorio.Clientes
             {
                 if (Clases.Tabla.Cliente.img_ine_reverso == "")
                 {
+                    // The designer's picture is the front side's.
+                    imgFoto.Image = global::miEscritorio.Properties.Resources.ine_reverso_img;
                     return;
                 }
                 var url = Clases.Tabla.Cliente.img_ine_reverso;

@@ -23,9 +23,10 @@ namespace miEscritorio.Clientes
         {
             // This must run before formatearTabla. _listaActivos never awaits anything, so the
             // grid is bound before this call returns, and the columns that formatearTabla indexes
-            // already exist.
+            // already exist, unless the database failed (its error is shown) and left no table.
             cardarLineas();
-            formatearTabla();
+            if (dataTramite.DataSource != null)
+                formatearTabla();
         }
 
         private void frmLineas_por_cliente_KeyPress(object sender, KeyPressEventArgs e)
@@ -46,8 +47,8 @@ namespace miEscritorio.Clientes
 
         private async Task _listaActivos()
         {
-            // Any failure is swallowed, so the window opens with an empty grid and shows no
-            // message.
+            // A MySQL error is shown by GetDataTable, which returns no table; any other failure is
+            // swallowed. Either way the window opens with an empty grid.
             try
             {
                 dataTramite.DataSource = TramitesController.BuscarTramitePorCliente(idcliente);

@@ -202,7 +202,7 @@ namespace miEscritorio.Principal
             // The history text is built before the UPDATE. The seguimiento column is replaced with
             // the returned string, not appended to, in this method and in every status method
             // below.
-            string nuevoSeguimiento = Globales.add_HistorialTramite("SE DA POR CONCLUIDA LA ACTIVACION", idTramite);
+            string nuevoSeguimiento = Globales.add_HistorialTramite("SE DA POR CANCELADA LA ACTIVACION", idTramite);
             string sql = "UPDATE tramites SET statusTramite=@statusTramite,updatedAt=@updatedAt,statusExp=@statusExp,seguimiento=@seguimiento,fecCancelacion=@fecCancelacion WHERE id=@id";
             MySqlCommand cmd = new MySqlCommand(sql);
             cmd.Parameters.AddWithValue("@id", idTramite);

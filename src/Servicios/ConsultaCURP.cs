@@ -17,7 +17,7 @@ namespace miEscritorio.Servicios
     {
         /// <summary>
         /// The Globales fields are filled when the returned task completes. A non-success HTTP
-        /// status throws from GetJsonResponse and is not caught here.
+        /// status or a failed connection is shown like the service's own error, and fills nothing.
         /// </summary>
         public static async Task obtener_datos(string _curp)
         {
@@ -25,7 +25,16 @@ namespace miEscritorio.Servicios
             // The service reads both the token and the ID code from the query string. Its address
             // is the ServicioCURP setting of the program's .config file.
             string apiUrl = System.Configuration.ConfigurationManager.AppSettings["ServicioCURP"] + "?token="+ _token + "&curp="+ _curp;
-            string jsonResponse = await GetJsonResponse(apiUrl);
+            string jsonResponse;
+            try
+            {
+                jsonResponse = await GetJsonResponse(apiUrl);
+            }
+            catch (HttpRequestException ex)
+            {
+                MessageBox.Show("Error: " + ex.Message);
+                return;
+            }
 
             // Deserializar la respuesta JSON en el objeto ApiResponse
             ApiResponse apiResponse = JsonConvert.DeserializeObject<ApiResponse>(jsonResponse);

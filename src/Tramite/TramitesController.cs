@@ -628,7 +628,7 @@ namespace miEscritorio.Tramite
         /// </summary>
         public static bool CancelarTramite(int idTramite)
         {
-            string seguimiento =Globales.add_HistorialTramite("SE DA POR CONCLUIDA LA ACTIVACION",idTramite);
+            string seguimiento =Globales.add_HistorialTramite("SE DA POR CANCELADA LA ACTIVACION",idTramite);
             String qry;
             MySqlCommand repositorio;
             qry = "UPDATE tramites SET statusTramite=@statusTramite,updatedAt=@updatedAt,statusExp=@statusExp,seguimiento=@seguimiento WHERE id=@id";

@@ -23,6 +23,7 @@ namespace miEscritorio.Tramite
         /// </summary>
         void HabilitarControles()
         {
+            tbx_conservaNumero.ReadOnly = false;
             tbx_telLocalizacion.ReadOnly = false;
             tbx_imei.ReadOnly = false;
             tbx_iccid.ReadOnly = false;
@@ -266,16 +267,10 @@ namespace miEscritorio.Tramite
                 // The client name comes from Clases.Tabla.Tramites.nombreCliente. Both ID images
                 // are then reloaded for that client.
                 lblCliente.Text = Clases.Tabla.Tramites.nombreCliente;
-                // The front and back ID images load on separate tasks that are not awaited. The
+                // The front and back ID images download on separate tasks that are not awaited. The
                 // form stays responsive, and either side may finish first.
-                _ = Task.Run(() =>
-                {
-                    CargaINEfrente();
-                });
-                _ = Task.Run(() =>
-                {
-                    CargaINEreverso();
-                });
+                CargaINEfrente();
+                CargaINEreverso();
             }
 
             if (Globales.actualizarNombreTramite == true)
@@ -802,7 +797,7 @@ namespace miEscritorio.Tramite
 
 
 
-        private  void CargaINEfrente()
+        private async void CargaINEfrente()
         {
             try
             {
@@ -820,7 +815,7 @@ namespace miEscritorio.Tramite
                 imgFoto.Image = Properties.Resources.loader;
                 cloudinary image = new cloudinary();
 
-                Image fotocargada = image.DownloadImage(id_imagen);
+                Image fotocargada = await Task.Run(() => image.DownloadImage(id_imagen));
                 imgFoto.Image = fotocargada;
 
             }
@@ -832,7 +827,7 @@ namespace miEscritorio.Tramite
 
         }
 
-        private  void CargaINEreverso()
+        private async void CargaINEreverso()
         {
             try
             {
@@ -847,7 +842,7 @@ namespace miEscritorio.Tramite
                 imgFoto2.Image = Properties.Resources.loader;
                 cloudinary image = new cloudinary();
 
-                Image fotocargada = image.DownloadImage(id_imagen);
+                Image fotocargada = await Task.Run(() => image.DownloadImage(id_imagen));
                 imgFoto2.Image = fotocargada;
 
             }

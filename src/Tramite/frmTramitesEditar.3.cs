@@ -39,6 +39,7 @@ namespace miEscritorio.Tramite
             texto = "Se Actualizarán montos de pago en Punto de Venta, ¿Continuar?";
             frmConfirmacion frm = new frmConfirmacion(titu, texto, 1);
             frm.ShowDialog();
+            frm.Dispose();
 
             // ShowDialog blocks, and work proceeds only if the dialog set ConfirmaSI.
             if (Globales.ConfirmaSI)
@@ -155,6 +156,7 @@ namespace miEscritorio.Tramite
             frmT.tbx_total.Text = t.ToString("#,##0.00");
 
             frmT.ShowDialog();
+            frmT.Dispose();
             #endregion
         }
 

@@ -406,7 +406,7 @@ namespace miEscritorio.Tramite
             {
                 // Financing runs from 1 to 36 months inclusive. The interest must be a whole
                 // number of 0 or more.
-                if (Convert.ToInt32(tbx_mesesFinan.Text.Trim()) < 1 || Convert.ToInt32(tbx_mesesFinan.Text.Trim()) > 36) { avisoError.Show("Ingrese Meses de Financiamiento Valido"); return false; }
+                if (tbx_mesesFinan.Text.Trim() == String.Empty || Convert.ToInt32(tbx_mesesFinan.Text.Trim()) < 1 || Convert.ToInt32(tbx_mesesFinan.Text.Trim()) > 36) { avisoError.Show("Ingrese Meses de Financiamiento Valido"); return false; }
                 if (Convert.ToInt32(tbx_interesEquipo.Text.Trim()) < 0) { avisoError.Show("Ingrese Interes de Financiamiento Valido"); return false; }
             }
             // The phone number is optional. It is checked only when something was typed.
@@ -415,7 +415,7 @@ namespace miEscritorio.Tramite
                 if (!Globales.ValidarNumeroTelefono(tbx_celular.Text.Trim()))
                 { avisoError.Show("Ingrese Número de Celular SISACT Válido"); return false; }
             }
-            if (Convert.ToDecimal(tbx_rentas.Text.Trim()) < 0) { avisoError.Show("Ingrese Número de Rentas Válido"); return false; }
+            if (tbx_rentas.Text.Trim() == String.Empty || Convert.ToDecimal(tbx_rentas.Text.Trim()) < 0) { avisoError.Show("Ingrese Número de Rentas Válido"); return false; }
             if (tbx_sobregiro.Text.Trim() == String.Empty) { avisoError.Show("Ingrese Valor de Sobregiro Valido"); return false; }
             decimal eleq = Convert.ToDecimal(tbx_sobregiro.Text);
             if (eleq < 0)

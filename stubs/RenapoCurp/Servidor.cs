@@ -65,7 +65,6 @@ namespace RenapoCurp
 
         public void Dispose()
         {
-            listener.Stop();
             listener.Close();
         }
     }

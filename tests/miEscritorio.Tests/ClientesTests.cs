@@ -129,7 +129,7 @@ namespace miEscritorio.Tests
         {
             string registrada = NuevaCurp();
             Datos.Cliente("REGISTRADA", registrada);
-            using (Renapo((registrada, "REGISTRADA")))
+            using (var renapo = Renapo((registrada, "REGISTRADA")))
             using (var lista = new frmClientesLista())
             {
                 lista.Show();
@@ -141,6 +141,11 @@ namespace miEscritorio.Tests
                         Assert.Contains(aviso, Assert.Single(Ui.Dialogos(() => { Ui.Click(ventana, "btnValidar"); Ui.Esperar(() => Ui.Avisos.Count > 0); })));
                         Assert.Equal(DialogResult.None, ventana.DialogResult);
                     }
+                    // With the service out of reach, its error is shown as well.
+                    renapo.Dispose();
+                    Ui.Control<TextBox>(ventana, "tbx_curp").Text = NuevaCurp();
+                    Assert.Contains("Error: ", Assert.Single(Ui.Dialogos(() => { Ui.Click(ventana, "btnValidar"); Ui.Esperar(() => Ui.Avisos.Count > 0); })));
+                    Assert.Equal(DialogResult.None, ventana.DialogResult);
                 });
             }
             Assert.False(Globales.escurpValido);
@@ -218,7 +223,7 @@ namespace miEscritorio.Tests
                 Tabla.Tramites.idCliente = Datos.Cliente("OTRO " + marca, "OTRO" + marca);
                 File.Delete(Formatos.Identificacion.Ubicacion);
                 Ui.Click(editor, "btnImprimirID");
-                Ui.Click(editor, "btnIdentificacion");
+                Ui.Dialogos(() => Ui.Click(editor, "btnIdentificacion"));
                 Ui.Esperar(() => File.Exists(Formatos.Identificacion.Ubicacion) && Tabla.Cliente.id == id);
                 Assert.Equal(id, Tabla.Cliente.id);
                 Assert.True(new FileInfo(Formatos.Identificacion.Ubicacion).Length > 0);

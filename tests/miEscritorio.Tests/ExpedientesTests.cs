@@ -75,6 +75,7 @@ namespace miEscritorio.Tests
                 status.SelectedIndex = 10;
                 Assert.True(Ui.Seleccionar(grid, "id", id));
                 Assert.Equal("CANCELADO", grid.CurrentRow.Cells["estatus"].Value);
+                Assert.StartsWith("SE DA POR CANCELADA LA ACTIVACION", Columna(id, "seguimiento").Split('\n')[2]);
             }
         }
 

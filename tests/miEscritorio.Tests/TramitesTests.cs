@@ -145,6 +145,7 @@ namespace miEscritorio.Tests
                     Assert.True(Ui.Control<Button>(editor, "btnModificar").Visible);
                     Assert.True(Ui.Control<Button>(editor, "btnGenerarPago").Visible);
                     Ui.Click(editor, "btnModificar");
+                    Assert.False(Ui.Control<TextBox>(editor, "tbx_conservaNumero").ReadOnly);
                     Ui.Control<TextBox>(editor, "tbx_color2").Text = "NEGRO";
                     Tabla.Usuario.p_modificar_tar = false;
                     Assert.Contains("Permiso Requerido", Guardar(editor));
@@ -186,6 +187,7 @@ namespace miEscritorio.Tests
                 });
                 Assert.Equal("2", Columna(id, "statusTramite"));
                 Assert.Equal("9", Columna(id, "statusExp"));
+                Assert.StartsWith("SE DA POR CANCELADA LA ACTIVACION", Columna(id, "seguimiento").Split('\n')[2]);
                 Assert.True(frmTramitesLista.RecargarLista);
                 Ui.Activar(lista);
                 Assert.False(frmTramitesLista.RecargarLista);
@@ -213,6 +215,8 @@ namespace miEscritorio.Tests
                 Ui.Control<CheckBox>(editor, "cbx_equipoFinanciado").Checked = true;
                 Ui.Control<TextBox>(editor, "tbx_mesesFinan").Text = "40";
                 Assert.Contains("Ingrese Meses de Financiamiento Valido", Guardar(editor));
+                Ui.Control<TextBox>(editor, "tbx_mesesFinan").Text = "";
+                Assert.Contains("Ingrese Meses de Financiamiento Valido", Guardar(editor));
                 Ui.Control<TextBox>(editor, "tbx_mesesFinan").Text = "12";
                 Ui.Pulsar(Ui.Control<CheckBox>(editor, "cbx_pagoTC"));
                 Ui.Control<TextBox>(editor, "tbx_tcBanco").Text = "BANCO";
@@ -223,6 +227,9 @@ namespace miEscritorio.Tests
                 Ui.Control<TextBox>(editor, "tbx_VenceAno").Text = (DateTime.Today.Year + 1).ToString();
                 Ui.Control<TextBox>(editor, "tbx_VenceMes").Text = "13";
                 Assert.Contains("Ingrese Mes de Vencimiento Valido de la TC", Guardar(editor));
+                Ui.Control<TextBox>(editor, "tbx_VenceMes").Text = "6";
+                Ui.Control<TextBox>(editor, "tbx_rentas").Text = "";
+                Assert.Contains("Ingrese Número de Rentas Válido", Guardar(editor));
                 Assert.False(Ui.Control<CheckBox>(editor, "cbx_pagoEfectivo").Checked);
             }
         }

@@ -542,7 +542,7 @@ namespace miEscritorio.Clientes
         /// Returns "" when no row matches and "Consulta no Disponible" on a MySQL error. Callers
         /// get text in both cases, not an exception.
         /// </summary>
-        public static string getRfCcliente(int idCliente)
+        public static string getRfcCliente(int idCliente)
         {
 
             try

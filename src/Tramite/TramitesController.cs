@@ -129,7 +129,7 @@ namespace miEscritorio.Tramite
         /// MySqlException occurs, including when no row matches. In that case the Tramites fields
         /// keep whatever they held before, so a caller cannot tell "not found" from "loaded".
         /// </summary>
-        public static bool getTramite(int idCliente)
+        public static bool getTramite(int idTramite)
         {
             try
             {
@@ -137,7 +137,7 @@ namespace miEscritorio.Tramite
                 {
                     MySqlDataReader resultado;
                     MySqlCommand comando = new MySqlCommand("SELECT * FROM tramites WHERE id=@id;", conn);
-                    comando.Parameters.Add("@id", MySqlDbType.Int32).Value = idCliente;
+                    comando.Parameters.Add("@id", MySqlDbType.Int32).Value = idTramite;
                     comando.CommandTimeout = 1000;
                     comando.CommandType = CommandType.Text;
                     conn.Open();
@@ -390,7 +390,7 @@ namespace miEscritorio.Tramite
                 return "Consulta no Disponible";
             }
         }
-        public static int InserTramite()
+        public static int InsertaTramite()
         {
             String qry;
             MySqlCommand repositorio;
@@ -585,13 +585,13 @@ namespace miEscritorio.Tramite
         /// <summary>
         /// The argument is used as clientes.id. The client's statusTramite is set back to 0.
         /// </summary>
-        public static bool HabilitarCliente(int idTramite)
+        public static bool HabilitarCliente(int idCliente)
         {
             String qry;
             MySqlCommand repositorio;
             qry = "UPDATE clientes SET statusTramite=@statusTramite,updatedAt=@updatedAt WHERE id=@id";
             repositorio = new MySqlCommand(qry);
-            repositorio.Parameters.AddWithValue("@id", idTramite);
+            repositorio.Parameters.AddWithValue("@id", idCliente);
             repositorio.Parameters.AddWithValue("@statusTramite", 0);
             repositorio.Parameters.AddWithValue("updatedAt", DateTime.Now);
             return Conexion.ExecTransactionCMD(repositorio);
@@ -720,7 +720,7 @@ namespace miEscritorio.Tramite
             Tramites.motivoCancelacion = "";
             Tramites.pagoEspecial = "";
             Tramites.diasCorte = "";
-            // Both timestamps are set to the moment of clearing. InserTramite stores them as they
+            // Both timestamps are set to the moment of clearing. InsertaTramite stores them as they
             // stand, so they reflect when the form was cleared, not when the row was written.
             Tramites.createdAt = DateTime.Now;
             Tramites.updatedAt = DateTime.Now;

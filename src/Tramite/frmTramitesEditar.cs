@@ -317,7 +317,7 @@ namespace miEscritorio.Tramite
             Tramites.equipo_dat = cbx_equipo_dat.Checked;
             Tramites.monto_total_plazo = tbx_monto_total_plazo.Text;
             Tramites.cargo_mensual = tbx_cargo_mensual.Text;
-            Tramites.id = TramitesController.InserTramite();
+            Tramites.id = TramitesController.InsertaTramite();
             // Moving IdTramite off -1 sends every later save from this form through Guardar.
             IdTramite = Tramites.id;
             btnGuardar.Text = "Guardar";
@@ -377,22 +377,22 @@ namespace miEscritorio.Tramite
             if (tbx_modelo.Text.Trim() == String.Empty) { avisoError.Show("Ingrese Modelo del Equipo"); return false; }
             if (tbx_color1.Text.Trim() == String.Empty) { avisoError.Show("Ingrese Color del Equipo"); return false; }
             if (tbx_valorEquipo.Text.Trim() == String.Empty) { avisoError.Show("Ingrese Valor del Equipo"); return false; }
-            decimal elq = Convert.ToDecimal(tbx_valorEquipo.Text);
-            if (elq < 0) { avisoError.Show("Ingrese Valor del Equipo"); return false; }
+            decimal valorEquipo = Convert.ToDecimal(tbx_valorEquipo.Text);
+            if (valorEquipo < 0) { avisoError.Show("Ingrese Valor del Equipo"); return false; }
             if (tbx_difEquipo.Text.Trim() == String.Empty) { avisoError.Show("Ingrese Valor del Equipo"); return false; }
-            decimal elqDif = Convert.ToDecimal(tbx_difEquipo.Text);
-            if (elqDif < 0) { avisoError.Show("Ingrese Valor del Equipo"); return false; }
+            decimal difEquipo = Convert.ToDecimal(tbx_difEquipo.Text);
+            if (difEquipo < 0) { avisoError.Show("Ingrese Valor del Equipo"); return false; }
             if (cbx_pagoTC.Checked)
             {
                 if (tbx_tcBanco.Text.Trim() == String.Empty) { avisoError.Show("Ingrese nombre del Banco de la TC"); return false; }
                 if (tbx_tcNumero.Text.Trim() == String.Empty) { avisoError.Show("Ingrese número de la TC"); return false; }
                 if (tbx_tcNombre.Text.Trim() == String.Empty) { avisoError.Show("Ingrese Titular de la TC"); return false; }
                 if (tbx_VenceAno.Text.Trim() == "") { avisoError.Show("Ingrese Año de Vencimiento de la TC"); return false; }
-                decimal elqAno = Convert.ToDecimal(tbx_VenceAno.Text);
+                decimal venceAno = Convert.ToDecimal(tbx_VenceAno.Text);
                 decimal ahora = Convert.ToDecimal(DateTime.Today.Year);
                 // Only the year is compared. A card that expired in an earlier month of the
                 // current year still passes.
-                if (elqAno < ahora) 
+                if (venceAno < ahora) 
                 { avisoError.Show("Ingrese Año de Vencimiento Valido de la TC");
                     return false; }
 
@@ -417,15 +417,15 @@ namespace miEscritorio.Tramite
             }
             if (tbx_rentas.Text.Trim() == String.Empty || Convert.ToDecimal(tbx_rentas.Text.Trim()) < 0) { avisoError.Show("Ingrese Número de Rentas Válido"); return false; }
             if (tbx_sobregiro.Text.Trim() == String.Empty) { avisoError.Show("Ingrese Valor de Sobregiro Valido"); return false; }
-            decimal eleq = Convert.ToDecimal(tbx_sobregiro.Text);
-            if (eleq < 0)
+            decimal sobregiro = Convert.ToDecimal(tbx_sobregiro.Text);
+            if (sobregiro < 0)
             {
                 avisoError.Show("Ingrese Valor de Sobregiro Valido"); return false;
             }
 
             if (tbx_enganche.Text.Trim() == String.Empty) { avisoError.Show("Ingrese Valor de Enganche Valido"); return false; }
-            decimal ek = Convert.ToDecimal(tbx_enganche.Text);
-            if (ek < 0) { avisoError.Show("Ingrese Valor de Enganche Valido"); return false; }
+            decimal enganche = Convert.ToDecimal(tbx_enganche.Text);
+            if (enganche < 0) { avisoError.Show("Ingrese Valor de Enganche Valido"); return false; }
 
             if (cbx_fianzaCliente.Checked)
             {
@@ -434,12 +434,12 @@ namespace miEscritorio.Tramite
             }
 
             if (tbx_deposito.Text.Trim() == String.Empty) { avisoError.Show("Ingrese Valor de Deposito Valido"); return false; }
-            decimal el = Convert.ToDecimal(tbx_deposito.Text);
-            if (el < 0) { avisoError.Show("Ingrese Valor de Deposito Valido"); return false; }
+            decimal deposito = Convert.ToDecimal(tbx_deposito.Text);
+            if (deposito < 0) { avisoError.Show("Ingrese Valor de Deposito Valido"); return false; }
 
             if (tbx_aportacionVoluntaria.Text.Trim() == String.Empty) { avisoError.Show("Ingrese Valor de Aportacion Voluntaria Valido"); return false; }
-            decimal elk = Convert.ToDecimal(tbx_aportacionVoluntaria.Text);
-            if (elk < 0) { avisoError.Show("Ingrese Valor de Aportacion Voluntaria Valido"); return false; }
+            decimal aportacionVoluntaria = Convert.ToDecimal(tbx_aportacionVoluntaria.Text);
+            if (aportacionVoluntaria < 0) { avisoError.Show("Ingrese Valor de Aportacion Voluntaria Valido"); return false; }
 
             if (cbx_contratoFirmaDigital.Checked)
             {
@@ -455,8 +455,8 @@ namespace miEscritorio.Tramite
             }
 
             if (tbx_pagoEspecial.Text.Trim() == String.Empty) { avisoError.Show("Ingrese Valor de Pago Especial Valido"); return false; }
-            decimal ell = Convert.ToDecimal(tbx_pagoEspecial.Text);
-            if (ell < 0) { avisoError.Show("Ingrese Valor de Pago Especial Valido"); return false; }
+            decimal pagoEspecial = Convert.ToDecimal(tbx_pagoEspecial.Text);
+            if (pagoEspecial < 0) { avisoError.Show("Ingrese Valor de Pago Especial Valido"); return false; }
 
             // Day 0 is accepted, along with 1 to 31.
             if (Convert.ToInt32(tbx_diasCorte.Text.Trim()) < 0 || Convert.ToInt32(tbx_diasCorte.Text.Trim()) > 31)

@@ -274,8 +274,8 @@ namespace miEscritorio.Tests
             ClienteController.getCliente(id);
             Tabla.Cliente.rfc = "RFC" + marca;
             ClienteController.ActualizarCliente();
-            Assert.Equal("RFC" + marca, ClienteController.getRfCcliente(id));
-            Assert.Equal("", ClienteController.getRfCcliente(-5));
+            Assert.Equal("RFC" + marca, ClienteController.getRfcCliente(id));
+            Assert.Equal("", ClienteController.getRfcCliente(-5));
             Assert.Equal("Administrador", ClienteController.getUsuarioAltaCliente(1));
             Assert.Equal("Consulta no Disponible", ClienteController.getUsuarioAltaCliente(-5));
         }

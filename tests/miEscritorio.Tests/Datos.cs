@@ -95,7 +95,7 @@ namespace miEscritorio.Tests
             Tabla.Tramites.cuenta = cuenta;
             Tabla.Tramites.statusTramite = 1;
             Tabla.Tramites.statusExp = 1;
-            return TramitesController.InserTramite();
+            return TramitesController.InsertaTramite();
         }
     }
 }

@@ -3,7 +3,6 @@ using static miEscritorio.Clases.Tabla;
 using miEscritorio.Formatos;
 using miEscritorio.Plan;
 using miEscritorio.Servicios;
-using miEscritorio.Tramite;
 using System;
 using System.Drawing;
 using System.Linq;

@@ -21,7 +21,7 @@ namespace miEscritorio.Formatos
     /// </summary>
     public class Buro_de_Credito
     {
-        public static string Ubicacion_Guardado = @"C:\MiEscritorio\Buro_Credito.pdf";
+        public static string Ubicacion = @"C:\MiEscritorio\Buro_Credito.pdf";
         private Document doc;
         private int MargenArriba = 190;
         public static int MargenAbajo = 200;
@@ -54,7 +54,7 @@ namespace miEscritorio.Formatos
                 doc = new Document(PageSize.Letter, MargenIzq, MargenDerecha, MargenArriba, MargenAbajo);
                 // FileMode.Create truncates an existing file at this path. If the file cannot be
                 // opened for writing, the exception goes to the catch below.
-                archivo = new FileStream(Ubicacion_Guardado, FileMode.Create);
+                archivo = new FileStream(Ubicacion, FileMode.Create);
                 PdfWriter writer = PdfWriter.GetInstance(doc, archivo);
                 //Primero declaramos un Document, despues creamos un pdfWriter que representará el archivo PDF en la ruta específica. Y despues hacemos un Open() del document
                 //---->PdfWriter es un listener de iTextSharp que escucha el evento de Open y abre el documento
@@ -68,7 +68,7 @@ namespace miEscritorio.Formatos
                 string fecMes = fechaRegistro.ToString("MMMM").ToUpper();
                 string fecAno = fechaRegistro.ToString("yyy").ToUpper();
 
-                bool esPersonaMoral = Convert.ToBoolean(Cliente.es_persona_moral);
+                bool esPersonaMoral = Cliente.es_persona_moral;
 
                 string titularPerFisica = Cliente.nombre + " " + Cliente.ap_paterno + " " + Cliente.ap_materno;
                 // Falls back to the customer's user when the request's user gives an empty name.
@@ -172,9 +172,8 @@ namespace miEscritorio.Formatos
         /// </summary>
         private void ColocamosImageFondo()
         {
-            byte[] fondoBellezaEnByte = (new ImageConverter()).ConvertTo(Properties.Resources.burocredito, typeof(byte[])) as byte[];
-            MemoryStream ms = new MemoryStream(fondoBellezaEnByte);
-            Bitmap bitmap = new Bitmap(ms);
+            byte[] fondoEnBytes = (new ImageConverter()).ConvertTo(Properties.Resources.burocredito, typeof(byte[])) as byte[];
+            MemoryStream ms = new MemoryStream(fondoEnBytes);
             Image img = Image.GetInstance(ms.ToArray());
             img.SetAbsolutePosition(20, 66);
 
@@ -183,7 +182,6 @@ namespace miEscritorio.Formatos
             img.SpacingBefore = 10f;
             img.SpacingAfter = 1f;
             doc.Add(img);
-            bitmap.Dispose();
         }
 
         /// <summary>
@@ -333,7 +331,7 @@ namespace miEscritorio.Formatos
         private void AbrirPDF()
         {
             // Opens the file with the program the shell associates with PDF files.
-            Process.Start(Ubicacion_Guardado);
+            Process.Start(Ubicacion);
         }
 
         /// <summary>

@@ -65,7 +65,7 @@ namespace miEscritorio.Formatos
                 string fecMes = fechaActivacion.ToString("MMMM").ToUpper();
                 string fecAno = fechaActivacion.ToString("yyy").ToUpper();
      
-                bool esPersonaMoral = Convert.ToBoolean(Cliente.es_persona_moral);
+                bool esPersonaMoral = Cliente.es_persona_moral;
 
                 string titularPerFisica = Cliente.nombre + " " + Cliente.ap_paterno + " " + Cliente.ap_materno;
                 string titularPerMoral = Cliente.nombre_empresa;
@@ -118,55 +118,47 @@ namespace miEscritorio.Formatos
         /// </summary>
         private void pag4_ClausuladoEquipo()
         {
-            byte[] fondoBellezaEnByte = (new ImageConverter()).ConvertTo(Properties.Resources.clausuladoEquipo4, typeof(byte[])) as byte[];
-            MemoryStream ms = new MemoryStream(fondoBellezaEnByte);
-            Bitmap bitmap = new Bitmap(ms);
+            byte[] fondoEnBytes = (new ImageConverter()).ConvertTo(Properties.Resources.clausuladoEquipo4, typeof(byte[])) as byte[];
+            MemoryStream ms = new MemoryStream(fondoEnBytes);
             Image img = Image.GetInstance(ms.ToArray());
             img.SetAbsolutePosition(9, 41);
             img.ScaleAbsolute(575, 743);
             img.SpacingBefore = 10f;
             img.SpacingAfter = 1f;
             doc.Add(img);
-            bitmap.Dispose();
         }
         private void pag3_ClausuladoEquipo()
         {
-            byte[] fondoBellezaEnByte = (new ImageConverter()).ConvertTo(Properties.Resources.clausuladoEquipo3, typeof(byte[])) as byte[];
-            MemoryStream ms = new MemoryStream(fondoBellezaEnByte);
-            Bitmap bitmap = new Bitmap(ms);
+            byte[] fondoEnBytes = (new ImageConverter()).ConvertTo(Properties.Resources.clausuladoEquipo3, typeof(byte[])) as byte[];
+            MemoryStream ms = new MemoryStream(fondoEnBytes);
             Image img = Image.GetInstance(ms.ToArray());
             img.SetAbsolutePosition(9, 41);
             img.ScaleAbsolute(575, 743);
             img.SpacingBefore = 10f;
             img.SpacingAfter = 1f;
             doc.Add(img);
-            bitmap.Dispose();
         }
         private void pag2_ClausuladoEquipo()
         {
-            byte[] fondoBellezaEnByte = (new ImageConverter()).ConvertTo(Properties.Resources.clausuladoEquipo2, typeof(byte[])) as byte[];
-            MemoryStream ms = new MemoryStream(fondoBellezaEnByte);
-            Bitmap bitmap = new Bitmap(ms);
+            byte[] fondoEnBytes = (new ImageConverter()).ConvertTo(Properties.Resources.clausuladoEquipo2, typeof(byte[])) as byte[];
+            MemoryStream ms = new MemoryStream(fondoEnBytes);
             Image img = Image.GetInstance(ms.ToArray());
             img.SetAbsolutePosition(9, 41);
             img.ScaleAbsolute(575, 743);
             img.SpacingBefore = 10f;
             img.SpacingAfter = 1f;
             doc.Add(img);
-            bitmap.Dispose();
         }
         private void pag1_ClausuladoEquipo()
         {
-            byte[] fondoBellezaEnByte = (new ImageConverter()).ConvertTo(Properties.Resources.clausuladoEquipo1, typeof(byte[])) as byte[];
-            MemoryStream ms = new MemoryStream(fondoBellezaEnByte);
-            Bitmap bitmap = new Bitmap(ms);
+            byte[] fondoEnBytes = (new ImageConverter()).ConvertTo(Properties.Resources.clausuladoEquipo1, typeof(byte[])) as byte[];
+            MemoryStream ms = new MemoryStream(fondoEnBytes);
             Image img = Image.GetInstance(ms.ToArray());
             img.SetAbsolutePosition(9, 41);
             img.ScaleAbsolute(575, 743);
             img.SpacingBefore = 10f;
             img.SpacingAfter = 1f;
             doc.Add(img);
-            bitmap.Dispose();
         }
         #endregion
 

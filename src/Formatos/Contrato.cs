@@ -64,13 +64,13 @@ namespace miEscritorio.Formatos
                 string fecAno = fechaActivacion.ToString("yyy").ToUpper();
 
                 bool esPersonaMoral = Cliente.es_persona_moral;
-                string titularPerFisica = Convert.ToString(Cliente.nombre + " " + Cliente.ap_paterno + " " + Cliente.ap_materno);
+                string titularPerFisica = Cliente.nombre + " " + Cliente.ap_paterno + " " + Cliente.ap_materno;
                 string titularPerMoral = Cliente.nombre_empresa;
 
 
                 // Coordinates are PDF points with the origin at the bottom-left of the page. y is
                 // the top edge of the text box.
-                addTextoCentrado(writer, 435, 775, Convert.ToString(Tramites.celular + " / " + Tramites.cuenta), 135);
+                addTextoCentrado(writer, 435, 775, Tramites.celular + " / " + Tramites.cuenta, 135);
                 // Exactly one of the two boxes gets the X. The first is for an individual, the
                 // second for a company.
                 addTextoCentradoNegrita(writer, 31, 676, fx(!Cliente.es_persona_moral), 8);
@@ -225,7 +225,7 @@ namespace miEscritorio.Formatos
                 AbrirPDF();
                 // The warning comes after the viewer opens, so the user sees the contract with the
                 // IFT code blank next to the plan name.
-                if (Convert.ToString(Planes.clave_ift) == string.Empty)
+                if (Planes.clave_ift == string.Empty)
                 {
                     MessageBox.Show("NO SE HA CONFIGURADO LA CLAVE IFT DEL PLAN, VERIFIQUE", "MENSAJE DEL SISTEMA", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
@@ -242,7 +242,6 @@ namespace miEscritorio.Formatos
         {
             byte[] imageIcon = (byte[])new System.Drawing.ImageConverter().ConvertTo(Properties.Resources.caratula_servico, typeof(byte[]));
             System.IO.MemoryStream msiGrafica = new System.IO.MemoryStream(imageIcon);
-            System.Drawing.Bitmap bmpGrafica = new System.Drawing.Bitmap(msiGrafica);
             iTextSharp.text.Image imagen = iTextSharp.text.Image.GetInstance(msiGrafica.ToArray());
             // The background is drawn with its lower-left corner at (25, 45) and stretched to 560
             // × 728 pt on the 612 × 792 pt letter page. Every field coordinate in the activation
@@ -253,7 +252,6 @@ namespace miEscritorio.Formatos
             imagen.SpacingBefore = 10;
             imagen.SpacingAfter = 1;
             doc.Add(imagen);
-            bmpGrafica.Dispose();
         }
         /// <summary>
         /// Writes a one-column, borderless table of width ancho with its top-left corner at (x, y).

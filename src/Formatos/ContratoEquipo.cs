@@ -94,11 +94,11 @@ namespace miEscritorio.Formatos
                 ////////// Datos del cliente ////////////////
 
                 bool esPersonaMoral = Tabla.Cliente.es_persona_moral;
-                string titularPerFisica = Convert.ToString(Tabla.Cliente.nombre + " " + Tabla.Cliente.ap_paterno + " " + Tabla.Cliente.ap_materno);
+                string titularPerFisica = Tabla.Cliente.nombre + " " + Tabla.Cliente.ap_paterno + " " + Tabla.Cliente.ap_materno;
                 string titularPerMoral = Tabla.Cliente.nombre_empresa;
 
 
-                addTextoCentrado(writer, 464, 771, Convert.ToString(Tabla.Tramites.celular + " / " + Tabla.Tramites.cuenta), 116);
+                addTextoCentrado(writer, 464, 771, Tabla.Tramites.celular + " / " + Tabla.Tramites.cuenta, 116);
 
                 // The two boxes take opposite values, so exactly one of the person-type boxes gets
                 // an X.
@@ -308,15 +308,13 @@ namespace miEscritorio.Formatos
         {
             var data = (byte[])new ImageConverter().ConvertTo(Properties.Resources.caratula_equ, typeof(byte[]));
             MemoryStream strImg = new MemoryStream(data);
-            System.Drawing.Bitmap images = new System.Drawing.Bitmap(strImg);
 
-            iTextSharp.text.Image gif = iTextSharp.text.Image.GetInstance(strImg.ToArray());
-            gif.SetAbsolutePosition(25, 45);
-            gif.ScaleAbsolute(560, 728);
-            gif.SpacingBefore = 10f;
-            gif.SpacingAfter = 1f;
-            doc.Add(gif);
-            images.Dispose();
+            iTextSharp.text.Image fondo = iTextSharp.text.Image.GetInstance(strImg.ToArray());
+            fondo.SetAbsolutePosition(25, 45);
+            fondo.ScaleAbsolute(560, 728);
+            fondo.SpacingBefore = 10f;
+            fondo.SpacingAfter = 1f;
+            doc.Add(fondo);
         }
         /// <summary>
         /// Checkbox mark: "X" when true, empty text when false, so the box stays blank.

@@ -71,7 +71,7 @@ namespace miEscritorio.Formatos
 
 
                 bool esPersonaMoral = Tabla.Cliente.es_persona_moral;
-                string titularPerFisica = Convert.ToString(Tabla.Cliente.nombre + " " + Tabla.Cliente.ap_paterno + " " + Tabla.Cliente.ap_materno);
+                string titularPerFisica = Tabla.Cliente.nombre + " " + Tabla.Cliente.ap_paterno + " " + Tabla.Cliente.ap_materno;
                 string titularPerMoral = Tabla.Cliente.nombre_empresa;
 
                 // For a company, the company name goes on the first line and the person's name on
@@ -114,15 +114,13 @@ namespace miEscritorio.Formatos
         {
             var data = (byte[])new ImageConverter().ConvertTo(Properties.Resources.fianza, typeof(byte[]));
             MemoryStream strImg = new MemoryStream(data);
-            System.Drawing.Bitmap images = new System.Drawing.Bitmap(strImg);
 
-            iTextSharp.text.Image gif = iTextSharp.text.Image.GetInstance(strImg.ToArray());
-            gif.SetAbsolutePosition(66, 42);
-            gif.ScaleAbsolute(477, 710);
-            gif.SpacingBefore = 10f;
-            gif.SpacingAfter = 1f;
-            doc.Add(gif);
-            images.Dispose();
+            iTextSharp.text.Image fondo = iTextSharp.text.Image.GetInstance(strImg.ToArray());
+            fondo.SetAbsolutePosition(66, 42);
+            fondo.ScaleAbsolute(477, 710);
+            fondo.SpacingBefore = 10f;
+            fondo.SpacingAfter = 1f;
+            doc.Add(fondo);
         }
         private void addTextoIzquierda(PdfWriter writer, int x, int y, string texto, int ancho)
         {

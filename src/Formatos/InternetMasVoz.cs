@@ -46,7 +46,7 @@ namespace miEscritorio.Formatos
                 string fecAno = fechaActivacion.ToString("yyy").ToUpper();
                 bool esPersonaMoral = Cliente.es_persona_moral;
                 
-                string titularPerFisica = Convert.ToString(Cliente.nombre + " " + Cliente.ap_paterno + " " + Cliente.ap_materno);
+                string titularPerFisica = Cliente.nombre + " " + Cliente.ap_paterno + " " + Cliente.ap_materno;
                 string titularPerMoral = Cliente.nombre_empresa;
 
                 // A company fills three rows at y 125, 116 and 107: company, titularPerFisica,
@@ -89,18 +89,16 @@ namespace miEscritorio.Formatos
             ImageConverter converter = new ImageConverter();
             byte[] imgbyte = converter.ConvertTo(Properties.Resources.Internet_mas_voz, typeof(byte[])) as byte[];
             MemoryStream ms = new MemoryStream(imgbyte);
-            Bitmap img = new Bitmap(ms);
 
             //convertidor del codigo a imagen
-            iTextSharp.text.Image imagenTest = iTextSharp.text.Image.GetInstance(ms.ToArray());
+            iTextSharp.text.Image fondo = iTextSharp.text.Image.GetInstance(ms.ToArray());
             // The image spans x 66–543 and y 42–752 points. Every stamp coordinate depends on this
             // placement.
-            imagenTest.SetAbsolutePosition(66, 42);
-            imagenTest.ScaleAbsolute(477, 710);
-            imagenTest.SpacingBefore = 10f;
-            imagenTest.SpacingAfter = 1f;
-            doc.Add(imagenTest);
-            img.Dispose();
+            fondo.SetAbsolutePosition(66, 42);
+            fondo.ScaleAbsolute(477, 710);
+            fondo.SpacingBefore = 10f;
+            fondo.SpacingAfter = 1f;
+            doc.Add(fondo);
         }
         private void addTextoIzquierda(PdfWriter writer, int x, int y, string texto, int ancho)
         {

@@ -165,7 +165,7 @@ namespace miEscritorio.Tramite
             panelimpresiones.Visible = false;
             panelOpciones.Visible = false;
 
-            CondicionesIntermet crearPDF = new CondicionesIntermet();
+            CondicionesInternet crearPDF = new CondicionesInternet();
             await crearPDF.Crear();
         }
 
@@ -183,7 +183,7 @@ namespace miEscritorio.Tramite
             panelimpresiones.Visible = false;
             panelOpciones.Visible = false;
 
-            InformcaionComercial crearPDF = new InformcaionComercial();
+            InformacionComercial crearPDF = new InformacionComercial();
             await crearPDF.Crear();
         }
         #region Nuevo Reporte de entrega

@@ -39,14 +39,14 @@ namespace miEscritorio.Tests
         [InlineData("btnCaratulaEquipo", nameof(Formatos.ContratoEquipo), 1, new[] { "CTA", "FIANZAS MX", "356789012345678", "3,500.00", "Administrador" })]
         [InlineData("btnClausuladoEquipo", nameof(Formatos.ClausuladoEquipo), 4, new[] { "LUGAR" })]
         [InlineData("btnFianza", nameof(Formatos.FianzaAnual), 1, new[] { "CTA", "RFC" })]
-        [InlineData("btnInfoComercial", nameof(Formatos.InformcaionComercial), 2, new[] { "CTA" })]
-        [InlineData("btnCondicionesInternet", nameof(Formatos.CondicionesIntermet), 1, new[] { "CTA" })]
+        [InlineData("btnInfoComercial", nameof(Formatos.InformacionComercial), 2, new[] { "CTA" })]
+        [InlineData("btnCondicionesInternet", nameof(Formatos.CondicionesInternet), 1, new[] { "CTA" })]
         [InlineData("btnInternetVoz", nameof(Formatos.InternetMasVoz), 1, new[] { "CTA" })]
         [InlineData("guna2Button2", nameof(Formatos.Buro_de_Credito), 1, new[] { "CTA", "RFC", "FOL", "AV JUAREZ", "GUADALAJARA", "DISTRIBUIDORA" })]
         public void Cada_formato_lleva_los_valores_de_cada_tramite_que_se_imprime(string boton, string formato, int paginas, string[] valores)
         {
             var tipo = typeof(Formatos.Contrato).Assembly.GetType("miEscritorio.Formatos." + formato);
-            string archivo = (string)(tipo.GetField("Ubicacion") ?? tipo.GetField("Ubicacion_Guardado")).GetValue(null);
+            string archivo = (string)tipo.GetField("Ubicacion").GetValue(null);
             // Twice in one session, for two trámites: the second PDF holds the second one.
             for (int vez = 0; vez < 2; vez++)
             {
@@ -118,7 +118,7 @@ namespace miEscritorio.Tests
                         Ui.Dialogos(() => Ui.Click(fecha, "btnGenerar"));
                     });
                 }
-                string buro = Ui.TextoPdf(Formatos.Buro_de_Credito.Ubicacion_Guardado);
+                string buro = Ui.TextoPdf(Formatos.Buro_de_Credito.Ubicacion);
                 Assert.Contains("IMPRESO " + marca + " PEREZ LOPEZ", buro);
                 Assert.Contains((9 + vez).ToString("00") + " March 2026", buro);
             }

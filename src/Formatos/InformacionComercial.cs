@@ -12,7 +12,7 @@ using Font = iTextSharp.text.Font;
 
 namespace miEscritorio.Formatos
 {
-    class InformcaionComercial
+    class InformacionComercial
     {
         private Document doc;
         private int MargenArriba = 190;
@@ -51,7 +51,7 @@ namespace miEscritorio.Formatos
                 // the machine's regional settings.
                 string fecMes = fechaActivacion.ToString("MMMM").ToUpper();
                 string fecAno = fechaActivacion.ToString("yyy").ToUpper();
-                bool esPersonaMoral = Convert.ToBoolean(Cliente.es_persona_moral);
+                bool esPersonaMoral = Cliente.es_persona_moral;
                 // Null parts join as empty but their spaces stay, so a missing second surname
                 // leaves a trailing space.
                 string titularPerFisica = Cliente.nombre + " " + Cliente.ap_paterno + " " + Cliente.ap_materno;
@@ -59,7 +59,7 @@ namespace miEscritorio.Formatos
 
                 // y is the top edge of the cell, and the 185-point width wraps long values
                 // downward. A null celular or cuenta leaves only its side of " / ".
-                addTextoCentradoGrande(writer, 380, 779, Convert.ToString(Tramites.celular + " / " + Tramites.cuenta), 185);
+                addTextoCentradoGrande(writer, 380, 779, Tramites.celular + " / " + Tramites.cuenta, 185);
 
 
                 doc.NewPage();
@@ -105,18 +105,16 @@ namespace miEscritorio.Formatos
             ImageConverter converter = new ImageConverter();
             byte[] imgbyte = converter.ConvertTo(Properties.Resources.informacion_comercial_1, typeof(byte[])) as byte[];
             MemoryStream ms = new MemoryStream(imgbyte);
-            Bitmap img = new Bitmap(ms);
 
             //convertidor del codigo a imagen
-            iTextSharp.text.Image imagenTest = iTextSharp.text.Image.GetInstance(ms.ToArray());
+            iTextSharp.text.Image fondo = iTextSharp.text.Image.GetInstance(ms.ToArray());
             // The image spans x 9–584 and y 41–784 points. Every stamp coordinate is measured
             // against this placement, so moving or rescaling the image means moving every stamp.
-            imagenTest.SetAbsolutePosition(9, 41);
-            imagenTest.ScaleAbsolute(575, 743);
-            imagenTest.SpacingBefore = 10f;
-            imagenTest.SpacingAfter = 1f;
-            doc.Add(imagenTest);
-            img.Dispose();
+            fondo.SetAbsolutePosition(9, 41);
+            fondo.ScaleAbsolute(575, 743);
+            fondo.SpacingBefore = 10f;
+            fondo.SpacingAfter = 1f;
+            doc.Add(fondo);
         }
         private void pagina2()
         {
@@ -124,16 +122,14 @@ namespace miEscritorio.Formatos
             ImageConverter converter = new ImageConverter();
             byte[] imgbyte = converter.ConvertTo(Properties.Resources.informacion_comercial_2, typeof(byte[])) as byte[];
             MemoryStream ms = new MemoryStream(imgbyte);
-            Bitmap img = new Bitmap(ms);
 
             //convertidor del codigo a imagen
-            iTextSharp.text.Image imagenTest = iTextSharp.text.Image.GetInstance(ms.ToArray());
-            imagenTest.SetAbsolutePosition(9, 41);
-            imagenTest.ScaleAbsolute(575, 743);
-            imagenTest.SpacingBefore = 10f;
-            imagenTest.SpacingAfter = 1f;
-            doc.Add(imagenTest);
-            img.Dispose();
+            iTextSharp.text.Image fondo = iTextSharp.text.Image.GetInstance(ms.ToArray());
+            fondo.SetAbsolutePosition(9, 41);
+            fondo.ScaleAbsolute(575, 743);
+            fondo.SpacingBefore = 10f;
+            fondo.SpacingAfter = 1f;
+            doc.Add(fondo);
         }
 
         /// <summary>

@@ -20,7 +20,7 @@ namespace miEscritorio.Formatos
     /// Builds the one-page internet service conditions, with account, signer names and signing
     /// place and date written over a scanned image.
     /// </summary>
-    public class CondicionesIntermet
+    public class CondicionesInternet
     {
         public static string Ubicacion = @"C:\MiEscritorio\Condiciones_Internet.pdf";
         private int MargenArriba = 0;
@@ -49,16 +49,16 @@ namespace miEscritorio.Formatos
 
                 // Loads the request by its id before its client and its celular, cuenta and
                 // fecActivacion are read below.
-                TramitesController.getTramite(Clases.Tabla.Tramites.id);
-                ClienteController.getCliente(Clases.Tabla.Tramites.idCliente);
-                DateTime fechaActivacion = Convert.ToDateTime(Clases.Tabla.Tramites.fecActivacion);
+                TramitesController.getTramite(Tramites.id);
+                ClienteController.getCliente(Tramites.idCliente);
+                DateTime fechaActivacion = Convert.ToDateTime(Tramites.fecActivacion);
                 string fecDia = fechaActivacion.ToString("dd").ToUpper();
                 string fecMes = fechaActivacion.ToString("MMMM").ToUpper();
                 string fecAno = fechaActivacion.ToString("yyy").ToUpper();
 
                 bool esPersonaMoral = Cliente.es_persona_moral;
 
-                string titularPerFisica = Convert.ToString(Cliente.nombre + " " + Cliente.ap_paterno + " " + Cliente.ap_materno);
+                string titularPerFisica = Cliente.nombre + " " + Cliente.ap_paterno + " " + Cliente.ap_materno;
                 string titularPerMoral = Cliente.nombre_empresa;
                 // The name lines are 9 points apart, at y 135, 126 and 117. An individual's name
                 // uses the lowest line, the one a legal entity gives to the second representative.
@@ -75,7 +75,7 @@ namespace miEscritorio.Formatos
                     addTextoIzquierda(writer, 110, 117, titularPerFisica, 300);
                 }
                 // Always printed, so empty values still leave " - " on the form.
-                addTextoIzquierda(writer, 110, 166, Clases.Tabla.Tramites.celular + " - " + Clases.Tabla.Tramites.cuenta, 300);
+                addTextoIzquierda(writer, 110, 166, Tramites.celular + " - " + Tramites.cuenta, 300);
                 // With a Spanish culture this reads as the place, then "05 DE MARZO DE 2024". The
                 // month name follows the current culture.
                 addTextoIzquierda(writer, 110, 78, Distribuidora.lugar_firma_contrato + ", " + fecDia + " DE " + fecMes + " DE " + fecAno, 380);
@@ -100,16 +100,14 @@ namespace miEscritorio.Formatos
         /// </summary>
         private void CargaImagen()
         {
-            byte[] fondoBellezaEnByte = (new ImageConverter()).ConvertTo(Properties.Resources.condiciones_internet, typeof(byte[])) as byte[];
-            MemoryStream ms = new MemoryStream(fondoBellezaEnByte);
-            Bitmap bitmap = new Bitmap(ms);
+            byte[] fondoEnBytes = (new ImageConverter()).ConvertTo(Properties.Resources.condiciones_internet, typeof(byte[])) as byte[];
+            MemoryStream ms = new MemoryStream(fondoEnBytes);
             Image img = Image.GetInstance(ms.ToArray());
             img.SetAbsolutePosition(66, 42);
             img.ScaleAbsolute(477, 710);
             img.SpacingBefore = 10f;
             img.SpacingAfter = 1f;
             doc.Add(img);
-            bitmap.Dispose();
         }
 
         //Funciones de Agregado de Texto

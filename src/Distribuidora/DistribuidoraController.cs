@@ -54,7 +54,7 @@ namespace miEscritorio.Distribuidora
         /// when a MySqlException was caught and shown. If no row has the id, it still returns true
         /// and the fields keep their previous values.
         /// </summary>
-        public static bool getDistribuidora(int idPlan)
+        public static bool getDistribuidora(int idDistribuidora)
         {
             try
             {
@@ -63,7 +63,7 @@ namespace miEscritorio.Distribuidora
                     MySqlDataReader dr;
 
                     MySqlCommand mSQL = new MySqlCommand("SELECT * FROM distribuidoras WHERE id=@id;", cn);
-                    mSQL.Parameters.Add("@id", MySqlDbType.Int32).Value = idPlan;
+                    mSQL.Parameters.Add("@id", MySqlDbType.Int32).Value = idDistribuidora;
                     // The timeout is in seconds, so this allows up to 1000 s.
                     mSQL.CommandTimeout = 1000;
                     mSQL.CommandType = CommandType.Text;
@@ -266,11 +266,11 @@ namespace miEscritorio.Distribuidora
         /// ListarDistribuidoraEliminada. idUsuario holds the distribuidoras id. An id with no
         /// matching row changes nothing.
         /// </summary>
-        public static bool EliminarDistribuidora(int idUsuario)
+        public static bool EliminarDistribuidora(int idDistribuidora)
         {
             string strSql = "UPDATE distribuidoras SET bloqueado=@bloqueado,updatedAt=@updatedAt WHERE id=@id";
             MySqlCommand cmd = new MySqlCommand(strSql);
-            cmd.Parameters.AddWithValue("@id", idUsuario);
+            cmd.Parameters.AddWithValue("@id", idDistribuidora);
             cmd.Parameters.AddWithValue("@bloqueado", true);
             cmd.Parameters.AddWithValue("updatedAt", DateTime.Now);
 
@@ -281,11 +281,11 @@ namespace miEscritorio.Distribuidora
         /// Reverses EliminarDistribuidora: bloqueado goes back to 0 and the row shows again in the
         /// normal list and search.
         /// </summary>
-        public static bool HabilitarDistribuidora(int idUsuario)
+        public static bool HabilitarDistribuidora(int idDistribuidora)
         {
             string strSql = "UPDATE distribuidoras SET bloqueado=@bloqueado,updatedAt=@updatedAt WHERE id=@id";
             MySqlCommand cmd = new MySqlCommand(strSql);
-            cmd.Parameters.AddWithValue("@id", idUsuario);
+            cmd.Parameters.AddWithValue("@id", idDistribuidora);
             cmd.Parameters.AddWithValue("@bloqueado", false);
             cmd.Parameters.AddWithValue("updatedAt", DateTime.Now);
 

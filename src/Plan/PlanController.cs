@@ -67,53 +67,53 @@ namespace miEscritorio.Plan
                 using (MySqlConnection cn = new MySqlConnection(Conexion.strCadenaConexion))
                 {
 
-                    MySqlDataReader dataPuesto;
+                    MySqlDataReader dataReader;
                     MySqlCommand cmd = new MySqlCommand("SELECT * FROM planes WHERE id=@id;", cn);
                     cmd.Parameters.Add("@id", MySqlDbType.Int32).Value = idPlan;
                     // CommandTimeout is in seconds, so this allows 1000 s, a little over 16 minutes.
                     cmd.CommandTimeout = 1000;
                     cmd.CommandType = CommandType.Text;
                     cn.Open();
-                    dataPuesto = cmd.ExecuteReader();
+                    dataReader = cmd.ExecuteReader();
 
                     // When no row matches, the method still returns true and leaves Planes with its
                     // previous contents. Call LimpiarPlan first when stale values must not survive.
-                    if (dataPuesto.HasRows)
+                    if (dataReader.HasRows)
                     {
                         // Results go into the static Planes fields rather than a returned object. If
                         // several rows matched, the last one read would win.
-                        while (dataPuesto.Read())
+                        while (dataReader.Read())
                         {
                             // Each typed getter needs a non-NULL value in its column. A NULL makes the
                             // getter throw.
-                            miEscritorio.Clases.Tabla.Planes.id = dataPuesto.GetInt32("id");
-                            miEscritorio.Clases.Tabla.Planes.nombre = dataPuesto.GetString("nombre");
-                            miEscritorio.Clases.Tabla.Planes.alias = dataPuesto.GetString("alias");
-                            miEscritorio.Clases.Tabla.Planes.clave = dataPuesto.GetString("clave");
-                            miEscritorio.Clases.Tabla.Planes.meses = dataPuesto.GetString("meses");
-                            miEscritorio.Clases.Tabla.Planes.es_plazo_forzoso = dataPuesto.GetBoolean("es_plazo_forzoso");
-                            miEscritorio.Clases.Tabla.Planes.es_llama_paga = dataPuesto.GetBoolean("es_llama_paga");
-                            miEscritorio.Clases.Tabla.Planes.cargo_fijo_mensual = dataPuesto.GetString("cargo_fijo_mensual");
-                            miEscritorio.Clases.Tabla.Planes.inc_voz = dataPuesto.GetString("inc_voz");
-                            miEscritorio.Clases.Tabla.Planes.inc_voz_nota = dataPuesto.GetString("inc_voz_nota");
-                            miEscritorio.Clases.Tabla.Planes.inc_sms = dataPuesto.GetString("inc_sms");
-                            miEscritorio.Clases.Tabla.Planes.inc_sms_nota = dataPuesto.GetString("inc_sms_nota");
-                            miEscritorio.Clases.Tabla.Planes.inc_datos = dataPuesto.GetString("inc_datos");
-                            miEscritorio.Clases.Tabla.Planes.inc_datos_nota = dataPuesto.GetString("inc_datos_nota");
-                            miEscritorio.Clases.Tabla.Planes.monto_fianza = dataPuesto.GetString("monto_fianza");
-                            miEscritorio.Clases.Tabla.Planes.fianza_nota = dataPuesto.GetString("fianza_nota");
-                            miEscritorio.Clases.Tabla.Planes.redes_sociales = dataPuesto.GetString("redes_sociales");
-                            miEscritorio.Clases.Tabla.Planes.leyenda_1 = dataPuesto.GetString("leyenda_1");
-                            miEscritorio.Clases.Tabla.Planes.leyenda_2 = dataPuesto.GetString("leyenda_2");
-                            miEscritorio.Clases.Tabla.Planes.clave_ift = dataPuesto.GetString("clave_ift");
-                            miEscritorio.Clases.Tabla.Planes.com_vendedor = dataPuesto.GetString("com_vendedor");
-                            miEscritorio.Clases.Tabla.Planes.com_subdistribuidor = dataPuesto.GetString("com_subdistribuidor");
-                            miEscritorio.Clases.Tabla.Planes.id_dis = dataPuesto.GetInt32("id_dis");
-                            miEscritorio.Clases.Tabla.Planes.bloqueado = dataPuesto.GetBoolean("bloqueado");
-                            miEscritorio.Clases.Tabla.Planes.controlado = dataPuesto.GetBoolean("controlado");
-                            miEscritorio.Clases.Tabla.Planes.es_plazo_forzoso_sin_equipo = dataPuesto.GetBoolean("es_plazo_forzoso_sin_equipo");
-                            miEscritorio.Clases.Tabla.Planes.createdAt = dataPuesto.GetDateTime("createdAt");
-                            miEscritorio.Clases.Tabla.Planes.updatedAt = dataPuesto.GetDateTime("updatedAt");
+                            Planes.id = dataReader.GetInt32("id");
+                            Planes.nombre = dataReader.GetString("nombre");
+                            Planes.alias = dataReader.GetString("alias");
+                            Planes.clave = dataReader.GetString("clave");
+                            Planes.meses = dataReader.GetString("meses");
+                            Planes.es_plazo_forzoso = dataReader.GetBoolean("es_plazo_forzoso");
+                            Planes.es_llama_paga = dataReader.GetBoolean("es_llama_paga");
+                            Planes.cargo_fijo_mensual = dataReader.GetString("cargo_fijo_mensual");
+                            Planes.inc_voz = dataReader.GetString("inc_voz");
+                            Planes.inc_voz_nota = dataReader.GetString("inc_voz_nota");
+                            Planes.inc_sms = dataReader.GetString("inc_sms");
+                            Planes.inc_sms_nota = dataReader.GetString("inc_sms_nota");
+                            Planes.inc_datos = dataReader.GetString("inc_datos");
+                            Planes.inc_datos_nota = dataReader.GetString("inc_datos_nota");
+                            Planes.monto_fianza = dataReader.GetString("monto_fianza");
+                            Planes.fianza_nota = dataReader.GetString("fianza_nota");
+                            Planes.redes_sociales = dataReader.GetString("redes_sociales");
+                            Planes.leyenda_1 = dataReader.GetString("leyenda_1");
+                            Planes.leyenda_2 = dataReader.GetString("leyenda_2");
+                            Planes.clave_ift = dataReader.GetString("clave_ift");
+                            Planes.com_vendedor = dataReader.GetString("com_vendedor");
+                            Planes.com_subdistribuidor = dataReader.GetString("com_subdistribuidor");
+                            Planes.id_dis = dataReader.GetInt32("id_dis");
+                            Planes.bloqueado = dataReader.GetBoolean("bloqueado");
+                            Planes.controlado = dataReader.GetBoolean("controlado");
+                            Planes.es_plazo_forzoso_sin_equipo = dataReader.GetBoolean("es_plazo_forzoso_sin_equipo");
+                            Planes.createdAt = dataReader.GetDateTime("createdAt");
+                            Planes.updatedAt = dataReader.GetDateTime("updatedAt");
 
                         }
                     }
@@ -132,7 +132,7 @@ namespace miEscritorio.Plan
         /// <summary>
         /// Returns only blocked plans, the counterpart of ListarPlanes.
         /// </summary>
-        public static DataTable ListarUsuariosEliminados()
+        public static DataTable ListarPlanesEliminados()
         {
             string sql = "SELECT Id,alias,clave,meses,cargo_fijo_mensual FROM planes WHERE bloqueado=1;";
             return GetDataTable(sql);
@@ -215,11 +215,11 @@ namespace miEscritorio.Plan
         /// This is a soft delete. The row is kept and only flagged bloqueado, so it drops out of
         /// ListarPlanes and BuscarPlan. HabilitarPlan reverses it.
         /// </summary>
-        public static bool EliminarPlan(int idUsuario)
+        public static bool EliminarPlan(int idPlan)
         {
             string sql = "UPDATE planes SET bloqueado=@bloqueado,updatedAt=@updatedAt WHERE Id=@Id";
             MySqlCommand cmd = new MySqlCommand(sql);
-            cmd.Parameters.AddWithValue("@Id", idUsuario);
+            cmd.Parameters.AddWithValue("@Id", idPlan);
             cmd.Parameters.AddWithValue("@bloqueado", true);
             cmd.Parameters.AddWithValue("updatedAt", DateTime.Now);
 
@@ -229,11 +229,11 @@ namespace miEscritorio.Plan
         /// Clears the bloqueado flag set by EliminarPlan. This brings the plan back into the
         /// unblocked listings and refreshes updatedAt.
         /// </summary>
-        public static bool HabilitarPlan(int idUsuario)
+        public static bool HabilitarPlan(int idPlan)
         {
             string sql = "UPDATE planes SET bloqueado=@bloqueado,updatedAt=@updatedAt WHERE Id=@Id";
             MySqlCommand cmd = new MySqlCommand(sql);
-            cmd.Parameters.AddWithValue("@Id", idUsuario);
+            cmd.Parameters.AddWithValue("@Id", idPlan);
             cmd.Parameters.AddWithValue("@bloqueado", false);
             cmd.Parameters.AddWithValue("updatedAt", DateTime.Now);
 

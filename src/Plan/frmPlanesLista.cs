@@ -11,7 +11,7 @@ namespace miEscritorio.Plan
 
         protected override DataTable Listar() => PlanController.ListarPlanes();
         protected override DataTable Buscar() => PlanController.BuscarPlan();
-        protected override DataTable ListarBloqueados() => PlanController.ListarUsuariosEliminados();
+        protected override DataTable ListarBloqueados() => PlanController.ListarPlanesEliminados();
         protected override bool Bloquear(int id) => PlanController.EliminarPlan(id);
         protected override bool Habilitar(int id) => PlanController.HabilitarPlan(id);
         protected override Form Editor(int id) => new frmPlanesEditar(id, this);

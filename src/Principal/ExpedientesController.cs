@@ -268,7 +268,7 @@ namespace miEscritorio.Principal
             return ExecTransactionCMD(cmd);
         }
 
-        public static bool MarcarExpedienteREenviado(int idExpediente, string guiaEnvio, string fecReEnvExp)
+        public static bool MarcarExpedienteReenviado(int idExpediente, string guiaEnvio, string fecReEnvExp)
         {
             int statusid = 4;
             string etiqueta = "RE-ENVIADO";

@@ -73,7 +73,7 @@ namespace miEscritorio.Principal
         private void btnPorEnviar_Click(object sender, EventArgs e) => CambiaExpediente(ExpedientesController.MarcarExpedientePorEnviar);
         private void btnEnviado_Click(object sender, EventArgs e) => CambiaExpediente(id => ExpedientesController.MarcarExpedienteEnviado(id, tbx_guia.Text.Trim(), FechaGuia()), true);
         private void btnIncompleto_Click(object sender, EventArgs e) => CambiaExpediente(ExpedientesController.MarcarExpedienteIncompleto);
-        private void btnReenviado_Click(object sender, EventArgs e) => CambiaExpediente(id => ExpedientesController.MarcarExpedienteREenviado(id, tbx_guia.Text.Trim(), FechaGuia()), true);
+        private void btnReenviado_Click(object sender, EventArgs e) => CambiaExpediente(id => ExpedientesController.MarcarExpedienteReenviado(id, tbx_guia.Text.Trim(), FechaGuia()), true);
         private void btnExtemporaneo_Click(object sender, EventArgs e) => CambiaExpediente(ExpedientesController.MarcarExpedienteExtemporaneo);
         private void btnParaPago_Click(object sender, EventArgs e) => CambiaExpediente(ExpedientesController.MarcarExpedienteParaPago);
         private void btnPagado_Click(object sender, EventArgs e) => CambiaExpediente(ExpedientesController.MarcarExpedientePagado);

@@ -1,12 +1,11 @@
 using Newtonsoft.Json;
 using System.IO;
-using Newtonsoft.Json;
 
 namespace miEscritorio.Servicios
 {
     public class LeerJson
     {
-        public class DatosConexionSQLServer
+        public class DatosConexionMySQL
         {
             [JsonProperty("Servidor")]
             public string Servidor { get; set; }
@@ -31,7 +30,7 @@ namespace miEscritorio.Servicios
         /// Throws FileNotFoundException when the file is absent, so callers never get defaults for
         /// a missing configuration.
         /// </summary>
-        public static DatosConexionSQLServer LeerDatosConexion()
+        public static DatosConexionMySQL LeerDatosConexion()
         {
             string rutaArchivo = @"C:\\MiEscritorio\\configuracion.json";
 
@@ -43,7 +42,7 @@ namespace miEscritorio.Servicios
             string json = File.ReadAllText(rutaArchivo);
             // Keys bind through the JsonProperty names, so renaming a C# property does not change
             // the key expected in the file.
-            DatosConexionSQLServer datos = JsonConvert.DeserializeObject<DatosConexionSQLServer>(json);
+            DatosConexionMySQL datos = JsonConvert.DeserializeObject<DatosConexionMySQL>(json);
             return datos;
         }
         /// <summary>

@@ -56,7 +56,7 @@ namespace miEscritorio.Tipo_Tramites
         /// no row matches, and in that case the fields keep their earlier values. A NULL in any
         /// column read below throws outside the MySqlException catch.
         /// </summary>
-        public static bool getTipoTramites(int idTipoPlan)
+        public static bool getTipoTramites(int idTipoTramite)
         {
             try
             {
@@ -69,7 +69,7 @@ namespace miEscritorio.Tipo_Tramites
 
                     MySql.Data.MySqlClient.MySqlCommand cmd = new MySqlCommand(query, connection);
 
-                    cmd.Parameters.Add("@id", MySqlDbType.Int32).Value = idTipoPlan;
+                    cmd.Parameters.Add("@id", MySqlDbType.Int32).Value = idTipoTramite;
 
                     cmd.CommandTimeout = 1000;
                     cmd.CommandType = CommandType.Text;
@@ -151,14 +151,14 @@ namespace miEscritorio.Tipo_Tramites
         /// Does not delete the row. It sets bloqueado to true and stamps updatedAt with local time,
         /// and HabilitarTipoTramites reverses it.
         /// </summary>
-        public static bool EliminarTipoTramites(int idTipoPlan)
+        public static bool EliminarTipoTramites(int idTipoTramite)
         {
 
             string Sql = "UPDATE tipotramites SET bloqueado=@bloqueado,updatedAt=@updatedAt WHERE Id=@Id";
 
             MySqlCommand cmd = new MySqlCommand(Sql);
 
-            cmd.Parameters.AddWithValue("@Id", idTipoPlan);
+            cmd.Parameters.AddWithValue("@Id", idTipoTramite);
             cmd.Parameters.AddWithValue("@bloqueado", true);
             cmd.Parameters.AddWithValue("updatedAt", DateTime.Now);
 
@@ -166,14 +166,14 @@ namespace miEscritorio.Tipo_Tramites
             return ExecTransactionCMD(cmd);
 
         } 
-        public static bool HabilitarTipoTramites(int idTipoPlan)
+        public static bool HabilitarTipoTramites(int idTipoTramite)
         {
 
             string Sql = "UPDATE tipotramites SET bloqueado=@bloqueado,updatedAt=@updatedAt WHERE Id=@Id";
 
             MySqlCommand cmd = new MySqlCommand(Sql);
 
-            cmd.Parameters.AddWithValue("@Id", idTipoPlan);
+            cmd.Parameters.AddWithValue("@Id", idTipoTramite);
             cmd.Parameters.AddWithValue("@bloqueado", false);
             cmd.Parameters.AddWithValue("updatedAt", DateTime.Now);
 

@@ -61,8 +61,7 @@ namespace miEscritorio.Rechazos
                     mySqlCommand.CommandType = CommandType.Text;
                     mySqlConnection.Open();
                     mySqlDataReader = mySqlCommand.ExecuteReader();
-                    bool flag = mySqlDataReader.HasRows;
-                    if (flag)
+                    if (mySqlDataReader.HasRows)
                     {
                         while (mySqlDataReader.Read())
                         {

@@ -77,7 +77,7 @@ namespace miEscritorio.Usuarios
             cbxEditarDist.Checked = Usuario.p_datos_distribuidor;
             cbxPlanes.Checked = Usuario.p_modificar_planes;
             cbxEliminarClientes.Checked = Usuario.p_eliminar_clientes;
-            lblCreado.Text = "Fecha de creación " + Usuario.createdAt.ToShortDateString().ToString() + "  Ultima Alctualizacion: " + Usuario.updatedAt.ToShortDateString().ToString();
+            lblCreado.Text = "Fecha de creación " + Usuario.createdAt.ToShortDateString() + "  Ultima Alctualizacion: " + Usuario.updatedAt.ToShortDateString();
             p_altaclientes.Checked = Usuario.p_altaclientes ;
             p_expedientes .Checked= Usuario.p_expedientes ;
             if (Usuario.Estado)

@@ -42,11 +42,10 @@ namespace miEscritorio.Clases.MySQLconexion
         /// The caller's command is given a new connection and a timeout of 10000 seconds, replacing
         /// any it already had. On a MySQL error it returns null after showing the message.
         /// </summary>
-        public static DataTable GetDataTableCMD(MySqlCommand SQLsentence)
+        public static DataTable GetDataTableCMD(MySqlCommand mcmd)
         {
             try
             {
-                MySqlCommand mcmd = SQLsentence;
 
                 DataTable ds = new DataTable();
 
@@ -69,11 +68,10 @@ namespace miEscritorio.Clases.MySQLconexion
         /// Returns true once the statement runs, even if no row matched. Returns false after
         /// showing a MySqlException. Other exception types propagate to the caller.
         /// </summary>
-        public static bool ExecTransactionCMD(MySqlCommand SQLsentence)
+        public static bool ExecTransactionCMD(MySqlCommand mcmd)
         {
             try
             {
-                MySqlCommand mcmd = SQLsentence;
 
                 mcmd.CommandTimeout = 10000;
                 using (var connection = new MySqlConnection(strCadenaConexion))
@@ -99,11 +97,10 @@ namespace miEscritorio.Clases.MySQLconexion
         /// Returns the first column of the first row as an int. A null result becomes 0, and a
         /// MySQL error also returns 0, so callers cannot tell the two apart by the value.
         /// </summary>
-        public static int GetScalarCMD(MySqlCommand SQLsentence)
+        public static int GetScalarCMD(MySqlCommand mcmd)
         {
             try
             {
-                MySqlCommand mcmd = SQLsentence;
 
                 mcmd.CommandTimeout = 10000;
                 using (var connection = new MySqlConnection(strCadenaConexion))

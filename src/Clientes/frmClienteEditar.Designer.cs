@@ -29,7 +29,7 @@ namespace miEscritorio.Clientes
             label54 = new System.Windows.Forms.Label();
             tbx_img_ine_reverso = new Guna.UI2.WinForms.Guna2TextBox();
             tbx_img_ine_frente = new Guna.UI2.WinForms.Guna2TextBox();
-            btnCargarMagenReverso = new Guna.UI2.WinForms.Guna2TileButton();
+            btnCargarImagenReverso = new Guna.UI2.WinForms.Guna2TileButton();
             lbl_updatedAt = new System.Windows.Forms.Label();
             lbl_createdAt = new System.Windows.Forms.Label();
             label50 = new System.Windows.Forms.Label();
@@ -39,7 +39,7 @@ namespace miEscritorio.Clientes
             label20 = new System.Windows.Forms.Label();
             pbx_img_ine_reverso = new Guna.UI2.WinForms.Guna2PictureBox();
             pbx_img_ine_frente = new Guna.UI2.WinForms.Guna2PictureBox();
-            btnCargarMagenFrente = new Guna.UI2.WinForms.Guna2TileButton();
+            btnCargarImagenFrente = new Guna.UI2.WinForms.Guna2TileButton();
             label22 = new System.Windows.Forms.Label();
             panelPersonaMoral = new Guna.UI2.WinForms.Guna2Panel();
             guna2ShadowPanel5 = new Guna.UI2.WinForms.Guna2ShadowPanel();
@@ -367,7 +367,7 @@ namespace miEscritorio.Clientes
             guna2Panel2.Controls.Add(label54);
             guna2Panel2.Controls.Add(tbx_img_ine_reverso);
             guna2Panel2.Controls.Add(tbx_img_ine_frente);
-            guna2Panel2.Controls.Add(btnCargarMagenReverso);
+            guna2Panel2.Controls.Add(btnCargarImagenReverso);
             guna2Panel2.Controls.Add(lbl_updatedAt);
             guna2Panel2.Controls.Add(lbl_createdAt);
             guna2Panel2.Controls.Add(label50);
@@ -377,7 +377,7 @@ namespace miEscritorio.Clientes
             guna2Panel2.Controls.Add(label20);
             guna2Panel2.Controls.Add(pbx_img_ine_reverso);
             guna2Panel2.Controls.Add(pbx_img_ine_frente);
-            guna2Panel2.Controls.Add(btnCargarMagenFrente);
+            guna2Panel2.Controls.Add(btnCargarImagenFrente);
             guna2Panel2.Controls.Add(label22);
             guna2Panel2.Dock = System.Windows.Forms.DockStyle.Top;
             guna2Panel2.Location = new System.Drawing.Point(0, 1272);
@@ -431,27 +431,27 @@ namespace miEscritorio.Clientes
             tbx_img_ine_frente.TabIndex = 56;
             tbx_img_ine_frente.Visible = false;
             // 
-            // btnCargarMagenReverso
+            // btnCargarImagenReverso
             // 
-            btnCargarMagenReverso.Anchor = System.Windows.Forms.AnchorStyles.Top;
-            btnCargarMagenReverso.BackColor = System.Drawing.Color.Transparent;
-            btnCargarMagenReverso.BorderRadius = 15;
-            btnCargarMagenReverso.DisabledState.BorderColor = System.Drawing.Color.DarkGray;
-            btnCargarMagenReverso.DisabledState.CustomBorderColor = System.Drawing.Color.DarkGray;
-            btnCargarMagenReverso.DisabledState.FillColor = System.Drawing.Color.FromArgb(169, 169, 169);
-            btnCargarMagenReverso.DisabledState.ForeColor = System.Drawing.Color.FromArgb(141, 141, 141);
-            btnCargarMagenReverso.FillColor = System.Drawing.Color.Snow;
-            btnCargarMagenReverso.FocusedColor = System.Drawing.Color.Transparent;
-            btnCargarMagenReverso.Font = new System.Drawing.Font("Segoe UI", 9F);
-            btnCargarMagenReverso.ForeColor = System.Drawing.Color.Transparent;
-            btnCargarMagenReverso.Image = Properties.Resources.clipvertical;
-            btnCargarMagenReverso.ImageSize = new System.Drawing.Size(25, 25);
-            btnCargarMagenReverso.Location = new System.Drawing.Point(1011, 74);
-            btnCargarMagenReverso.Name = "btnCargarMagenReverso";
-            btnCargarMagenReverso.Size = new System.Drawing.Size(27, 34);
-            btnCargarMagenReverso.TabIndex = 50;
-            btnCargarMagenReverso.TabStop = false;
-            btnCargarMagenReverso.Click += btnCargarMagenReverso_Click;
+            btnCargarImagenReverso.Anchor = System.Windows.Forms.AnchorStyles.Top;
+            btnCargarImagenReverso.BackColor = System.Drawing.Color.Transparent;
+            btnCargarImagenReverso.BorderRadius = 15;
+            btnCargarImagenReverso.DisabledState.BorderColor = System.Drawing.Color.DarkGray;
+            btnCargarImagenReverso.DisabledState.CustomBorderColor = System.Drawing.Color.DarkGray;
+            btnCargarImagenReverso.DisabledState.FillColor = System.Drawing.Color.FromArgb(169, 169, 169);
+            btnCargarImagenReverso.DisabledState.ForeColor = System.Drawing.Color.FromArgb(141, 141, 141);
+            btnCargarImagenReverso.FillColor = System.Drawing.Color.Snow;
+            btnCargarImagenReverso.FocusedColor = System.Drawing.Color.Transparent;
+            btnCargarImagenReverso.Font = new System.Drawing.Font("Segoe UI", 9F);
+            btnCargarImagenReverso.ForeColor = System.Drawing.Color.Transparent;
+            btnCargarImagenReverso.Image = Properties.Resources.clipvertical;
+            btnCargarImagenReverso.ImageSize = new System.Drawing.Size(25, 25);
+            btnCargarImagenReverso.Location = new System.Drawing.Point(1011, 74);
+            btnCargarImagenReverso.Name = "btnCargarImagenReverso";
+            btnCargarImagenReverso.Size = new System.Drawing.Size(27, 34);
+            btnCargarImagenReverso.TabIndex = 50;
+            btnCargarImagenReverso.TabStop = false;
+            btnCargarImagenReverso.Click += btnCargarImagenReverso_Click;
             // 
             // lbl_updatedAt
             // 
@@ -577,27 +577,27 @@ namespace miEscritorio.Clientes
             pbx_img_ine_frente.TabIndex = 49;
             pbx_img_ine_frente.TabStop = false;
             // 
-            // btnCargarMagenFrente
+            // btnCargarImagenFrente
             // 
-            btnCargarMagenFrente.Anchor = System.Windows.Forms.AnchorStyles.Top;
-            btnCargarMagenFrente.BackColor = System.Drawing.Color.Transparent;
-            btnCargarMagenFrente.BorderRadius = 15;
-            btnCargarMagenFrente.DisabledState.BorderColor = System.Drawing.Color.DarkGray;
-            btnCargarMagenFrente.DisabledState.CustomBorderColor = System.Drawing.Color.DarkGray;
-            btnCargarMagenFrente.DisabledState.FillColor = System.Drawing.Color.FromArgb(169, 169, 169);
-            btnCargarMagenFrente.DisabledState.ForeColor = System.Drawing.Color.FromArgb(141, 141, 141);
-            btnCargarMagenFrente.FillColor = System.Drawing.Color.Snow;
-            btnCargarMagenFrente.FocusedColor = System.Drawing.Color.Transparent;
-            btnCargarMagenFrente.Font = new System.Drawing.Font("Segoe UI", 9F);
-            btnCargarMagenFrente.ForeColor = System.Drawing.Color.Transparent;
-            btnCargarMagenFrente.Image = Properties.Resources.clipvertical;
-            btnCargarMagenFrente.ImageSize = new System.Drawing.Size(25, 25);
-            btnCargarMagenFrente.Location = new System.Drawing.Point(492, 74);
-            btnCargarMagenFrente.Name = "btnCargarMagenFrente";
-            btnCargarMagenFrente.Size = new System.Drawing.Size(27, 34);
-            btnCargarMagenFrente.TabIndex = 48;
-            btnCargarMagenFrente.TabStop = false;
-            btnCargarMagenFrente.Click += btnCargarMagenFrente_Click;
+            btnCargarImagenFrente.Anchor = System.Windows.Forms.AnchorStyles.Top;
+            btnCargarImagenFrente.BackColor = System.Drawing.Color.Transparent;
+            btnCargarImagenFrente.BorderRadius = 15;
+            btnCargarImagenFrente.DisabledState.BorderColor = System.Drawing.Color.DarkGray;
+            btnCargarImagenFrente.DisabledState.CustomBorderColor = System.Drawing.Color.DarkGray;
+            btnCargarImagenFrente.DisabledState.FillColor = System.Drawing.Color.FromArgb(169, 169, 169);
+            btnCargarImagenFrente.DisabledState.ForeColor = System.Drawing.Color.FromArgb(141, 141, 141);
+            btnCargarImagenFrente.FillColor = System.Drawing.Color.Snow;
+            btnCargarImagenFrente.FocusedColor = System.Drawing.Color.Transparent;
+            btnCargarImagenFrente.Font = new System.Drawing.Font("Segoe UI", 9F);
+            btnCargarImagenFrente.ForeColor = System.Drawing.Color.Transparent;
+            btnCargarImagenFrente.Image = Properties.Resources.clipvertical;
+            btnCargarImagenFrente.ImageSize = new System.Drawing.Size(25, 25);
+            btnCargarImagenFrente.Location = new System.Drawing.Point(492, 74);
+            btnCargarImagenFrente.Name = "btnCargarImagenFrente";
+            btnCargarImagenFrente.Size = new System.Drawing.Size(27, 34);
+            btnCargarImagenFrente.TabIndex = 48;
+            btnCargarImagenFrente.TabStop = false;
+            btnCargarImagenFrente.Click += btnCargarImagenFrente_Click;
             // 
             // label22
             // 
@@ -2467,7 +2467,7 @@ namespace miEscritorio.Clientes
         private System.Windows.Forms.Label label54;
         private Guna.UI2.WinForms.Guna2TextBox tbx_img_ine_reverso;
         private Guna.UI2.WinForms.Guna2TextBox tbx_img_ine_frente;
-        private Guna.UI2.WinForms.Guna2TileButton btnCargarMagenReverso;
+        private Guna.UI2.WinForms.Guna2TileButton btnCargarImagenReverso;
         private System.Windows.Forms.Label lbl_updatedAt;
         private System.Windows.Forms.Label lbl_createdAt;
         private System.Windows.Forms.Label label50;
@@ -2477,7 +2477,7 @@ namespace miEscritorio.Clientes
         private System.Windows.Forms.Label label20;
         private Guna.UI2.WinForms.Guna2PictureBox pbx_img_ine_reverso;
         private Guna.UI2.WinForms.Guna2PictureBox pbx_img_ine_frente;
-        private Guna.UI2.WinForms.Guna2TileButton btnCargarMagenFrente;
+        private Guna.UI2.WinForms.Guna2TileButton btnCargarImagenFrente;
         private System.Windows.Forms.Label label22;
         private Guna.UI2.WinForms.Guna2Panel panelPersonaMoral;
         private Guna.UI2.WinForms.Guna2ShadowPanel guna2ShadowPanel5;

@@ -42,8 +42,8 @@ namespace miEscritorio.Clientes
                 btnGuardar.Text = "Agregar";
                 if (Globales.escurpValido)
                     CargaDatosCurp();
-                btnCargarMagenFrente.Enabled = false;
-                btnCargarMagenReverso.Enabled = false;
+                btnCargarImagenFrente.Enabled = false;
+                btnCargarImagenReverso.Enabled = false;
             }
             else
             {
@@ -184,8 +184,8 @@ namespace miEscritorio.Clientes
                 // insert.
                 RegistroNuevo = true;
                 // Image uploads stay disabled until the client has an id to attach them to.
-                btnCargarMagenFrente.Enabled = true;
-                btnCargarMagenReverso.Enabled = true;
+                btnCargarImagenFrente.Enabled = true;
+                btnCargarImagenReverso.Enabled = true;
                 btnGuardar.Text = "Guardar";
                 avisoOK.Show("Cliente Creado Correctamente");
             }
@@ -522,7 +522,7 @@ namespace miEscritorio.Clientes
             Close();
         }
 
-        private void btnCargarMagenReverso_Click(object sender, EventArgs e)
+        private void btnCargarImagenReverso_Click(object sender, EventArgs e)
         {
             OpenFileDialog openFileDialog1 = new OpenFileDialog();
             openFileDialog1.Filter = "Imagenes(jpg)|*.jpg;*.jpeg;*.png";
@@ -549,7 +549,7 @@ namespace miEscritorio.Clientes
             }
         }
 
-        private void btnCargarMagenFrente_Click(object sender, EventArgs e)
+        private void btnCargarImagenFrente_Click(object sender, EventArgs e)
         {
             OpenFileDialog openFileDialog1 = new OpenFileDialog();
             openFileDialog1.Filter = "Imagenes(jpg)|*.jpg;*.jpeg;*.png";

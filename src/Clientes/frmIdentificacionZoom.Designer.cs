@@ -34,7 +34,7 @@ namespace miEscritorio.Clientes
             this.avisoError = new Guna.UI2.WinForms.Guna2MessageDialog();
             this.imgFoto = new Guna.UI2.WinForms.Guna2PictureBox();
             this.btnCerrar = new Guna.UI2.WinForms.Guna2ControlBox();
-            this.btnCargarMagenFrente = new Guna.UI2.WinForms.Guna2TileButton();
+            this.btnCargarImagenFrente = new Guna.UI2.WinForms.Guna2TileButton();
             ((System.ComponentModel.ISupportInitialize)(this.imgFoto)).BeginInit();
             this.SuspendLayout();
             // 
@@ -87,34 +87,34 @@ namespace miEscritorio.Clientes
             this.btnCerrar.Size = new System.Drawing.Size(33, 36);
             this.btnCerrar.TabIndex = 539;
             // 
-            // btnCargarMagenFrente
+            // btnCargarImagenFrente
             // 
-            this.btnCargarMagenFrente.Anchor = System.Windows.Forms.AnchorStyles.Top;
-            this.btnCargarMagenFrente.BackColor = System.Drawing.SystemColors.Control;
-            this.btnCargarMagenFrente.BorderRadius = 15;
-            this.btnCargarMagenFrente.DisabledState.BorderColor = System.Drawing.Color.DarkGray;
-            this.btnCargarMagenFrente.DisabledState.CustomBorderColor = System.Drawing.Color.DarkGray;
-            this.btnCargarMagenFrente.DisabledState.FillColor = System.Drawing.Color.FromArgb(((int)(((byte)(169)))), ((int)(((byte)(169)))), ((int)(((byte)(169)))));
-            this.btnCargarMagenFrente.DisabledState.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(141)))), ((int)(((byte)(141)))), ((int)(((byte)(141)))));
-            this.btnCargarMagenFrente.FillColor = System.Drawing.SystemColors.Control;
-            this.btnCargarMagenFrente.FocusedColor = System.Drawing.Color.Transparent;
-            this.btnCargarMagenFrente.Font = new System.Drawing.Font("Segoe UI", 9F);
-            this.btnCargarMagenFrente.ForeColor = System.Drawing.Color.Transparent;
-            this.btnCargarMagenFrente.Image = global::miEscritorio.Properties.Resources.clipvertical;
-            this.btnCargarMagenFrente.ImageSize = new System.Drawing.Size(25, 25);
-            this.btnCargarMagenFrente.Location = new System.Drawing.Point(862, 56);
-            this.btnCargarMagenFrente.Name = "btnCargarMagenFrente";
-            this.btnCargarMagenFrente.Size = new System.Drawing.Size(27, 34);
-            this.btnCargarMagenFrente.TabIndex = 540;
-            this.btnCargarMagenFrente.TabStop = false;
-            this.btnCargarMagenFrente.Click += new System.EventHandler(this.btnCargarMagenFrente_Click);
+            this.btnCargarImagenFrente.Anchor = System.Windows.Forms.AnchorStyles.Top;
+            this.btnCargarImagenFrente.BackColor = System.Drawing.SystemColors.Control;
+            this.btnCargarImagenFrente.BorderRadius = 15;
+            this.btnCargarImagenFrente.DisabledState.BorderColor = System.Drawing.Color.DarkGray;
+            this.btnCargarImagenFrente.DisabledState.CustomBorderColor = System.Drawing.Color.DarkGray;
+            this.btnCargarImagenFrente.DisabledState.FillColor = System.Drawing.Color.FromArgb(((int)(((byte)(169)))), ((int)(((byte)(169)))), ((int)(((byte)(169)))));
+            this.btnCargarImagenFrente.DisabledState.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(141)))), ((int)(((byte)(141)))), ((int)(((byte)(141)))));
+            this.btnCargarImagenFrente.FillColor = System.Drawing.SystemColors.Control;
+            this.btnCargarImagenFrente.FocusedColor = System.Drawing.Color.Transparent;
+            this.btnCargarImagenFrente.Font = new System.Drawing.Font("Segoe UI", 9F);
+            this.btnCargarImagenFrente.ForeColor = System.Drawing.Color.Transparent;
+            this.btnCargarImagenFrente.Image = global::miEscritorio.Properties.Resources.clipvertical;
+            this.btnCargarImagenFrente.ImageSize = new System.Drawing.Size(25, 25);
+            this.btnCargarImagenFrente.Location = new System.Drawing.Point(862, 56);
+            this.btnCargarImagenFrente.Name = "btnCargarImagenFrente";
+            this.btnCargarImagenFrente.Size = new System.Drawing.Size(27, 34);
+            this.btnCargarImagenFrente.TabIndex = 540;
+            this.btnCargarImagenFrente.TabStop = false;
+            this.btnCargarImagenFrente.Click += new System.EventHandler(this.btnCargarImagenFrente_Click);
             // 
             // frmIdentificacionZoom
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(903, 575);
-            this.Controls.Add(this.btnCargarMagenFrente);
+            this.Controls.Add(this.btnCargarImagenFrente);
             this.Controls.Add(this.btnCerrar);
             this.Controls.Add(this.imgFoto);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
@@ -135,6 +135,6 @@ namespace miEscritorio.Clientes
         private Guna.UI2.WinForms.Guna2MessageDialog avisoError;
         private Guna.UI2.WinForms.Guna2PictureBox imgFoto;
         private Guna.UI2.WinForms.Guna2ControlBox btnCerrar;
-        private Guna.UI2.WinForms.Guna2TileButton btnCargarMagenFrente;
+        private Guna.UI2.WinForms.Guna2TileButton btnCargarImagenFrente;
     }
 }

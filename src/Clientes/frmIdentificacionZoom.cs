@@ -27,12 +27,12 @@ namespace miEscritorio.Clientes
             // images.
             if (fotoUsuario)
             {
-                btnCargarMagenFrente.Enabled = true;
+                btnCargarImagenFrente.Enabled = true;
                 CargaFotoUsuario();
             }
             else
             {
-                btnCargarMagenFrente.Visible = false;
+                btnCargarImagenFrente.Visible = false;
                 if (fotoFrente)
                 {
                     CargaINEfrente();
@@ -122,7 +122,7 @@ namespace miEscritorio.Clientes
             }
         }
 
-        private void btnCargarMagenFrente_Click(System.Object sender, System.EventArgs e)
+        private void btnCargarImagenFrente_Click(System.Object sender, System.EventArgs e)
         {
             var FileDialog = new OpenFileDialog();
 

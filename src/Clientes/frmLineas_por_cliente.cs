@@ -21,10 +21,10 @@ namespace miEscritorio.Clientes
 
         private void frmLineas_por_cliente_Load(object sender, EventArgs e)
         {
-            // This must run before formatearTabla. _listaActivos never awaits anything, so the
+            // This must run before formatearTabla. listaTramites never awaits anything, so the
             // grid is bound before this call returns, and the columns that formatearTabla indexes
             // already exist, unless the database failed (its error is shown) and left no table.
-            cardarLineas();
+            cargarLineas();
             if (dataTramite.DataSource != null)
                 formatearTabla();
         }
@@ -40,12 +40,12 @@ namespace miEscritorio.Clientes
             }
         }
 
-        private async void cardarLineas()
+        private async void cargarLineas()
         {
-            await _listaActivos();
+            await listaTramites();
         }
 
-        private async Task _listaActivos()
+        private async Task listaTramites()
         {
             // A MySQL error is shown by GetDataTable, which returns no table; any other failure is
             // swallowed. Either way the window opens with an empty grid.

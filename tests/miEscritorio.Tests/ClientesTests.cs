@@ -211,7 +211,7 @@ namespace miEscritorio.Tests
             using (var editor = new frmClienteEditar(id, null))
             {
                 editor.Show();
-                foreach (var (boton, color) in new[] { ("btnCargarMagenFrente", Color.Red), ("btnCargarMagenReverso", Color.Blue) })
+                foreach (var (boton, color) in new[] { ("btnCargarImagenFrente", Color.Red), ("btnCargarImagenReverso", Color.Blue) })
                     Assert.Contains("Imagen Cargada Correctamente", Assert.Single(Ui.Dialogos(() => Ui.Click(editor, boton), archivo: Ui.Imagen(color))));
             }
             using (var editor = new frmClienteEditar(id, null))

@@ -27,7 +27,7 @@ namespace miEscritorio.Tests
                 using (var zoom = new frmIdentificacionZoom(false, true))
                 {
                     zoom.Show();
-                    var avisos = Ui.Dialogos(() => Ui.Click(zoom, "btnCargarMagenFrente"), archivo: Ui.Imagen(Color.Red));
+                    var avisos = Ui.Dialogos(() => Ui.Click(zoom, "btnCargarImagenFrente"), archivo: Ui.Imagen(Color.Red));
                     Assert.Contains("Imagen Cargada Correctamente", Assert.Single(avisos));
                 }
                 Assert.True(frmPrincipal.cargarImagen);

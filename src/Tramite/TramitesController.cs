@@ -832,7 +832,7 @@ namespace miEscritorio.Tramite
             System.Data.SqlClient.SqlCommand sqlcommand = new System.Data.SqlClient.SqlCommand(strsql);
             // Fecha is stamped only when the document is created. The update path leaves it
             // unchanged.
-            sqlcommand.Parameters.Add("@Fecha", SqlDbType.DateTime).Value = Convert.ToDateTime(DateTime.Now);
+            sqlcommand.Parameters.Add("@Fecha", SqlDbType.DateTime).Value = DateTime.Now;
             sqlcommand.Parameters.Add("@Deudor", SqlDbType.VarChar,200).Value = Tramites.nombreCliente;
             sqlcommand.Parameters.Add("@Referencia", SqlDbType.VarChar,200).Value = referencia;
             // The three amounts arrive as text from the form and are parsed with the current

@@ -389,7 +389,7 @@ namespace miEscritorio.Tramite
                 if (tbx_tcNombre.Text.Trim() == String.Empty) { avisoError.Show("Ingrese Titular de la TC"); return false; }
                 if (tbx_VenceAno.Text.Trim() == "") { avisoError.Show("Ingrese Año de Vencimiento de la TC"); return false; }
                 decimal venceAno = Convert.ToDecimal(tbx_VenceAno.Text);
-                decimal ahora = Convert.ToDecimal(DateTime.Today.Year);
+                decimal ahora = DateTime.Today.Year;
                 // Only the year is compared. A card that expired in an earlier month of the
                 // current year still passes.
                 if (venceAno < ahora) 

@@ -173,8 +173,7 @@ namespace miEscritorio.Formatos
         private void ColocamosImageFondo()
         {
             byte[] fondoEnBytes = (new ImageConverter()).ConvertTo(Properties.Resources.burocredito, typeof(byte[])) as byte[];
-            MemoryStream ms = new MemoryStream(fondoEnBytes);
-            Image img = Image.GetInstance(ms.ToArray());
+            Image img = Image.GetInstance(fondoEnBytes);
             img.SetAbsolutePosition(20, 66);
 
             img.ScaleAbsolute(567, 685);

@@ -119,8 +119,7 @@ namespace miEscritorio.Formatos
         private void pag4_ClausuladoEquipo()
         {
             byte[] fondoEnBytes = (new ImageConverter()).ConvertTo(Properties.Resources.clausuladoEquipo4, typeof(byte[])) as byte[];
-            MemoryStream ms = new MemoryStream(fondoEnBytes);
-            Image img = Image.GetInstance(ms.ToArray());
+            Image img = Image.GetInstance(fondoEnBytes);
             img.SetAbsolutePosition(9, 41);
             img.ScaleAbsolute(575, 743);
             img.SpacingBefore = 10f;
@@ -130,8 +129,7 @@ namespace miEscritorio.Formatos
         private void pag3_ClausuladoEquipo()
         {
             byte[] fondoEnBytes = (new ImageConverter()).ConvertTo(Properties.Resources.clausuladoEquipo3, typeof(byte[])) as byte[];
-            MemoryStream ms = new MemoryStream(fondoEnBytes);
-            Image img = Image.GetInstance(ms.ToArray());
+            Image img = Image.GetInstance(fondoEnBytes);
             img.SetAbsolutePosition(9, 41);
             img.ScaleAbsolute(575, 743);
             img.SpacingBefore = 10f;
@@ -141,8 +139,7 @@ namespace miEscritorio.Formatos
         private void pag2_ClausuladoEquipo()
         {
             byte[] fondoEnBytes = (new ImageConverter()).ConvertTo(Properties.Resources.clausuladoEquipo2, typeof(byte[])) as byte[];
-            MemoryStream ms = new MemoryStream(fondoEnBytes);
-            Image img = Image.GetInstance(ms.ToArray());
+            Image img = Image.GetInstance(fondoEnBytes);
             img.SetAbsolutePosition(9, 41);
             img.ScaleAbsolute(575, 743);
             img.SpacingBefore = 10f;
@@ -152,8 +149,7 @@ namespace miEscritorio.Formatos
         private void pag1_ClausuladoEquipo()
         {
             byte[] fondoEnBytes = (new ImageConverter()).ConvertTo(Properties.Resources.clausuladoEquipo1, typeof(byte[])) as byte[];
-            MemoryStream ms = new MemoryStream(fondoEnBytes);
-            Image img = Image.GetInstance(ms.ToArray());
+            Image img = Image.GetInstance(fondoEnBytes);
             img.SetAbsolutePosition(9, 41);
             img.ScaleAbsolute(575, 743);
             img.SpacingBefore = 10f;

@@ -101,8 +101,7 @@ namespace miEscritorio.Formatos
         private void CargaImagen()
         {
             byte[] fondoEnBytes = (new ImageConverter()).ConvertTo(Properties.Resources.condiciones_internet, typeof(byte[])) as byte[];
-            MemoryStream ms = new MemoryStream(fondoEnBytes);
-            Image img = Image.GetInstance(ms.ToArray());
+            Image img = Image.GetInstance(fondoEnBytes);
             img.SetAbsolutePosition(66, 42);
             img.ScaleAbsolute(477, 710);
             img.SpacingBefore = 10f;

@@ -241,8 +241,7 @@ namespace miEscritorio.Formatos
         private void ColocamosImageFondo()
         {
             byte[] imageIcon = (byte[])new System.Drawing.ImageConverter().ConvertTo(Properties.Resources.caratula_servico, typeof(byte[]));
-            System.IO.MemoryStream msiGrafica = new System.IO.MemoryStream(imageIcon);
-            iTextSharp.text.Image imagen = iTextSharp.text.Image.GetInstance(msiGrafica.ToArray());
+            iTextSharp.text.Image imagen = iTextSharp.text.Image.GetInstance(imageIcon);
             // The background is drawn with its lower-left corner at (25, 45) and stretched to 560
             // × 728 pt on the 612 × 792 pt letter page. Every field coordinate in the activation
             // method is fixed to the page, not to the image, so changing this position or size

@@ -307,9 +307,8 @@ namespace miEscritorio.Formatos
         private void ColocamosImageFondo()
         {
             var data = (byte[])new ImageConverter().ConvertTo(Properties.Resources.caratula_equ, typeof(byte[]));
-            MemoryStream strImg = new MemoryStream(data);
 
-            iTextSharp.text.Image fondo = iTextSharp.text.Image.GetInstance(strImg.ToArray());
+            iTextSharp.text.Image fondo = iTextSharp.text.Image.GetInstance(data);
             fondo.SetAbsolutePosition(25, 45);
             fondo.ScaleAbsolute(560, 728);
             fondo.SpacingBefore = 10f;

@@ -113,9 +113,8 @@ namespace miEscritorio.Formatos
         private void CargaImagen()
         {
             var data = (byte[])new ImageConverter().ConvertTo(Properties.Resources.fianza, typeof(byte[]));
-            MemoryStream strImg = new MemoryStream(data);
 
-            iTextSharp.text.Image fondo = iTextSharp.text.Image.GetInstance(strImg.ToArray());
+            iTextSharp.text.Image fondo = iTextSharp.text.Image.GetInstance(data);
             fondo.SetAbsolutePosition(66, 42);
             fondo.ScaleAbsolute(477, 710);
             fondo.SpacingBefore = 10f;

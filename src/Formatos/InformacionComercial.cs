@@ -104,10 +104,9 @@ namespace miEscritorio.Formatos
             // base de imagen
             ImageConverter converter = new ImageConverter();
             byte[] imgbyte = converter.ConvertTo(Properties.Resources.informacion_comercial_1, typeof(byte[])) as byte[];
-            MemoryStream ms = new MemoryStream(imgbyte);
 
             //convertidor del codigo a imagen
-            iTextSharp.text.Image fondo = iTextSharp.text.Image.GetInstance(ms.ToArray());
+            iTextSharp.text.Image fondo = iTextSharp.text.Image.GetInstance(imgbyte);
             // The image spans x 9–584 and y 41–784 points. Every stamp coordinate is measured
             // against this placement, so moving or rescaling the image means moving every stamp.
             fondo.SetAbsolutePosition(9, 41);
@@ -121,10 +120,9 @@ namespace miEscritorio.Formatos
             // base de imagen
             ImageConverter converter = new ImageConverter();
             byte[] imgbyte = converter.ConvertTo(Properties.Resources.informacion_comercial_2, typeof(byte[])) as byte[];
-            MemoryStream ms = new MemoryStream(imgbyte);
 
             //convertidor del codigo a imagen
-            iTextSharp.text.Image fondo = iTextSharp.text.Image.GetInstance(ms.ToArray());
+            iTextSharp.text.Image fondo = iTextSharp.text.Image.GetInstance(imgbyte);
             fondo.SetAbsolutePosition(9, 41);
             fondo.ScaleAbsolute(575, 743);
             fondo.SpacingBefore = 10f;

@@ -88,10 +88,9 @@ namespace miEscritorio.Formatos
             // base de imagen
             ImageConverter converter = new ImageConverter();
             byte[] imgbyte = converter.ConvertTo(Properties.Resources.Internet_mas_voz, typeof(byte[])) as byte[];
-            MemoryStream ms = new MemoryStream(imgbyte);
 
             //convertidor del codigo a imagen
-            iTextSharp.text.Image fondo = iTextSharp.text.Image.GetInstance(ms.ToArray());
+            iTextSharp.text.Image fondo = iTextSharp.text.Image.GetInstance(imgbyte);
             // The image spans x 66–543 and y 42–752 points. Every stamp coordinate depends on this
             // placement.
             fondo.SetAbsolutePosition(66, 42);

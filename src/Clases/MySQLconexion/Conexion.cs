@@ -46,7 +46,6 @@ namespace miEscritorio.Clases.MySQLconexion
         {
             try
             {
-
                 DataTable ds = new DataTable();
 
                 mcmd.CommandTimeout = 10000;
@@ -72,7 +71,6 @@ namespace miEscritorio.Clases.MySQLconexion
         {
             try
             {
-
                 mcmd.CommandTimeout = 10000;
                 using (var connection = new MySqlConnection(strCadenaConexion))
                 {
@@ -101,7 +99,6 @@ namespace miEscritorio.Clases.MySQLconexion
         {
             try
             {
-
                 mcmd.CommandTimeout = 10000;
                 using (var connection = new MySqlConnection(strCadenaConexion))
                 {
